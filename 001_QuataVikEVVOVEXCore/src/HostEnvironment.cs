@@ -1,0 +1,12 @@
+namespace QuataVik.EVVOVEX.Core
+{
+    /// <summary>
+    /// Runtime environment the host is running in.
+    /// </summary>
+    public enum HostEnvironment
+    {
+        Production,
+
+        Development
+    }
+}
