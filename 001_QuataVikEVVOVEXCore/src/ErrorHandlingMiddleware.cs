@@ -62,7 +62,7 @@ namespace QuataVik.EVVOVEX.Core
                     response.Code = restException.Code;
                 }
                 // Stack traces reach the client only outside production.
-                if (Settings.Environment != EnvironmentTypes.Production)
+                if (Settings.Environment != HostEnvironment.Production)
                 {
                     response.StackTrace = restException.StackTrace;
                 }
@@ -82,7 +82,7 @@ namespace QuataVik.EVVOVEX.Core
             else
             {
                 var response = new ErrorResponse { Error = exception.Message };
-                if (Settings.Environment != EnvironmentTypes.Production)
+                if (Settings.Environment != HostEnvironment.Production)
                 {
                     response.StackTrace = exception.StackTrace;
                 }

@@ -220,9 +220,8 @@ namespace QuataVik.EVVOVEX.Core
             cmd.Parameters.Add("@REM", System.Data.SqlDbType.Money).Direction = ParameterDirection.Output;
             cmd.Parameters.Add("@CURREM", System.Data.SqlDbType.Money).Direction = ParameterDirection.Output;
             await cmd.ExecuteNonQueryAsync();
-            // The tuple is built by name, so its order here does not matter; either output being
-            // NULL makes the unboxing cast throw.
-            return (CurRem: (decimal)cmd.Parameters["@CURREM"].Value, Rem: (decimal)cmd.Parameters["@REM"].Value);
+            // Either output being NULL makes the unboxing cast throw.
+            return (Rem: (decimal)cmd.Parameters["@REM"].Value, CurRem: (decimal)cmd.Parameters["@CURREM"].Value);
         }
 
         // AOTURN

@@ -33,7 +33,7 @@ namespace QuataVik.EVVOVEX.Core
         public IEnumerable<LocalizedString> GetAllStrings(bool includeParentCultures) => resources.GetAllStrings(includeParentCultures);
 
         [Obsolete]
-        public IStringLocalizer WithCulture(CultureInfo culture) => resources.WithCulture(culture);
+        public IStringLocalizer WithCulture(CultureInfo culture) => resources;
         /// <summary>
         /// Each key is the property name itself via nameof, so renaming a property also changes
         /// which resource entry it reads.

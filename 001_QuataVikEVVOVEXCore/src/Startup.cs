@@ -1,7 +1,6 @@
 using QuataVik.EVVOVEX.Core.DS;
 using QuataVik.EVVOVEX.Core.Document;
 using QuataVik.EVVOVEX.Core.Folder;
-using QuataVik.EVVOVEX.Core.INET;
 using QuataVik.EVVOVEX.Core.Job;
 using QuataVik.EVVOVEX.Core.ScriptParser;
 using QuataVik.EVVOVEX.Core.Tree;

@@ -8,7 +8,6 @@ using QuataVik.EVVOVEX.Core.Extensions;
 using System.Collections.Generic;
 using System.Text.Json;
 using QuataVik.EVVOVEX.Core.Job;
-using QuataVik.EVVOVEX.Core.Common;
 
 namespace QuataVik.EVVOVEX.Core.DS
 {
@@ -80,39 +79,6 @@ namespace QuataVik.EVVOVEX.Core.DS
         bool IsParametersSupported { get; }
 
         DataSourceExecutionProgress Progress { get; }
-    }
-
-    public interface IDataSourceArgs 
-    {
-        bool IsUpdate { get; }
-
-        bool ShowProgress { get; }
-
-        string ISN { get; }
-
-        bool EncodeResultUnicode { get; }
-
-        /// <summary>
-        /// Names of the columns the caller wants returned.
-        /// </summary>
-        HashSet<string> Columns { get; }
-
-        object Parameters { get; }
-
-        /// <summary>
-        /// Выполняет пул изменений без пост процессинга
-        /// </summary>
-        bool SuppressPostProcessing { get; set; }
-
-        /// <summary>
-        /// Name of the post-processing extender to apply.
-        /// </summary>
-        string Extender { get; }
-
-        /// <summary>
-        /// Параметры для постпроцессинга
-        /// </summary>
-        object ExtenderParameters { get; }
     }
 
     public interface IExtendableRow

@@ -1,4 +1,3 @@
-using QuataVik.EVVOVEX.Core.Classes;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -9,13 +8,6 @@ using System.Threading.Tasks;
 
 namespace QuataVik.EVVOVEX.Core.DS
 {
-    public enum CallMode
-    {
-        None,
-        EachRowCall,
-        SingleCall
-    }
-
     /// <summary>
     /// Base for data sources that load rows of type R, either from one SQL command or from
     /// FillDataAsync, with request parameters bound to P. R and P need a parameterless constructor
@@ -162,7 +154,7 @@ namespace QuataVik.EVVOVEX.Core.DS
                 // still gets full post-processing. Only a cancellation that arrives during
                 // post-processing stops the loop.
                 var isCancellationRequestedBeforePostProcessing = stoppingToken.IsCancellationRequested;
-                if (!args.SuppressPostProcessing && (AfterDataReaderCloseMode == CallMode.EachRowCall || AfterDataReaderCloseMode == CallMode.SingleCall))
+                if (!args.SuppressPostProcessing && AfterDataReaderCloseMode != CallMode.None)
                 {
                     row = null;
                     Progress.Add(300, resources.RowsProcessed.ToArmenianANSI());

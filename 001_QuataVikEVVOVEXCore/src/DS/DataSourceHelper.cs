@@ -1,6 +1,3 @@
-using QuataVik.EVVOVEX.Core.Attributes;
-using QuataVik.EVVOVEX.Core.Converters;
-using QuataVik.EVVOVEX.Core.DynamicAssemblyFactory;
 using Microsoft.Extensions.DependencyInjection;
 using System;
 using System.Buffers.Binary;
@@ -632,7 +629,7 @@ namespace QuataVik.EVVOVEX.Core.DS
     /// Matching is by exact type equality, so enums, derived types and unlisted types such as char
     /// or uint give null. Callers use that null to tell an unsupported property apart.
     /// </summary>
-    internal static SupportedType? GetSupportedType(PropertyInfo pi)
+    internal static SupportedType? GetSupportedType(this PropertyInfo pi)
     {
       if (pi.PropertyType == StringType) return SupportedType.String;
       if (pi.PropertyType == DecimalType) return SupportedType.Decimal;

@@ -1,6 +1,5 @@
 using System;
 using System.Reflection.Emit;
-using QuataVik.EVVOVEX.Core.Common;
 using QuataVik.EVVOVEX.Core.Extensions;
 using QuataVik.EVVOVEX.Core.Constants;
 using System.Text.Json;
@@ -11,12 +10,17 @@ namespace QuataVik.EVVOVEX.Core.DS
 
     /// <summary>
     /// How an extender is invoked: not at all, once for the whole result, or once per row.
+    /// The names after EachRowCall are the modules' names for the per-row call.
     /// </summary>
     public enum CallMode
     {
         None,
         SingleCall,
-        EachRowCall
+        EachRowCall,
+        OnlyOnceWhenDataReaderClose,
+        AsynсParallel,
+        NoThread,
+        AfterDataReaderClose
     }
 
     /// <summary>

@@ -8,15 +8,6 @@ using System.Text.Json.Serialization;
 namespace QuataVik.EVVOVEX.Core.DS
 {
     /// <summary>
-    /// Custom is never set by PropertyJsonMapper.
-    /// </summary>
-    internal enum PropetyMappingType
-    {
-        SupportedType,
-        Extend,
-        Custom
-    }
-    /// <summary>
     /// Per-column cache of the reflected property, its supported type, a compiled getter and the
     /// JSON converter.
     /// </summary>

@@ -50,8 +50,7 @@ namespace QuataVik.EVVOVEX.Core.DSImplementation
 				"Document type",
 				new StringFieldType(8),
 				false,
-				1,
-				isKey: true
+				1
 				);
 		}
 

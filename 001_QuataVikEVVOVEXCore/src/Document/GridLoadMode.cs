@@ -1,5 +1,4 @@
 using QuataVik.EVVOVEX.Core.Constants;
-using QuataVik.EVVOVEX.Core.Data;
 using QuataVik.EVVOVEX.Core.DS;
 
 namespace QuataVik.EVVOVEX.Core.Document
@@ -11,6 +10,10 @@ namespace QuataVik.EVVOVEX.Core.Document
     {
         None = 0,
         Fast = 1,
-        Full = 2
+        Full = 2,
+        // Named by DocumentController (grids paged by the server) and EnterpriseParametersService
+        // (only the first row is read); as Fast and Full, any mode but None loads every row.
+        ServerPaging = 3,
+        FirstRow = 4
     }
 }

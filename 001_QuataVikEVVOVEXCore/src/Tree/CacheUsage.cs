@@ -3,7 +3,6 @@ using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 using System.Text.Json;
 using Microsoft.Extensions.Localization;
-using QuataVik.EVVOVEX.Core.Common;
 using QuataVik.EVVOVEX.Core.DS;
 
 namespace QuataVik.EVVOVEX.Core.Tree

@@ -1,5 +1,3 @@
-using QuataVik.EVVOVEX.Core.Base;
-using QuataVik.EVVOVEX.Core.DS.Query;
 
 namespace QuataVik.EVVOVEX.Core.Tree
 {
