@@ -12,6 +12,11 @@ namespace QuataVik.EVVOVEX.Core {
   /// </summary>
   public static class StringExtensions {
 
+    // Widths of the packed HR document fields (tabel number, date, department, position, order number, flag, base),
+    // as UnAcpdHr reads the same layout.
+    public const short TabelNumberFieldLength = 12, DateLength = 8, DepartmentFieldLength = 3, PositionFieldLength = 3,
+        OrderNumberFieldLength = 8, BooleanFieldLength = 1, BaseFieldLength = 32;
+
     #region StringBuilders
 
     /// <summary>

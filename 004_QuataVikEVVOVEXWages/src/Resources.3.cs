@@ -6,69 +6,8 @@ namespace QuataVik.EVVOVEX.Wages
     /// <summary>
     /// Класс для локализации осуществляет возможность быстрой адаптации интерфейса к любому языку интерфейса.
     /// </summary>
-    public class Resources
+    public partial class Resources
     {
-        /// <summary>
-        /// Every text getter reads IsArmenian on each access, so a change of language shows up on
-        /// the next read without rebuilding this object.
-        /// </summary>
-        private readonly ILanguageService languageService;
-
-
-        public String removed { get; }
-        public String Safety { get; }
-        public String Purchase { get; }
-        public String Leave { get; }
-        public String Bank { get; }
-        public String Partner { get; }
-        public String View { get; }
-        public String at { get; }
-
-
-        /// <summary>Discount</summary>
-        public String Discount { get; }
-
-
-        public String Service { get; }
-
-        public String Prepayment { get; }
-
-
-        public String Sign { get; }
-
-
-        /// <summary>Invoice</summary>
-        public String Invoice { get; }
-
-        public String Base { get; }
-
-
-        public String Register { get; }
-
-        /// <summary>Supplier</summary>
-        public String Supplier { get; }
-    
-        public String In { get; }
-        public String Material { get; }
-        public String Materials { get; }
-        public String Rate { get; }
-
-        /// <summary>Creation</summary>
-        public String Create { get; }
-        public String Creator { get; }
-
-        /// <summary>Revaluation</summary>
-        public String Revaluation { get; }
-
-        /// <summary>Type</summary>
-        public String Type { get; }
-
-        /// <summary>Percent</summary>
-        public String Percent { get; }
-
-        /// <summary><b>Document</b></summary>
-        public String Document { get; }
-
         /// <summary>
         /// <b>Create purchase request processing cancellation</b>
         /// <para>en:Create purchase request processing cancellation</para>

@@ -10,6 +10,9 @@ namespace QuataVik.EVVOVEX.Wages
         /// </summary>
         private readonly ILanguageService languageService;
 
+        // Blank, so each data source named by it registers under its own class name.
+        public const string UpdateRowProgID = "";
+
         /// <summary>
         /// The service must not be null. It is not checked here, and the first property read would
         /// throw a NullReferenceException.

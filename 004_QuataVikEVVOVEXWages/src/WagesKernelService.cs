@@ -13,7 +13,7 @@ namespace QuataVik.EVVOVEX.Wages
 		private readonly TreeService TreeService;
 		private readonly WagesParametersService WgParametersService;
 
-		public WagesKernelService(IDBService DBService, IJwtService jwtService, Resources resources, ParametersService parameters)
+		public WagesKernelService(IDBService DBService, IJwtService jwtService, Core.Resources resources, ParametersService parameters)
 			: base(DBService, jwtService, resources, parameters)
 		{
 			this.TreeService = new TreeService(DBService);

@@ -6,7 +6,7 @@ namespace QuataVik.EVVOVEX.Wages
 {
 	public class WagesParametersService : ParametersService
 	{
-		public WagesParametersService(IDBService DBService, IJwtService jwtService, Resources resources) : base(DBService, jwtService, resources)
+		public WagesParametersService(IDBService DBService, IJwtService jwtService, Core.Resources resources) : base(DBService, jwtService, resources)
 		{
 
 		}

@@ -25,7 +25,7 @@ namespace QuataVik.EVVOVEX.Wages.DS.Common
 
             Schema = new Schema(Name, @"Տվյալների բազաներ".ToArmenianANSI(), "Databases", typeof(DataRow), typeof(Param));
             Schema.AddColumn(nameof(DataRow.DataBaseId), "DataBaseId", "ID".ToArmenianANSI(), "ID", new NumericPositiveFieldType(10, 0, false));
-            Schema.AddColumn(nameof(DataRow.DataBaseName), "DataBaseName", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(100), formatFieldType: new StringFieldType(50));
+            Schema.AddColumn(nameof(DataRow.DataBaseName), "DataBaseName", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(100), showType: new StringFieldType(50));
 
             Schema.AddParam(nameof(Param.ServerName), "Server name".ToArmenianANSI(), new StringFieldType(100));
         }

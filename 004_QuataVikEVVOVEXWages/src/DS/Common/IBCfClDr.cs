@@ -22,7 +22,7 @@ namespace QuataVik.EVVOVEX.Wages.DS.Common
             Schema = new Schema(Name, @"ՀԾ-ԻնտերնետԲանկ տրամադրող բանկեր".ToArmenianANSI(), "Banks providing AS-InternetBank", typeof(DataRow), typeof(NoParam));
 
             Schema.AddColumn(nameof(DataRow.Code), nameof(DataRow.Code), "Կոդ".ToArmenianANSI(), "Code", new StringFieldType(5));
-            Schema.AddColumn(nameof(DataRow.Name), nameof(DataRow.Name), "Բանկ".ToArmenianANSI(), "Bank", new StringFieldType(50), formatFieldType: new StringFieldType(32));
+            Schema.AddColumn(nameof(DataRow.Name), nameof(DataRow.Name), "Բանկ".ToArmenianANSI(), "Bank", new StringFieldType(50), showType: new StringFieldType(32));
             Schema.AddColumn(nameof(DataRow.Caption), nameof(DataRow.Caption), "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(50));
         }
 

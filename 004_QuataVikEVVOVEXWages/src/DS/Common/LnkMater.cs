@@ -22,7 +22,7 @@ namespace QuataVik.EVVOVEX.Wages.DS.Common
             Schema = new Schema(Name, @"Նյութական արժեքներ".ToArmenianANSI(), "Materials", typeof(DataRow), typeof(Param));
 
             Schema.AddColumn(nameof(DataRow.Code), "fCODE", "ՆԱ-ի կոդ".ToArmenianANSI(), "Material code", new StringFieldType(12));
-            Schema.AddColumn(nameof(DataRow.Name), nameof(DataRow.Name), "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(50), formatFieldType: new StringFieldType(32));
+            Schema.AddColumn(nameof(DataRow.Name), nameof(DataRow.Name), "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(50), showType: new StringFieldType(32));
             Schema.AddColumn(nameof(DataRow.Unit), nameof(DataRow.Unit), "Չափման միավոր".ToArmenianANSI(), "Measurement unit", new StringFieldType(6));
             Schema.AddColumn(nameof(DataRow.Closed), "fCLOSED", "Փակված".ToArmenianANSI(), "Closed", new BooleanFieldType());
             Schema.AddColumn(nameof(DataRow.IsOutputGood), "fISOUTPUTGOOD", "Թողարկվող արտադրանք".ToArmenianANSI(), "Output goods", new BooleanFieldType());

@@ -61,10 +61,10 @@ namespace QuataVik.EVVOVEX.Wages.DS.Common
 			Resources = resources;
 			Schema = new Schema(Name, "Դեբիտոր/Կրեդիտոր".ToArmenianANSI(), "Debtor/creditor", typeof(DataRow), typeof(Param));
 
-			Schema.AddColumn(nameof(DataRow.Code), "fCODE", "Դ/Կ-ի կոդ".ToArmenianANSI(), "D/C code", new StringFieldType(8), true, 0, true, null, null, null, 0, (short)SchemaColumnType.System, false);
-			Schema.AddColumn(nameof(DataRow.Name), "Name", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(50), true, 0, true, null, null, new StringFieldType(32), 0, (short)SchemaColumnType.System, false);
-			Schema.AddColumn(nameof(DataRow.Closed), "fCLOSED", "Գործընկերը փակված է".ToArmenianANSI(), "Inactive partner", new BooleanFieldType(), true, 0, true, null, null, null, 0, (short)SchemaColumnType.System, false);
-			Schema.AddColumn(nameof(DataRow.IsDebtCred), "fISDEBTCRED", "Դ/Կ".ToArmenianANSI(), "D/C", new BooleanFieldType(), true, 0, true, null, null, null, 0, (short)SchemaColumnType.System, false);
+			Schema.AddColumn(nameof(DataRow.Code), "fCODE", "Դ/Կ-ի կոդ".ToArmenianANSI(), "D/C code", new StringFieldType(8), true, 0, true, null, null, null, 0, 2, false);
+			Schema.AddColumn(nameof(DataRow.Name), "Name", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(50), true, 0, true, null, null, new StringFieldType(32), 0, 2, false);
+			Schema.AddColumn(nameof(DataRow.Closed), "fCLOSED", "Գործընկերը փակված է".ToArmenianANSI(), "Inactive partner", new BooleanFieldType(), true, 0, true, null, null, null, 0, 2, false);
+			Schema.AddColumn(nameof(DataRow.IsDebtCred), "fISDEBTCRED", "Դ/Կ".ToArmenianANSI(), "D/C", new BooleanFieldType(), true, 0, true, null, null, null, 0, 2, false);
 
 			Schema.AddParam(nameof(Param.Code), "Դ/Կ-ի կոդ".ToArmenianANSI(), new StringFieldType(8), null);
 			Schema.AddParam(nameof(Param.DontShowClosed), "Ցույց չտալ փակված գործընկերներին".ToArmenianANSI(), new BooleanFieldType(), null);

@@ -65,12 +65,12 @@ namespace QuataVik.EVVOVEX.Wages.DS.Common
 			Resources = resources;
 			Schema = new Schema(Name, "Հաշվարկային հաշիվներ".ToArmenianANSI(), "Settlement accounts", typeof(DataRow), typeof(Param));
 
-			Schema.AddColumn("fISN", "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10, 0, false), true, 0, true, null, null, null, 0, (short)SchemaColumnType.System, false);
-			Schema.AddColumn(nameof(DataRow.Acc), "fACC", "Հաշվարկային հաշիվ".ToArmenianANSI(), "Settlement account", new StringFieldType(20), true, 0, true, null, null, null, 0, (short)SchemaColumnType.System, false);
-			Schema.AddColumn(nameof(DataRow.Name), "fNAME", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(50), true, 0, true, null, null, new StringFieldType(32), 0, (short)SchemaColumnType.System, false);
-			Schema.AddColumn(nameof(DataRow.BankCode), "fBANKCODE", "Բանկ".ToArmenianANSI(), "Settlement account", new StringFieldType(5), true, 0, true, null, null, null, 0, (short)SchemaColumnType.System, false);
-			Schema.AddColumn(nameof(DataRow.BankName), "fBANKNAME", "Բանկ".ToArmenianANSI(), "Bank", new StringFieldType(50), true, 0, true, null, null, new StringFieldType(32), 0, (short)SchemaColumnType.System, false);
-			Schema.AddColumn(nameof(DataRow.Closed), "fCLOSED", "Փակված".ToArmenianANSI(), "Closed", new BooleanFieldType(), true, 0, true, null, null, null, 0, (short)SchemaColumnType.System, false);
+			Schema.AddColumn("fISN", "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10, 0, false), true, 0, true, null, null, null, 0, 2, false);
+			Schema.AddColumn(nameof(DataRow.Acc), "fACC", "Հաշվարկային հաշիվ".ToArmenianANSI(), "Settlement account", new StringFieldType(20), true, 0, true, null, null, null, 0, 2, false);
+			Schema.AddColumn(nameof(DataRow.Name), "fNAME", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(50), true, 0, true, null, null, new StringFieldType(32), 0, 2, false);
+			Schema.AddColumn(nameof(DataRow.BankCode), "fBANKCODE", "Բանկ".ToArmenianANSI(), "Settlement account", new StringFieldType(5), true, 0, true, null, null, null, 0, 2, false);
+			Schema.AddColumn(nameof(DataRow.BankName), "fBANKNAME", "Բանկ".ToArmenianANSI(), "Bank", new StringFieldType(50), true, 0, true, null, null, new StringFieldType(32), 0, 2, false);
+			Schema.AddColumn(nameof(DataRow.Closed), "fCLOSED", "Փակված".ToArmenianANSI(), "Closed", new BooleanFieldType(), true, 0, true, null, null, null, 0, 2, false);
 
 			// Parameter names come from DataRow; they must stay equal to the Param property names
 			// Acc and BankCode.

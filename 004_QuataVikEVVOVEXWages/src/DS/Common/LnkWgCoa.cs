@@ -48,11 +48,11 @@ namespace QuataVik.EVVOVEX.Wages.DS.Common
         {
             Resources = resources;
             Schema           = new Schema(Name, ("Աշխատավարձի Հաշվային Պլան").ToArmenianANSI(), "Chart of Accounts for Payroll", typeof (DataRow), typeof (Param));
-            Schema.AddColumn("fISN",  "fISN",      "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10, 0, false), visible: true, sortOrder: 0, canSort: true, keyTableName: null, keyFieldName: null, searchFieldType: null, sortBy: 0, contextType: 2, isCalculated: false);
-            Schema.AddColumn("Acc",    "fACC",      "Հաշիվ".ToArmenianANSI(),   "Account",        new StringFieldType(12),     visible: true,  sortOrder: 0, canSort: true, keyTableName: null, keyFieldName: null, searchFieldType: null, sortBy: 0, contextType: 2, isCalculated: false);
-            Schema.AddColumn("Name",   "Name",      "Անվանում".ToArmenianANSI(), "Name",           new StringFieldType(50),     visible: true,  sortOrder: 0, canSort: true, keyTableName: null, keyFieldName: null, searchFieldType: new StringFieldType(32), sortBy: 0, contextType: 2, isCalculated: false);
-            Schema.AddColumn("Ident",  "fIDENT",    "Բնութագրիչ".ToArmenianANSI(), "Identifier",   new StringFieldType(3),      visible: true,  sortOrder: 0, canSort: true, keyTableName: null, keyFieldName: null, searchFieldType: null, sortBy: 0, contextType: 2, isCalculated: false);
-            Schema.AddColumn("Closed", "fCLOSED",    "Փակված".ToArmenianANSI(), "Closed",           new BooleanFieldType(),      visible: true,  sortOrder: 0, canSort: true, keyTableName: null, keyFieldName: null, searchFieldType: null, sortBy: 0, contextType: 2, isCalculated: false);
+            Schema.AddColumn("fISN",  "fISN",      "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10, 0, false), showType: null);
+            Schema.AddColumn("Acc",    "fACC",      "Հաշիվ".ToArmenianANSI(),   "Account",        new StringFieldType(12), showType: null);
+            Schema.AddColumn("Name",   "Name",      "Անվանում".ToArmenianANSI(), "Name",           new StringFieldType(50), showType: new StringFieldType(32));
+            Schema.AddColumn("Ident",  "fIDENT",    "Բնութագրիչ".ToArmenianANSI(), "Identifier",   new StringFieldType(3), showType: null);
+            Schema.AddColumn("Closed", "fCLOSED",    "Փակված".ToArmenianANSI(), "Closed",           new BooleanFieldType(), showType: null);
             Schema.AddParam("Acc",                "Հաշիվ".ToArmenianANSI(),   new StringFieldType(12), null);
             Schema.AddParam("Ident1",              "Բնութագրիչ".ToArmenianANSI(),   new StringFieldType(3), null);
             Schema.AddParam("Ident2",              "Բնութագրիչ".ToArmenianANSI(),   new StringFieldType(3), null);

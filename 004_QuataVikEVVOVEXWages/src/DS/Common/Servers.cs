@@ -11,18 +11,18 @@ namespace QuataVik.EVVOVEX.Wages.DS.Common
 	/// <summary>
 	/// Հաղորդակցման սերվերներ
 	/// </summary>
-	[DataSource(Translation: "")]
+	[DataSource(name: "")]
 	public class Servers : DataSource<Servers.DataRow, NoParam>
 	{
-		private readonly Common.Resources Resources;
+		private readonly Resources Resources;
 		private readonly IDBService DBService;
 
-		private Servers(Common.Resources resources) : base()
+		private Servers(Resources resources) : base()
 		{
 			this.Resources = resources;
 			Schema = new Schema(Name, "Սերվերներ".ToArmenianANSI(), "Servers",
 				typeof(DataRow), typeof(NoParam));
-			Schema.AddColumn(nameof(DataRow.ServerId), "ServerId", "ID".ToArmenianANSI(), "ID", new NumericPositiveFieldType(), required: true, keyColumn: 0);
+			Schema.AddColumn(nameof(DataRow.ServerId), "ServerId", "ID".ToArmenianANSI(), "ID", new NumericPositiveFieldType(10, 0), IsPermanent: true);
 			Schema.AddColumn(nameof(DataRow.ServerName), "ServerName", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(100), true, 0, true, null, null, new StringFieldType(50));
 		}
 

@@ -12,14 +12,14 @@ namespace QuataVik.EVVOVEX.Wages.DS.Common
 	/// <summary>
 	/// Մինչսինթետիկ գործառնություններ
 	/// </summary>
-	[DataSource(Translation: "")]
+	[DataSource(name: "")]
 	public class WgTrans : DataSource<WgTrans.DataRow, WgTrans.Param>
 	{
-		private readonly Common.Resources Resources;
+		private readonly Resources Resources;
 		private readonly IDBService DBService;
 		private readonly WagesParametersService WagesParametersService;
 
-		private WgTrans(Common.Resources resources) : base()
+		private WgTrans(Resources resources) : base()
 		{
 			this.Resources = resources;
 			Schema = new Schema(Name, "Մինչսինթետիկ գործառնություններ".ToArmenianANSI(), "Pretransitive operations",
@@ -27,11 +27,11 @@ namespace QuataVik.EVVOVEX.Wages.DS.Common
 			Schema.AddColumn("Date", "fDATE", "Ամսաթիվ".ToArmenianANSI(), "Date", new DateFieldType(false));
 			Schema.AddColumn("Debet", "fACCDB", "Հաշիվ դեբետ".ToArmenianANSI(), "Account debit", new StringFieldType(12));
 			Schema.AddColumn("Credit", "fACCCR", "Հաշիվ կրեդիտ".ToArmenianANSI(), "Account credit", new StringFieldType(12));
-			Schema.AddColumn("fSUM", "fSUM", "Գումար".ToArmenianANSI(), "Sum", fieldType: new SummaFieldType());
+			Schema.AddColumn("fSUM", "fSUM", "Գումար".ToArmenianANSI(), "Sum", columnType: new SummaFieldType());
 			Schema.AddColumn("Number", "fDOCNUM", "Փաստաթղթի N".ToArmenianANSI(), "Document N", new StringFieldType(8));
 			Schema.AddColumn("Comment", "fCOMMENT", "Մեկնաբանություն".ToArmenianANSI(), "Comment", new StringFieldType(50));
 			Schema.AddColumn("fOP", "fOP", "Կոդ".ToArmenianANSI(), "Code", new StringFieldType(3));
-			Schema.AddColumn("fISN", "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(), required: true, keyColumn: 0);
+			Schema.AddColumn("fISN", "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10, 0), IsPermanent: true);
 			Schema.AddColumn("Group1", "fGROUP1", "Խմբավորիչ1 (Թեմա)".ToArmenianANSI(), "Group1 (Theme)", new StringFieldType(3));
 			Schema.AddColumn("Filial", "fBRANCHDB", "Մասնաճյուղ դեբետ".ToArmenianANSI(), "Filial debit", new StringFieldType(3));
 			Schema.AddColumn("Filial2", "fBRANCHCR", "Մասնաճյուղ կրեդիտ".ToArmenianANSI(), "Filial credit", new StringFieldType(3));

@@ -34,51 +34,51 @@ namespace QuataVik.EVVOVEX.Wages.DS.HR
                 typeof(DataRow),
                 typeof(Param));
             Schema.AddColumn("CurFilial", "CurFilial", "Մասնաճյուղ".ToArmenianANSI(),
-                "Filial", new StringFieldType(3), false, 0, true, null, null, null, 0, ColumnKind.Extend, dspdescription: false);
+                "Filial", new StringFieldType(3), false, 0, true, null, null, null, 0, 2);
             Schema.AddColumn("CurDprt", "CurDprt", "Ընթացիկ ստորաբաժանում".ToArmenianANSI(),
-                "Current department", new StringFieldType(3), false, 0, true, null, null, null, 0, ColumnKind.Extend, dspdescription: false);
+                "Current department", new StringFieldType(3), false, 0, true, null, null, null, 0, 2);
             Schema.AddColumn("CurDprtName", "curDprtName", "Ընթացիկ ստորաբաժանման անվանում".ToArmenianANSI(),
-                "Current department name", new StringFieldType(32), false, 0, true, null, null, null, 0, ColumnKind.Extend, dspdescription: false);
+                "Current department name", new StringFieldType(32), false, 0, true, null, null, null, 0, 2);
             Schema.AddColumn("Tabel", "Tabel", "Տաբելային համար".ToArmenianANSI(),
-                "Employee number", new StringFieldType(12), false, 0, true, null, null, null, 0, ColumnKind.Extend, dspdescription: false);
+                "Employee number", new StringFieldType(12), false, 0, true, null, null, null, 0, 2);
             Schema.AddColumn("Employee", "Name", "Ազգանուն,անուն,հայրանուն".ToArmenianANSI(),
-                "Last name, first name", new StringFieldType(32), false, 0, true, null, null, null, 0, ColumnKind.Extend, dspdescription: false);
+                "Last name, first name", new StringFieldType(32), false, 0, true, null, null, null, 0, 2);
             Schema.AddColumn("Location", "Location", "Գործուղման վայրը".ToArmenianANSI(),
-                "Place of business trip", new StringFieldType(50), false, 0, true, null, null, new StringFieldType(32), 0, ColumnKind.Extend, dspdescription: false);
+                "Place of business trip", new StringFieldType(50), false, 0, true, null, null, new StringFieldType(32), 0, 2);
             Schema.AddColumn("Days", "Days", "Ժամկետ".ToArmenianANSI(),
-                "Term", new NumericPositiveFieldType(3, 0, isZeroAllowed: false), false, 1, true, null, null, null, 0, ColumnKind.Extend, dspdescription: false);
+                "Term", new NumericPositiveFieldType(3, 0), false, 1, true, null, null, null, 0, 2);
             Schema.AddColumn("Cause", "Cause", "Գործուղման նպատակը".ToArmenianANSI(),
-                "Aim of business trip", new StringFieldType(100), false, 0, true, null, null, new StringFieldType(32), 0, ColumnKind.Extend, dspdescription: false);
+                "Aim of business trip", new StringFieldType(100), false, 0, true, null, null, new StringFieldType(32), 0, 2);
             Schema.AddColumn("Base", "Base", "Հիմք".ToArmenianANSI(),
-                "Base", new StringFieldType(50), false, 0, true, null, null, new StringFieldType(32), 0, ColumnKind.Extend, dspdescription: false);
+                "Base", new StringFieldType(50), false, 0, true, null, null, new StringFieldType(32), 0, 2);
             Schema.AddColumn("OrdDate", "ODate", "Հրամանի Ա/Թ".ToArmenianANSI(),
-                "Order date", new DateFieldType(), false, 1, true, null, null, null, 0, ColumnKind.Extend, dspdescription: false);
+                "Order date", new DateFieldType(), false, 1, true, null, null, null, 0, 2);
             Schema.AddColumn("OrdNum", "ONumber", "Հրամանի համար".ToArmenianANSI(),
-                "Order number", new StringFieldType(12), false, 0, true, null, null, null, 0, ColumnKind.Extend, dspdescription: false);
+                "Order number", new StringFieldType(12), false, 0, true, null, null, null, 0, 2);
             Schema.AddColumn("Meneger", "Manager", "Ղեկավար".ToArmenianANSI(),
-                "Manager", new StringFieldType(50), false, 0, true, null, null, new StringFieldType(32), 0, ColumnKind.Extend, dspdescription: false);
+                "Manager", new StringFieldType(50), false, 0, true, null, null, new StringFieldType(32), 0, 2);
             Schema.AddColumn("LeaveDate", "BTStart", "Գործուղման սկիզբ".ToArmenianANSI(),
-                "Start of business trip", new DateFieldType(), false, 1, true, null, null, null, 0, ColumnKind.Extend, dspdescription: false);
+                "Start of business trip", new DateFieldType(), false, 1, true, null, null, null, 0, 2);
             Schema.AddColumn("LeaveDateE", "BTEnd", "Գործուղման վերջ".ToArmenianANSI(),
-                "End of business trip", new DateFieldType(), false, 1, true, null, null, null, 0, ColumnKind.Extend, dspdescription: false);
+                "End of business trip", new DateFieldType(), false, 1, true, null, null, null, 0, 2);
             Schema.AddColumn("DocFilial", "DocFilial", "Փաստաթղթի մասնաճյուղ".ToArmenianANSI(),
-                "Document branch", new StringFieldType(3), false, 0, true, null, null, null, 0, ColumnKind.Extend, dspdescription: false);
+                "Document branch", new StringFieldType(3), false, 0, true, null, null, null, 0, 2);
             Schema.AddColumn("Departm", "DocDprt", "Փաստաթղթի ստորաբաժանում".ToArmenianANSI(),
-                "Document's department", new StringFieldType(3), false, 0, true, null, null, null, 0, ColumnKind.Extend, dspdescription: false);
+                "Document's department", new StringFieldType(3), false, 0, true, null, null, null, 0, 2);
             Schema.AddColumn("DepartmName", "DocDprtName", "Փաստաթղթի ստորաբաժանման անվանում".ToArmenianANSI(),
-                "Document's department name", new StringFieldType(32), false, 0, true, null, null, null, 0, ColumnKind.Extend, dspdescription: false);
+                "Document's department name", new StringFieldType(32), false, 0, true, null, null, null, 0, 2);
             Schema.AddColumn("Position", "Position", "Պաշտոն".ToArmenianANSI(),
-                "Position", new StringFieldType(100), false, 1, true, null, null, new StringFieldType(32), 0, ColumnKind.Extend, dspdescription: false);
+                "Position", new StringFieldType(100), false, 1, true, null, null, new StringFieldType(32), 0, 2);
             Schema.AddColumn("Code", "DocCode", "Փաստաթղթի N".ToArmenianANSI(),
-                "Document N", new StringFieldType(12), false, 0, true, null, null, null, 0, ColumnKind.Extend, dspdescription: false);
+                "Document N", new StringFieldType(12), false, 0, true, null, null, null, 0, 2);
             Schema.AddColumn("fISN", "fISN", "Փաստաթղթի ISN".ToArmenianANSI(),
-                "Document ISN", new NumericPositiveFieldType(10), true, 0, true, null, null, null, 0, ColumnKind.Extend, dspdescription: false);
+                "Document ISN", new NumericPositiveFieldType(10, 0), true, 0, true, null, null, null, 0, 2);
             Schema.AddColumn("User", "fUSER", "Կատարող".ToArmenianANSI(),
-                "User", new StringFieldType(4), false, 0, true, null, null, null, 0, ColumnKind.Extend, dspdescription: false);
+                "User", new StringFieldType(4), false, 0, true, null, null, null, 0, 2);
             Schema.AddColumn("UserName", "fUSERNAME", "Կատարողի անուն".ToArmenianANSI(),
-                "User name", new StringFieldType(50), false, 0, true, null, null, new StringFieldType(32), 0, ColumnKind.Extend, dspdescription: false);
+                "User name", new StringFieldType(50), false, 0, true, null, null, new StringFieldType(32), 0, 2);
             Schema.AddColumn("CreateDate", "CrDate", "Ստեղծման ամսաթիվ".ToArmenianANSI(),
-                "Creation date", new StringFieldType(23), false, 0, true, null, null, null, 0, ColumnKind.Extend, dspdescription: false);
+                "Creation date", new StringFieldType(23), false, 0, true, null, null, null, 0, 2);
             Schema.AddParam("OrdDS", "Հրամանի Ա/Թ-ի սկիզբ".ToArmenianANSI(),
                 new StringFieldType(8));
             Schema.AddParam("OrdDE", "Հրամանի Ա/Թ-ի վերջ".ToArmenianANSI(),

@@ -51,21 +51,21 @@ namespace QuataVik.EVVOVEX.Wages.DS.HR
                              "Համար".ToArmenianANSI(),
                              "Number",
                              new StringFieldType(8),
-                             isMandatory: true);
+                             IsPermanent: true);
 
             Schema.AddColumn("Code",
                              "tbNum",
                              "Տաբելային համար".ToArmenianANSI(),
                              "Employee number",
                              new StringFieldType(12),
-                             isMandatory: true);
+                             IsPermanent: true);
 
             Schema.AddColumn("Name",
                              "FIO",
                              "Ազգանուն,անուն,հայրանուն".ToArmenianANSI(),
                              "Last name, first name",
                              new StringFieldType(32),
-                             isMandatory: true);
+                             IsPermanent: true);
 
             Schema.AddColumn("DateS",
                              "startDt",
@@ -88,121 +88,121 @@ namespace QuataVik.EVVOVEX.Wages.DS.HR
                              "Մասնաճյուղ".ToArmenianANSI(),
                              "Filial",
                              new StringFieldType(3),
-                             isMandatory: true);
+                             IsPermanent: true);
 
             Schema.AddColumn("Dprt",
                              "ordDp",
                              "Հրամանի ստորաբաժանում".ToArmenianANSI(),
                              "Order's department",
                              new StringFieldType(3),
-                             isMandatory: true);
+                             IsPermanent: true);
 
             Schema.AddColumn("DprtM",
                              "mDprt",
                              "Ստորաբաժանում".ToArmenianANSI(),
                              "Department",
                              new StringFieldType(3),
-                             isMandatory: true);
+                             IsPermanent: true);
 
             Schema.AddColumn("nmDprt",
                              "mDpNm",
                              "Ստորաբաժանման անվանում".ToArmenianANSI(),
                              "Department name",
                              new StringFieldType(32),
-                             isMandatory: true);
+                             IsPermanent: true);
 
             Schema.AddColumn("CodK",
                              "catg",
                              "Կատեգորիա".ToArmenianANSI(),
                              "Category",
                              new StringFieldType(2),
-                             isMandatory: true);
+                             IsPermanent: true);
 
             Schema.AddColumn("Position",
                              "staff",
                              "Պաշտոն".ToArmenianANSI(),
                              "Position",
                              new StringFieldType(3),
-                             isMandatory: true);
+                             IsPermanent: true);
 
             Schema.AddColumn("PosName",
                              "staffName",
                              "Պաշտոնի անվանում".ToArmenianANSI(),
                              "Position name",
                              new StringFieldType(100),
-                             isMandatory: true,
-                             refValueType: new StringFieldType(32));
+                             IsPermanent: true,
+                             showType: new StringFieldType(32));
 
             Schema.AddColumn("Job",
                              "job",
                              "Աշխատանք".ToArmenianANSI(),
                              "Career",
                              new StringFieldType(20),
-                             isMandatory: true);
+                             IsPermanent: true);
 
             Schema.AddColumn("JobName",
                              "jobName",
                              "Աշխատանք".ToArmenianANSI(),
                              "Career",
                              new StringFieldType(50),
-                             isMandatory: true,
-                             refValueType: new StringFieldType(32));
+                             IsPermanent: true,
+                             showType: new StringFieldType(32));
 
             Schema.AddColumn("Count",
                              "count",
                              "Դրույք".ToArmenianANSI(),
                              "Rate",
                              new NumericPositiveFieldType(4, 2, false),
-                             isMandatory: true);
+                             IsPermanent: true);
 
             Schema.AddColumn("SpecEd",
                              "skills",
                              "Մասնագիտություն".ToArmenianANSI(),
                              "Speciality",
                              new StringFieldType(3),
-                             isMandatory: true);
+                             IsPermanent: true);
 
             Schema.AddColumn("WorkSchedule",
                              "workSchedule",
                              "Աշխատանքային գրաֆիկ".ToArmenianANSI(),
                              "Work schedule",
                              new StringFieldType(2),
-                             isMandatory: true);
+                             IsPermanent: true);
 
             Schema.AddColumn("StajType",
                              "srajType",
                              "Ստաժի գործակից".ToArmenianANSI(),
                              "Seniority index",
                              new NumericPositiveFieldType(5, 3, false),
-                             isMandatory: true);
+                             IsPermanent: true);
 
             Schema.AddColumn("Razrd",
                              "razrd",
                              "Կարգ".ToArmenianANSI(),
                              "Rank",
                              new StringFieldType(3),
-                             isMandatory: true);
+                             IsPermanent: true);
 
             Schema.AddColumn("Osnov",
                              "comm",
                              "Մեկնաբանություն".ToArmenianANSI(),
                              "Comment",
                              new StringFieldType(32),
-                             isMandatory: false);
+                             IsPermanent: false);
 
             Schema.AddColumn("fISN",
                              "fISN",
                              "Փաստաթղթի ISN".ToArmenianANSI(),
                              "Document ISN",
                              new NumericPositiveFieldType(10, 0, false),
-                             isMandatory: true);
+                             IsPermanent: true);
 
             Schema.AddColumn("fSTATUS",
                              "fSTATUS",
                              "Փաստաթղթի վիճակը".ToArmenianANSI(),
                              "Document status",
                              new StringFieldType(1),
-                             isMandatory: false);
+                             IsPermanent: false);
 
 
             Schema.AddColumn("DateP",
@@ -226,49 +226,49 @@ namespace QuataVik.EVVOVEX.Wages.DS.HR
                              "Հրամանի ստորաբաժանման անվանում".ToArmenianANSI(),
                              "Order's department name",
                              new StringFieldType(32),
-                             isMandatory: true);
+                             IsPermanent: true);
 
             Schema.AddColumn("Vnedr",
                              "setup",
                              "Ներդրման տվյալներ".ToArmenianANSI(),
                              "Initial data",
                              new BooleanFieldType(),
-                             isMandatory: true);
+                             IsPermanent: true);
 
             Schema.AddColumn("dISN",
                              "dISN",
                              "Փաստաթղթի ISN".ToArmenianANSI(),
                              "Document ISN",
                              new NumericPositiveFieldType(10, 0, false),
-                             isMandatory: true);
+                             IsPermanent: true);
 
             Schema.AddColumn("RowStl",
                              "RowStl",
                              "Տողի վիճակը".ToArmenianANSI(),
                              "Row style",
                              new StringFieldType(3),
-                             isMandatory: true);
+                             IsPermanent: true);
 
             Schema.AddColumn("ApprSt",
                              "ApprSt",
                              "Հաստատման վիճակ".ToArmenianANSI(),
                              "Approval status",
                              new StringFieldType(20),
-                             isMandatory: true);
+                             IsPermanent: true);
 
             Schema.AddColumn("Confirmed",
                              "fCONFIRMED",
                              "Ընդունված է".ToArmenianANSI(),
                              "Accepted",
                              new BooleanFieldType(),
-                             isMandatory: true);
+                             IsPermanent: true);
 
             Schema.AddColumn("IsCurrent",
                              "fISCURRENT",
                              "Ընթացիկ".ToArmenianANSI(),
                              "Current",
                              new BooleanFieldType(),
-                             isMandatory: true);
+                             IsPermanent: true);
 
             Schema.AddColumn("DepartPath",
                              "DepartPath",
@@ -276,8 +276,7 @@ namespace QuataVik.EVVOVEX.Wages.DS.HR
                              "Divisions",
                              new StringFieldType(250),
                              true,
-                             refValueType: new StringFieldType(50),
-                             isEdit: false);
+                             showType: new StringFieldType(50));
 
             #endregion colomns
 

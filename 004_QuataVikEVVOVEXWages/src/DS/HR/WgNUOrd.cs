@@ -186,7 +186,7 @@ namespace QuataVik.EVVOVEX.Wages.DS.HR
             Schema.AddColumn("KolDni6", "KolDni6",
                  /* UPPER Case */ "Օր".ToArmenianANSI(),
                 "Day",
-                new NumericFieldType(3),
+                new NumericFieldType(3, 0),
                 true, 1, true);
             Schema.AddColumn("KolHoursM", "KolHoursM",
                  /* UPPER Case */ "Մաքսիմալ ժամ".ToArmenianANSI(),
@@ -196,7 +196,7 @@ namespace QuataVik.EVVOVEX.Wages.DS.HR
             Schema.AddColumn("KolDaysM", "KolDaysM",
                  /* UPPER Case */ "Մաքսիմալ օր".ToArmenianANSI(),
                 "Max.days",
-                new NumericFieldType(3),
+                new NumericFieldType(3, 0),
                 true, 1, true);
             Schema.AddColumn("ApprSt", "ApprSt",
                  /* UPPER Case */ "Հաստատման վիճակ".ToArmenianANSI(),

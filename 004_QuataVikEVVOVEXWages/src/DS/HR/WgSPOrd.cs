@@ -2,7 +2,6 @@ using QuataVik.EVVOVEX.Core;
 using QuataVik.EVVOVEX.Core.Document;
 using QuataVik.EVVOVEX.Core.DS;
 using QuataVik.EVVOVEX.Core.FieldTypes;
-using QuataVik.EVVOVEX.Core.Kernel;
 using System;
 using System.Data.Common;
 using System.Data.SqlClient;
@@ -35,327 +34,313 @@ namespace QuataVik.EVVOVEX.Wages.DS.HR
             Resources = resources;
             Schema = new Schema(
                 name: Name,
-                title: "Հիվանդաթերթիկներ".ToArmenianANSI() + " (".ToArmenianANSI() + "Կադրեր".ToArmenianANSI() + ")".ToArmenianANSI(),
-                description: "Sick leave documents (HR module)",
+                armenianCaption: "Հիվանդաթերթիկներ".ToArmenianANSI() + " (".ToArmenianANSI() + "Կադրեր".ToArmenianANSI() + ")".ToArmenianANSI(),
+                englishCaption: "Sick leave documents (HR module)",
                 rowType: typeof(DataRow),
                 paramType: typeof(Param));
 
             #region Columns
             Schema.AddColumn( // Dprt
-                id: "Dprt",
-                dbId: "OrdDep",
-                title: "Հրամանի ստորաբաժանում".ToArmenianANSI(),
-                description: "Order's department",
-                fieldType: new StringFieldType(3),
-                isMain: true,
-                kind: 0);
+                name: "Dprt",
+                source: "OrdDep",
+                armenianCaption: "Հրամանի ստորաբաժանում".ToArmenianANSI(),
+                englishCaption: "Order's department",
+                columnType: new StringFieldType(3),
+                IsPermanent: true,
+                start: 0);
 
             Schema.AddColumn( // dNAME
-                id: "dNAME",
-                dbId: "dNAME",
-                title: "Հրամանի ստորաբաժանման անվանում".ToArmenianANSI(),
-                description: "Order's department name",
-                fieldType: new StringFieldType(32),
-                isMain: true,
-                kind: 0);
+                name: "dNAME",
+                source: "dNAME",
+                armenianCaption: "Հրամանի ստորաբաժանման անվանում".ToArmenianANSI(),
+                englishCaption: "Order's department name",
+                columnType: new StringFieldType(32),
+                IsPermanent: true,
+                start: 0);
 
             Schema.AddColumn( // DprtM
-                id: "DprtM",
-                dbId: "mDprt",
-                title: "Ստորաբաժանում".ToArmenianANSI(),
-                description: "Department",
-                fieldType: new StringFieldType(3),
-                isMain: true, ref1: 1);
+                name: "DprtM",
+                source: "mDprt",
+                armenianCaption: "Ստորաբաժանում".ToArmenianANSI(),
+                englishCaption: "Department",
+                columnType: new StringFieldType(3),
+                IsPermanent: true, start: 1);
 
             Schema.AddColumn( // nmDprt
-                id: "nmDprt",
-                dbId: "mDpNm",
-                title: "Ստորաբաժանման անվանում".ToArmenianANSI(),
-                description: "Department name",
-                fieldType: new StringFieldType(32),
-                isMain: true,
-                kind: 0);
+                name: "nmDprt",
+                source: "mDpNm",
+                armenianCaption: "Ստորաբաժանման անվանում".ToArmenianANSI(),
+                englishCaption: "Department name",
+                columnType: new StringFieldType(32),
+                IsPermanent: true,
+                start: 0);
 
             // No query column is named GetPosition. The value is filled per row by GetPosition
             // after the reader closes.
             Schema.AddColumn( // Position
-                id: "Position",
-                dbId: "GetPosition",
-                title: "Պաշտոն".ToArmenianANSI(),
-                description: "Position",
-                fieldType: new StringFieldType(20),
-                isMain: true, 0, false);
+                name: "Position",
+                source: "GetPosition",
+                armenianCaption: "Պաշտոն".ToArmenianANSI(),
+                englishCaption: "Position",
+                columnType: new StringFieldType(20),
+                IsPermanent: true, 0, false);
 
             // PosName is the position text cut from fSPEC. GetPosition returns it unchanged for
             // Armenian.
             Schema.AddColumn( // PosName
-                id: "PositionE",
-                dbId: "PosName",
-                title: "Պաշտոն".ToArmenianANSI(),
-                description: "Position",
-                fieldType: new StringFieldType(20),
-                isMain: true);
+                name: "PositionE",
+                source: "PosName",
+                armenianCaption: "Պաշտոն".ToArmenianANSI(),
+                englishCaption: "Position",
+                columnType: new StringFieldType(20),
+                IsPermanent: true);
 
             Schema.AddColumn( // Code
-                id: "Code",
-                dbId: "fEmplNumber",
-                title: "Տաբելային համար".ToArmenianANSI(),
-                description: "Employee number",
-                fieldType: new StringFieldType(12),
-                isMain: true);
+                name: "Code",
+                source: "fEmplNumber",
+                armenianCaption: "Տաբելային համար".ToArmenianANSI(),
+                englishCaption: "Employee number",
+                columnType: new StringFieldType(12),
+                IsPermanent: true);
 
             Schema.AddColumn( // "Name"
-                id: "Name",
-                dbId: "COM",
-                title: "Ազգանուն,անուն,հայրանուն".ToArmenianANSI(),
-                description: "Last name, first name",
-                fieldType: new StringFieldType(32),
-                isMain: true);
+                name: "Name",
+                source: "COM",
+                armenianCaption: "Ազգանուն,անուն,հայրանուն".ToArmenianANSI(),
+                englishCaption: "Last name, first name",
+                columnType: new StringFieldType(32),
+                IsPermanent: true);
 
             Schema.AddColumn(
-                id: "DateS",
-                dbId: "StartDate",
-                title: "Սկզբի ամսաթիվ".ToArmenianANSI(),
-                description: "Beginning date",
-                fieldType: new DateFieldType(false),
-                isMain: true, ref1: 1);
+                name: "DateS",
+                source: "StartDate",
+                armenianCaption: "Սկզբի ամսաթիվ".ToArmenianANSI(),
+                englishCaption: "Beginning date",
+                columnType: new DateFieldType(false),
+                IsPermanent: true, start: 1);
 
             Schema.AddColumn(
-                id: "DateE",
-                dbId: "EndDate",
-                title: "Վերջի ամսաթիվ".ToArmenianANSI(),
-                description: "Closing date",
-                fieldType: new DateFieldType(false),
-                isMain: true, ref1: 1);
+                name: "DateE",
+                source: "EndDate",
+                armenianCaption: "Վերջի ամսաթիվ".ToArmenianANSI(),
+                englishCaption: "Closing date",
+                columnType: new DateFieldType(false),
+                IsPermanent: true, start: 1);
 
             Schema.AddColumn(
-                id: "DateR",
-                dbId: "OrdDate",
-                title: "Հրամանի Ա/Թ".ToArmenianANSI(),
-                description: "Order date",
-                fieldType: new DateFieldType(false),
-                isMain: true, ref1: 1);
+                name: "DateR",
+                source: "OrdDate",
+                armenianCaption: "Հրամանի Ա/Թ".ToArmenianANSI(),
+                englishCaption: "Order date",
+                columnType: new DateFieldType(false),
+                IsPermanent: true, start: 1);
 
             Schema.AddColumn(
-                id: "Cmnt",
-                dbId: "Coment",
-                title: "Մեկնաբանություն".ToArmenianANSI(),
-                description: "Comment",
-                fieldType: new StringFieldType(32),
-                isMain: false);
+                name: "Cmnt",
+                source: "Coment",
+                armenianCaption: "Մեկնաբանություն".ToArmenianANSI(),
+                englishCaption: "Comment",
+                columnType: new StringFieldType(32),
+                IsPermanent: false);
 
             Schema.AddColumn( // fISN
-                id: "fISN",
-                dbId: "fISN",
-                title: "Փաստաթղթի ISN".ToArmenianANSI(),
-                description: "Document ISN",
-                fieldType: new NumericPositiveFieldType(10, 0),
-                isMain: true,
-                kind: 0);
+                name: "fISN",
+                source: "fISN",
+                armenianCaption: "Փաստաթղթի ISN".ToArmenianANSI(),
+                englishCaption: "Document ISN",
+                columnType: new NumericPositiveFieldType(10, 0),
+                IsPermanent: true,
+                start: 0);
 
             Schema.AddColumn( // dISN
-                id: "dISN",
-                dbId: "dISN",
-                title: "Փաստաթղթի ISN".ToArmenianANSI(),
-                description: "Document ISN",
-                fieldType: new NumericPositiveFieldType(10, 0),
-                isMain: true,
-                kind: 0);
+                name: "dISN",
+                source: "dISN",
+                armenianCaption: "Փաստաթղթի ISN".ToArmenianANSI(),
+                englishCaption: "Document ISN",
+                columnType: new NumericPositiveFieldType(10, 0),
+                IsPermanent: true,
+                start: 0);
 
             Schema.AddColumn( // hISN
-                id: "hISN",
-                dbId: "hISN",
-                title: "Փաստաթղթի ISN".ToArmenianANSI(),
-                description: "Document ISN",
-                fieldType: new NumericPositiveFieldType(10, 0),
-                isMain: true,
-                kind: 0);
+                name: "hISN",
+                source: "hISN",
+                armenianCaption: "Փաստաթղթի ISN".ToArmenianANSI(),
+                englishCaption: "Document ISN",
+                columnType: new NumericPositiveFieldType(10, 0),
+                IsPermanent: true,
+                start: 0);
 
             Schema.AddColumn( // CrLv
-                id: "CrLv",
-                dbId: "IsReged",
-                title: "Ընդունված է".ToArmenianANSI(),
-                description: "Accepted",
-                fieldType: new BooleanFieldType(),
-                isMain: true);
+                name: "CrLv",
+                source: "IsReged",
+                armenianCaption: "Ընդունված է".ToArmenianANSI(),
+                englishCaption: "Accepted",
+                columnType: new BooleanFieldType(),
+                IsPermanent: true);
 
             Schema.AddColumn( // DaysCnt
-                id: "DaysCnt",
-                dbId: "DayCnt",
-                title: "Օրերի քանակ".ToArmenianANSI(),
-                description: "Number of days",
-                fieldType: new NumericFieldType(3, 0, false),
-                isMain: true);
+                name: "DaysCnt",
+                source: "DayCnt",
+                armenianCaption: "Օրերի քանակ".ToArmenianANSI(),
+                englishCaption: "Number of days",
+                columnType: new NumericFieldType(3, 0, false),
+                IsPermanent: true);
 
             Schema.AddColumn( // Number
-                id: "Number",
-                dbId: "OrderNumber",
-                title: "Հրամանի համար".ToArmenianANSI(),
-                description: "Order number",
-                fieldType: new StringFieldType(8),
-                isMain: true);
+                name: "Number",
+                source: "OrderNumber",
+                armenianCaption: "Հրամանի համար".ToArmenianANSI(),
+                englishCaption: "Order number",
+                columnType: new StringFieldType(8),
+                IsPermanent: true);
 
             Schema.AddColumn( // DateP
-                id: "DateP",
-                dbId: "RecDate",
-                title: "Ընդուն.ա/թ".ToArmenianANSI(),
-                description: "Recruitment date",
-                fieldType: new DateFieldType(true),
-                isMain: true, 1);
+                name: "DateP",
+                source: "RecDate",
+                armenianCaption: "Ընդուն.ա/թ".ToArmenianANSI(),
+                englishCaption: "Recruitment date",
+                columnType: new DateFieldType(true),
+                IsPermanent: true, 1);
 
             Schema.AddColumn(
-                id: "DisDate",
-                dbId: "disDt",
-                title: "Ազատման ամսաթիվ".ToArmenianANSI(),
-                description: "Dismissal date",
-                fieldType: new DateFieldType(true),
-                isMain: true, 1);
+                name: "DisDate",
+                source: "disDt",
+                armenianCaption: "Ազատման ամսաթիվ".ToArmenianANSI(),
+                englishCaption: "Dismissal date",
+                columnType: new DateFieldType(true),
+                IsPermanent: true, 1);
 
             Schema.AddColumn(
-               id: "TypeSP",
-               dbId: "TypeSP",
-               title: "Հիվանդաթերթիկի տեսակ".ToArmenianANSI(),
-               description: "Sick leave type",
-               fieldType: new StringFieldType(1),
-               isMain: true, 1);
+               name: "TypeSP",
+               source: "TypeSP",
+               armenianCaption: "Հիվանդաթերթիկի տեսակ".ToArmenianANSI(),
+               englishCaption: "Sick leave type",
+               columnType: new StringFieldType(1),
+               IsPermanent: true, 1);
 
             // Reads the same query column as TypeSP. GetSickPayName compares it with "1" to pick
             // the maternity fallback name.
             Schema.AddColumn(
-               id: "TypeSP2",
-               dbId: "TypeSP",
-               title: "Մայրության նպաստ".ToArmenianANSI(),
-               description: "Maternity benefit",
-               fieldType: new StringFieldType(1),
-               isMain: true, 2);
+               name: "TypeSP2",
+               source: "TypeSP",
+               armenianCaption: "Մայրության նպաստ".ToArmenianANSI(),
+               englishCaption: "Maternity benefit",
+               columnType: new StringFieldType(1),
+               IsPermanent: true, 2);
 
             // No query column is named GetSickPayName. The value is filled per row by
             // GetSickPayName.
             Schema.AddColumn( // SPName
-               id: "SPName",
-               dbId: "GetSickPayName",
-               title: "Հիվանդաթերթիկի անվանում".ToArmenianANSI(),
-               description: "Sick leave name",
-               fieldType: new StringFieldType(32),
-               isMain: false, 0, false);
+               name: "SPName",
+               source: "GetSickPayName",
+               armenianCaption: "Հիվանդաթերթիկի անվանում".ToArmenianANSI(),
+               englishCaption: "Sick leave name",
+               columnType: new StringFieldType(32),
+               IsPermanent: false, 0, false);
 
 			Schema.AddColumn( // fOfferDt
-				id: "OfferDt",
-				dbId: "fOfferDt",
-				title: "Ներկայացման ամսաթիվ".ToArmenianANSI(),
-				description: "Registration date",
-				fieldType: new DateFieldType(false),
-				isMain: false, ref1: 1);
+				name: "OfferDt",
+				source: "fOfferDt",
+				armenianCaption: "Ներկայացման ամսաթիվ".ToArmenianANSI(),
+				englishCaption: "Registration date",
+				columnType: new DateFieldType(false),
+				IsPermanent: false, start: 1);
 
 			Schema.AddColumn(
-				id: "TimeSheet",
-				dbId: "fTimeSheetCode",
-				title: "Տաբելի կոդ".ToArmenianANSI(),
-				description: "Time sheet code",
-				fieldType: new StringFieldType(2),
-				isMain: true, 0);
+				name: "TimeSheet",
+				source: "fTimeSheetCode",
+				armenianCaption: "Տաբելի կոդ".ToArmenianANSI(),
+				englishCaption: "Time sheet code",
+				columnType: new StringFieldType(2),
+				IsPermanent: true, 0);
 
 			Schema.AddColumn(
-				id: "WorkSchedule",
-				dbId: "fWorkSchedule",
-				title: "Աշխատանքային գրաֆիկ".ToArmenianANSI(),
-				description: "Work schedule",
-				fieldType: new StringFieldType(2),
-				isMain: true, 0);
+				name: "WorkSchedule",
+				source: "fWorkSchedule",
+				armenianCaption: "Աշխատանքային գրաֆիկ".ToArmenianANSI(),
+				englishCaption: "Work schedule",
+				columnType: new StringFieldType(2),
+				IsPermanent: true, 0);
 
 			Schema.AddColumn(
-				id: "ApprSt",
-				dbId: "ApprSt",
-				title: "Հաստատման վիճակ".ToArmenianANSI(),
-				description: "Approval status",
-				fieldType: new StringFieldType(20),
-				isMain: true);
+				name: "ApprSt",
+				source: "ApprSt",
+				armenianCaption: "Հաստատման վիճակ".ToArmenianANSI(),
+				englishCaption: "Approval status",
+				columnType: new StringFieldType(20),
+				IsPermanent: true);
             #endregion
 
             #region Parameters
             Schema.AddParam(
-                id: "Filial",
-                title: "Մասնաճյուղ".ToArmenianANSI(),
-                fieldType: new StringFieldType(3),
-                refDataSourceId: null);
+                name: "Filial",
+                description: "Մասնաճյուղ".ToArmenianANSI(),
+                fieldType: new StringFieldType(3));
 
             Schema.AddParam(
-                id: "DateFrom",
-                title: "Ժամանակահատված (սկիզբ)".ToArmenianANSI(),
-                fieldType: new StringFieldType(8),
-                refDataSourceId: null);
+                name: "DateFrom",
+                description: "Ժամանակահատված (սկիզբ)".ToArmenianANSI(),
+                fieldType: new StringFieldType(8));
 
             Schema.AddParam(
-                id: "DateTo",
-                title: "Ժամանակահատված (վերջ)".ToArmenianANSI(),
-                fieldType: new StringFieldType(8),
-                refDataSourceId: null);
+                name: "DateTo",
+                description: "Ժամանակահատված (վերջ)".ToArmenianANSI(),
+                fieldType: new StringFieldType(8));
 
             Schema.AddParam(
-                id: "Tabel",
-                title: "Տաբելային համար".ToArmenianANSI(),
-                fieldType: new StringFieldType(12),
-                refDataSourceId: null);
+                name: "Tabel",
+                description: "Տաբելային համար".ToArmenianANSI(),
+                fieldType: new StringFieldType(12));
 
             Schema.AddParam(
-                id: "DprtmT",
-                title: "Ստորաբաժանում".ToArmenianANSI(),
-                fieldType: new StringFieldType(3),
-                refDataSourceId: null);
+                name: "DprtmT",
+                description: "Ստորաբաժանում".ToArmenianANSI(),
+                fieldType: new StringFieldType(3));
 
             Schema.AddParam(
-                id: "Ext",
-                title: "Հիվ. սկիզբ/վերջը չի պատակնում ժամանակահատվածին".ToArmenianANSI(),
-                fieldType: new BooleanFieldType(),
-                refDataSourceId: null);
+                name: "Ext",
+                description: "Հիվ. սկիզբ/վերջը չի պատակնում ժամանակահատվածին".ToArmenianANSI(),
+                fieldType: new BooleanFieldType());
 
             Schema.AddParam(
-                id: "UnReg",
-                title: "Ցույցտալ միայն չընդունված փաստաթղթերը".ToArmenianANSI(),
-                fieldType: new StringFieldType(5),
-                refDataSourceId: null);
+                name: "UnReg",
+                description: "Ցույցտալ միայն չընդունված փաստաթղթերը".ToArmenianANSI(),
+                fieldType: new StringFieldType(5));
 
             Schema.AddParam(
-                id: "DprtTree",
-                title: "Կառուցվածքային ստորաբաժանում".ToArmenianANSI(),
-                fieldType: new StringFieldType(12),
-                refDataSourceId: null);
+                name: "DprtTree",
+                description: "Կառուցվածքային ստորաբաժանում".ToArmenianANSI(),
+                fieldType: new StringFieldType(12));
 
             Schema.AddParam(
-                id: "DprtmF",
-                title: "Ստորաբաժանումներ".ToArmenianANSI(),
-                fieldType: new StringFieldType(3),
-                refDataSourceId: null);
+                name: "DprtmF",
+                description: "Ստորաբաժանումներ".ToArmenianANSI(),
+                fieldType: new StringFieldType(3));
 
             Schema.AddParam(
-                id: "sVariant",
-                title: "Կանչվում է կադրերից կամ աշխատավարձից".ToArmenianANSI(),
-                fieldType: new StringFieldType(6),
-                refDataSourceId: null);
+                name: "sVariant",
+                description: "Կանչվում է կադրերից կամ աշխատավարձից".ToArmenianANSI(),
+                fieldType: new StringFieldType(6));
 
             Schema.AddParam(
-                id: "ShowDisFrom",
-                title: "Ցույց տալ ազատվածներին սկսած".ToArmenianANSI(),
-                fieldType: new StringFieldType(8),
-                refDataSourceId: null);
+                name: "ShowDisFrom",
+                description: "Ցույց տալ ազատվածներին սկսած".ToArmenianANSI(),
+                fieldType: new StringFieldType(8));
 
             Schema.AddParam(
-                id: "SDateOrd",
-                title: "Հրամանի սկզբի ամսաթիվ".ToArmenianANSI(),
-                fieldType: new StringFieldType(8),
-                refDataSourceId: null);
+                name: "SDateOrd",
+                description: "Հրամանի սկզբի ամսաթիվ".ToArmenianANSI(),
+                fieldType: new StringFieldType(8));
 
             Schema.AddParam(
-                id: "EDateOrd",
-                title: "Հրամանի վերջի ամսաթիվ".ToArmenianANSI(),
-                fieldType: new StringFieldType(8),
-                refDataSourceId: null);
+                name: "EDateOrd",
+                description: "Հրամանի վերջի ամսաթիվ".ToArmenianANSI(),
+                fieldType: new StringFieldType(8));
 
 			Schema.AddParam(
-				id: "AllowOperations",
-				title: "Թույլատրել ավելացնել/խմբագրել/ջնջել:".ToArmenianANSI(),
-				fieldType: new BooleanFieldType(),
-				refDataSourceId: null);
+				name: "AllowOperations",
+				description: "Թույլատրել ավելացնել/խմբագրել/ջնջել:".ToArmenianANSI(),
+				fieldType: new BooleanFieldType());
 			#endregion
 		}
 

@@ -31,13 +31,13 @@ namespace QuataVik.EVVOVEX.Wages.DS.Common.Directories
                 typeof(DataRow),
                 typeof(Param));
             Schema.AddColumn(nameof(DataRow.TabNum), "fTABLENUMBER", "Տաբելային համար".ToArmenianANSI(), "Employee number", new StringFieldType(12));
-            Schema.AddColumn(nameof(DataRow.EmplName), "fEMPLNAME", "Ազգանուն,անուն,հայրանուն".ToArmenianANSI(), "Last name, first name", new StringFieldType(50), labelFieldType: new StringFieldType(32));
-            Schema.AddColumn(nameof(DataRow.DisDate), "fDISMISSDATE", "Ազատման ա/թ".ToArmenianANSI(), "Dismissal date", new DateFieldType(NullIsAllowed: true));
+            Schema.AddColumn(nameof(DataRow.EmplName), "fEMPLNAME", "Ազգանուն,անուն,հայրանուն".ToArmenianANSI(), "Last name, first name", new StringFieldType(50), showType: new StringFieldType(32));
+            Schema.AddColumn(nameof(DataRow.DisDate), "fDISMISSDATE", "Ազատման ա/թ".ToArmenianANSI(), "Dismissal date", new DateFieldType());
             Schema.AddColumn(nameof(DataRow.Departm), "fGENDEPARTMENT", "Ստորաբաժանում".ToArmenianANSI(), "Department", new StringFieldType(3));
             Schema.AddColumn(nameof(DataRow.DepartmName), "fDEPARTMNEMAE", "Ստորաբաժանման անվանում".ToArmenianANSI(), "Department name", new StringFieldType(32));
 
             Schema.AddParam(nameof(Param.DepartmView), "Ստորաբաժանումներ(դիտելու ձև)".ToArmenianANSI(), new StringFieldType(3));
-            Schema.AddParam(nameof(Param.ShowDismissFromDate), "Ցույց տալ ազատվածներին սկսած".ToArmenianANSI(), new DateFieldType(NullIsAllowed: false));
+            Schema.AddParam(nameof(Param.ShowDismissFromDate), "Ցույց տալ ազատվածներին սկսած".ToArmenianANSI(), new DateFieldType());
             // Registered by literal name, unlike the other params; it must match the Param
             // property WRKPLC.
             Schema.AddParam("WRKPLC", "ԱՇՏ".ToArmenianANSI(), new StringFieldType(2));

@@ -167,7 +167,8 @@ namespace QuataVik.EVVOVEX.Wages.DS.Common.Directories
             Schema.AddParam("WorkPlace"             ,"HR-Կադրեր/WG-աշխատավարձ".ToArmenianANSI()    ,new StringFieldType(2)                     ,default);
         }
 
-        public EmplData(IDBService dbService, ILanguageService languageService, WagesKernelService kernelService)
+        public EmplData(Resources resources, IDBService dbService, ILanguageService languageService, WagesKernelService kernelService)
+            : this(resources)
          {
             DBService           = dbService;
             LanguageService     = languageService;

@@ -7,6 +7,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using QuataVik.EVVOVEX.Core;
 using QuataVik.EVVOVEX.Core.DS;
+using QuataVik.EVVOVEX.Core.FieldTypes;
 
 namespace QuataVik.EVVOVEX.Wages.DS.Common.Directories
 {
@@ -39,10 +40,10 @@ namespace QuataVik.EVVOVEX.Wages.DS.Common.Directories
             Schema = new Schema
             (
                 name: Name,
-                nameHy: @"Աշխատակիցներ".ToArmenianANSI(),
-                nameEn: "Employees",
-                columnsType: typeof(DataRow),
-                paramsType: typeof(NoParam)
+                armenianCaption: @"Աշխատակիցներ".ToArmenianANSI(),
+                englishCaption: "Employees",
+                rowType: typeof(DataRow),
+                paramType: typeof(NoParam)
             );
             // The second argument is the column alias in the SQL below, so "FIO" must match the
             // alias built in MakeSQLCommandAsync.
@@ -50,31 +51,25 @@ namespace QuataVik.EVVOVEX.Wages.DS.Common.Directories
             (
                 name: "EmplNum",
                 "EmplNum",
-                nameHy: @"Տաբելային համար".ToArmenianANSI(),
-                nameEn: "Employee number",
-                fieldType: new StringFieldType(12),
-                orderByDefault: 0,
-                orderByDescending: true
+                armenianCaption: @"Տաբելային համար".ToArmenianANSI(),
+                englishCaption: "Employee number",
+                columnType: new StringFieldType(12)
             );
             Schema.AddColumn
             (
                 name: "EmplName",
                 "FIO",
-                nameHy: @"Ազգանուն,անուն,հայրանուն".ToArmenianANSI(),
-                nameEn: "Last name, first name",
-                fieldType: new StringFieldType(50),
-                orderByDefault: 0,
-                orderByDescending: true
+                armenianCaption: @"Ազգանուն,անուն,հայրանուն".ToArmenianANSI(),
+                englishCaption: "Last name, first name",
+                columnType: new StringFieldType(50)
             );
             Schema.AddColumn
             (
                 name: "SocCard",
                 "SocCardNum",
-                nameHy: @"Սոցիալական քարտի համար".ToArmenianANSI(),
-                nameEn: "Social card number",
-                fieldType: new StringFieldType(10),
-                orderByDefault: 0,
-                orderByDescending: true
+                armenianCaption: @"Սոցիալական քարտի համար".ToArmenianANSI(),
+                englishCaption: "Social card number",
+                columnType: new StringFieldType(10)
             );
         }
 

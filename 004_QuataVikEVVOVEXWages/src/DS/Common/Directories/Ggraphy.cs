@@ -9,6 +9,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using QuataVik.EVVOVEX.Core;
 using QuataVik.EVVOVEX.Core.DS;
+using QuataVik.EVVOVEX.Core.FieldTypes;
 
 namespace QuataVik.EVVOVEX.Wages.DS.Common.Directories
 {
@@ -46,45 +47,39 @@ namespace QuataVik.EVVOVEX.Wages.DS.Common.Directories
             Schema = new Schema
             (
                 name: Name,
-                nameHy: @"Մարզեր".ToArmenianANSI(),
-                nameEn: "Regions",
-                columnsType: typeof(DataRow),
-                paramsType: typeof(Param)
+                armenianCaption: @"Մարզեր".ToArmenianANSI(),
+                englishCaption: "Regions",
+                rowType: typeof(DataRow),
+                paramType: typeof(Param)
             );
             Schema.AddColumn
             (
                 name: "Code",
                 "fCODE",
-                nameHy: @"Կոդ".ToArmenianANSI(),
-                nameEn: "Code",
-                fieldType: new StringFieldType(6),
-                orderByDefault: 0,
-                orderByDescending: true
+                armenianCaption: @"Կոդ".ToArmenianANSI(),
+                englishCaption: "Code",
+                columnType: new StringFieldType(6)
             );
             Schema.AddColumn
             (
                 name: "Name",
                 "Name",
-                nameHy: @"Անվանում".ToArmenianANSI(),
-                nameEn: "Name",
-                fieldType: new StringFieldType(32),
-                orderByDefault: 0,
-                orderByDescending: true
+                armenianCaption: @"Անվանում".ToArmenianANSI(),
+                englishCaption: "Name",
+                columnType: new StringFieldType(32)
             );
             // ParCode takes precedence over Level: when it is given, Level is ignored in SQL,
             // though still used in row filtering.
             Schema.AddParam
             (
                 name: "ParCode",
-                nameHy: @"Ծնողի կոդ".ToArmenianANSI(),
-                nameEn: null,
+                description: @"Ծնողի կոդ".ToArmenianANSI(),
                 fieldType: new StringFieldType(6)
             );
             Schema.AddParam
             (
                 name: "Level",
-                nameHy: "Մակարդակ".ToArmenianANSI(),
-                nameEn: null,
+                description: "Մակարդակ".ToArmenianANSI(),
                 fieldType: new StringFieldType(1)
             );
         }

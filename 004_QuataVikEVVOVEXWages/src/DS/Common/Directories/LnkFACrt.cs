@@ -7,6 +7,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using QuataVik.EVVOVEX.Core;
 using QuataVik.EVVOVEX.Core.DS;
+using QuataVik.EVVOVEX.Core.FieldTypes;
 
 namespace QuataVik.EVVOVEX.Wages.DS.Common.Directories
 {
@@ -43,20 +44,18 @@ namespace QuataVik.EVVOVEX.Wages.DS.Common.Directories
             Schema = new Schema
             (
                 name: Name,
-                nameHy: @"Կառուցվող հիմնական միջոցներ".ToArmenianANSI(),
-                nameEn: "Fixed assets under construction",
-                columnsType: typeof(DataRow),
-                paramsType: typeof(Param)
+                armenianCaption: @"Կառուցվող հիմնական միջոցներ".ToArmenianANSI(),
+                englishCaption: "Fixed assets under construction",
+                rowType: typeof(DataRow),
+                paramType: typeof(Param)
             );
             Schema.AddColumn
             (
                 name: "Code",
                 "fCODE",
-                nameHy: @"Կոդ".ToArmenianANSI(),
-                nameEn: "Code",
-                fieldType: new StringFieldType(8),
-                orderByDefault: 0,
-                orderByDescending: true
+                armenianCaption: @"Կոդ".ToArmenianANSI(),
+                englishCaption: "Code",
+                columnType: new StringFieldType(8)
             );
             // Name is 50 wide in the schema; the dbNullMap value of 32 is what stands in for
             // database nulls.
@@ -64,18 +63,15 @@ namespace QuataVik.EVVOVEX.Wages.DS.Common.Directories
             (
                 name: "Name",
                 "Name",
-                nameHy: @"Անվանում".ToArmenianANSI(),
-                nameEn: "Name",
-                fieldType: new StringFieldType(50),
-                orderByDefault: 0,
-                orderByDescending: true,
-                dbNullMap: new StringFieldType(32)
+                armenianCaption: @"Անվանում".ToArmenianANSI(),
+                englishCaption: "Name",
+                columnType: new StringFieldType(50),
+                showType: new StringFieldType(32)
             );
             Schema.AddParam
             (
                 name: "Code",
-                nameHy: @"Կոդ".ToArmenianANSI(),
-                nameEn: null,
+                description: @"Կոդ".ToArmenianANSI(),
                 fieldType: new StringFieldType(8)
             );
         }

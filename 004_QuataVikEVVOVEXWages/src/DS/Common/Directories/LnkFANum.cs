@@ -7,6 +7,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using QuataVik.EVVOVEX.Core;
 using QuataVik.EVVOVEX.Core.DS;
+using QuataVik.EVVOVEX.Core.FieldTypes;
 
 namespace QuataVik.EVVOVEX.Wages.DS.Common.Directories
 {
@@ -49,90 +50,75 @@ namespace QuataVik.EVVOVEX.Wages.DS.Common.Directories
             Schema = new Schema
             (
                 name: Name,
-                nameHy: @"Գույքահամար".ToArmenianANSI(),
-                nameEn: "Inventory number",
-                columnsType: typeof(DataRow),
-                paramsType: typeof(Param)
+                armenianCaption: @"Գույքահամար".ToArmenianANSI(),
+                englishCaption: "Inventory number",
+                rowType: typeof(DataRow),
+                paramType: typeof(Param)
             );
             Schema.AddColumn
             (
                 name: "CardCode",
                 "fCARDCODE",
-                nameHy: @"Գույքային քարտ".ToArmenianANSI(),
-                nameEn: "Inventory card",
-                fieldType: new StringFieldType(8),
-                orderByDefault: 0,
-                orderByDescending: true
+                armenianCaption: @"Գույքային քարտ".ToArmenianANSI(),
+                englishCaption: "Inventory card",
+                columnType: new StringFieldType(8)
             );
             Schema.AddColumn
             (
                 name: "NumCode",
                 "fNUMCODE",
-                nameHy: @"Գույքահամար".ToArmenianANSI(),
-                nameEn: "Inventory number",
-                fieldType: new StringFieldType(12),
-                orderByDefault: 0,
-                orderByDescending: true
+                armenianCaption: @"Գույքահամար".ToArmenianANSI(),
+                englishCaption: "Inventory number",
+                columnType: new StringFieldType(12)
             );
             Schema.AddColumn
             (
                 name: "CardName",
                 "fCARDNAME",
-                nameHy: @"Անվանում".ToArmenianANSI(),
-                nameEn: "Name",
-                fieldType: new StringFieldType(50),
-                orderByDefault: 0,
-                orderByDescending: true
+                armenianCaption: @"Անվանում".ToArmenianANSI(),
+                englishCaption: "Name",
+                columnType: new StringFieldType(50)
             );
             Schema.AddColumn
             (
                 name: "FAType",
                 "fFATYPE",
-                nameHy: @"ՀՄ տեսակ".ToArmenianANSI(),
-                nameEn: "Fixed asset type",
-                fieldType: new StringFieldType(6),
-                orderByDefault: 0,
-                orderByDescending: true
+                armenianCaption: @"ՀՄ տեսակ".ToArmenianANSI(),
+                englishCaption: "Fixed asset type",
+                columnType: new StringFieldType(6)
             );
             Schema.AddColumn
             (
                 name: "Location",
                 "fLOCATION",
-                nameHy: @"Գտնվելու վայր".ToArmenianANSI(),
-                nameEn: "Location",
-                fieldType: new StringFieldType(3),
-                orderByDefault: 0,
-                orderByDescending: true
+                armenianCaption: @"Գտնվելու վայր".ToArmenianANSI(),
+                englishCaption: "Location",
+                columnType: new StringFieldType(3)
             );
             Schema.AddColumn
             (
                 name: "EmplNumber",
                 "fEMPLOYEE",
-                nameHy: @"Տաբելային համար".ToArmenianANSI(),
-                nameEn: "Employee number",
-                fieldType: new StringFieldType(12),
-                orderByDefault: 0,
-                orderByDescending: true
+                armenianCaption: @"Տաբելային համար".ToArmenianANSI(),
+                englishCaption: "Employee number",
+                columnType: new StringFieldType(12)
             );
             Schema.AddParam
             (
                 name: "CardCode",
-                nameHy: @"Գույքային քարտ".ToArmenianANSI(),
-                nameEn: null,
+                description: @"Գույքային քարտ".ToArmenianANSI(),
                 fieldType: new StringFieldType(8)
             );
             Schema.AddParam
             (
                 name: "NumCode",
-                nameHy: @"Գույքահամար".ToArmenianANSI(),
-                nameEn: null,
+                description: @"Գույքահամար".ToArmenianANSI(),
                 fieldType: new StringFieldType(12)
             );
             Schema.AddParam
             (
                 name: "FAType",
-                nameHy: @"ՀՄ տեսակ".ToArmenianANSI(),
-                nameEn: null,
+                description: @"ՀՄ տեսակ".ToArmenianANSI(),
                 fieldType: new StringFieldType(6)
             );
         }

@@ -8,6 +8,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using QuataVik.EVVOVEX.Core;
 using QuataVik.EVVOVEX.Core.DS;
+using QuataVik.EVVOVEX.Core.FieldTypes;
 
 namespace QuataVik.EVVOVEX.Wages.DS.Common.Directories
 {
@@ -44,46 +45,41 @@ namespace QuataVik.EVVOVEX.Wages.DS.Common.Directories
             Schema = new Schema
             (
                 name: Name,
-                nameHy: @"Աշխատակիցների անձնական հաշիվներ".ToArmenianANSI(),
-                nameEn: "Personal accounts of employees",
-                columnsType: typeof(DataRow),
-                paramsType: typeof(Param)
+                armenianCaption: @"Աշխատակիցների անձնական հաշիվներ".ToArmenianANSI(),
+                englishCaption: "Personal accounts of employees",
+                rowType: typeof(DataRow),
+                paramType: typeof(Param)
             );
             Schema.AddColumn
             (
                 name: "PersAcc",
                 "fPERSACC",
-                nameHy: @"Անձնական հաշիվ".ToArmenianANSI(),
-                nameEn: "Personal account",
-                fieldType: new StringFieldType(20),
-                orderByDefault: 0,
-                orderByDescending: true
+                armenianCaption: @"Անձնական հաշիվ".ToArmenianANSI(),
+                englishCaption: "Personal account",
+                columnType: new StringFieldType(20)
             );
             Schema.AddColumn
             (
                 name: "BankName",
                 "fBANKNAME",
-                nameHy: @"Բանկի անվանում".ToArmenianANSI(),
-                nameEn: "Bank name",
-                fieldType: new StringFieldType(50),
-                orderByDefault: 0,
-                orderByDescending: true,
-                dbNullMap: new StringFieldType(32)
+                armenianCaption: @"Բանկի անվանում".ToArmenianANSI(),
+                englishCaption: "Bank name",
+                columnType: new StringFieldType(50),
+                showType: new StringFieldType(32)
             );
             Schema.AddColumn
             (
                 name: "Main",
                 "fMAIN",
-                nameHy: @"Հիմնական".ToArmenianANSI(),
-                nameEn: "Basic",
-                fieldType: new BooleanFieldType()
+                armenianCaption: @"Հիմնական".ToArmenianANSI(),
+                englishCaption: "Basic",
+                columnType: new BooleanFieldType()
             );
             // This parameter's Armenian label is the English text "Employee Number".
             Schema.AddParam
             (
                 name: "EmplNumber",
-                nameHy: @"Employee Number".ToArmenianANSI(),
-                nameEn: null,
+                description: @"Employee Number".ToArmenianANSI(),
                 fieldType: new StringFieldType(12)
             );
         }

@@ -7,6 +7,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using QuataVik.EVVOVEX.Core;
 using QuataVik.EVVOVEX.Core.DS;
+using QuataVik.EVVOVEX.Core.FieldTypes;
 
 namespace QuataVik.EVVOVEX.Wages.DS.Common.Directories
 {
@@ -39,10 +40,10 @@ namespace QuataVik.EVVOVEX.Wages.DS.Common.Directories
             Schema = new Schema
             (
                 name: Name,
-                nameHy: @"Մասնագիտություն".ToArmenianANSI(),
-                nameEn: "Speciality",
-                columnsType: typeof(DataRow),
-                paramsType: typeof(NoParam)
+                armenianCaption: @"Մասնագիտություն".ToArmenianANSI(),
+                englishCaption: "Speciality",
+                rowType: typeof(DataRow),
+                paramType: typeof(NoParam)
             );
             // fISN is a whole number of up to 10 digits with no decimals; it is the value matched
             // by @ISN on update.
@@ -50,34 +51,26 @@ namespace QuataVik.EVVOVEX.Wages.DS.Common.Directories
             (
                 name: "fISN",
                 "fISN",
-                nameHy: @"Փաստաթղթի ISN".ToArmenianANSI(),
-                nameEn: "Document ISN",
-                fieldType: new NumericPositiveFieldType(10, 0),
-                orderByDefault: 0,
-                orderByDescending: true
+                armenianCaption: @"Փաստաթղթի ISN".ToArmenianANSI(),
+                englishCaption: "Document ISN",
+                columnType: new NumericPositiveFieldType(10, 0)
             );
             Schema.AddColumn
             (
                 name: "Code",
                 "fCODE",
-                nameHy: @"Կոդ".ToArmenianANSI(),
-                nameEn: "Code",
-                fieldType: new StringFieldType(3),
-                keyColumn: false,
-                orderByDefault: 0,
-                orderByDescending: true
+                armenianCaption: @"Կոդ".ToArmenianANSI(),
+                englishCaption: "Code",
+                columnType: new StringFieldType(3)
             );
             Schema.AddColumn
             (
                 name: "Name",
                 "fNAME",
-                nameHy: @"Անվանում".ToArmenianANSI(),
-                nameEn: "Name",
-                fieldType: new StringFieldType(150),
-                keyColumn: false,
-                orderByDefault: 0,
-                orderByDescending: true,
-                dbNullMap: new StringFieldType(50)
+                armenianCaption: @"Անվանում".ToArmenianANSI(),
+                englishCaption: "Name",
+                columnType: new StringFieldType(150),
+                showType: new StringFieldType(50)
             );
         }
 

@@ -22,7 +22,7 @@ namespace QuataVik.EVVOVEX.Wages.DS.Common.Directories
             Schema = new Schema(Name, "Որակավորում".ToArmenianANSI(), "Qualification", typeof(DataRow), typeof(NoParam));
             Schema.AddColumn("fISN", "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10, 0), true, 0, true);
             Schema.AddColumn("Code", "Code", "Կոդ".ToArmenianANSI(), "Code", new StringFieldType(5), false, 0, true);
-            Schema.AddColumn("Name", "Name", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(150), false, 0, true, optionsFieldType: new StringFieldType(32));
+            Schema.AddColumn("Name", "Name", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(150), false, 0, true, showType: new StringFieldType(32));
         }
 
         public Qualific(Resources resources, IDBService dbService, ILanguageService languageService) : this(resources)

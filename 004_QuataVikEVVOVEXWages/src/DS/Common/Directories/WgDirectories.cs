@@ -268,11 +268,8 @@ namespace QuataVik.EVVOVEX.Wages.DS.Common.Directories
             Schema.AddParam("TmpType", @"Շաբլոնի տիպ".ToArmenianANSI(), new StringFieldType(20), null);
         }
 
-        /// <summary>
-        /// This constructor does not chain to the private one, so the schema built there is not set
-        /// up when the list is created through it.
-        /// </summary>
-        public WgTmpCap(IDBService dbService, ILanguageService languageService)
+        public WgTmpCap(Resources resources, IDBService dbService, ILanguageService languageService)
+            : this(resources)
         {
             DBService = dbService;
             LanguageService = languageService;

@@ -31,7 +31,7 @@ namespace QuataVik.EVVOVEX.Wages.DS.Common.Directories
             Schema.AddColumn("Name", "fName", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(50), false, 0, true,
                 null, null, new StringFieldType(32));
             Schema.AddColumn("fISN", "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN",
-                new NumericPositiveFieldType(10), true, 0, true, null, null);
+                new NumericPositiveFieldType(10, 0), true, 0, true, null, null);
         }
 
         public WgFilial(Resources resources, IDBService dbService, ILanguageService languageService) : this(resources)

@@ -48,7 +48,7 @@ namespace QuataVik.EVVOVEX.Wages.DS.Common.Directories
             Schema.AddColumn("Descr", "Descr", "Նկարագրություն".ToArmenianANSI(), "Description",
                 new StringFieldType(255), false, 0, true, null, null, new StringFieldType(50));
             Schema.AddColumn("fISN", "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN",
-                new NumericPositiveFieldType(10), true, 0, true, null, null);
+                new NumericPositiveFieldType(10, 0), true, 0, true, null, null);
             Schema.AddColumn("Closed", "isClosed", "Փակման հայտանիշ".ToArmenianANSI(), "Closing indication",
                 new BooleanFieldType(), false, 1, true, null, null, null);
             Schema.AddColumn("RowStl", "RowStl", "Տողի վիճակը".ToArmenianANSI(), "Row style", new StringFieldType(3),

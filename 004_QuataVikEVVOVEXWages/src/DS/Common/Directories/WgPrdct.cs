@@ -27,7 +27,7 @@ namespace QuataVik.EVVOVEX.Wages.DS.Common.Directories
             // switched by language as in the other lists.
             Schema.AddColumn("Name", "fCOM", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(32), false, 0, true, null, null, null);
             Schema.AddColumn("EName", "fECOM", "Անգլերեն անվանում".ToArmenianANSI(), "Name in English", new StringFieldType(32), false, 0, true, null, null, null);
-            Schema.AddColumn("fISN", "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10), true, 0, true, null, null);
+            Schema.AddColumn("fISN", "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10, 0), true, 0, true, null, null);
             Schema.AddParam("ShowNodes", "Ցույց տալ նաև հանգույցները".ToArmenianANSI(), new BooleanFieldType(), null);
         }
 

@@ -37,9 +37,9 @@ namespace QuataVik.EVVOVEX.Wages.DS.HR.Directories
 
             Schema = new Schema(Name, "Ծախսային հոդված".ToArmenianANSI(), "Expense item", typeof(DataRow), typeof(NoParam));
 
-            Schema.AddColumn("fISN", "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10), true, Constraints.None, isId: true);
-            Schema.AddColumn("Code", "fKEY", "Կոդ".ToArmenianANSI(), "Code", new StringFieldType(3), false, Constraints.None);
-            Schema.AddColumn("Name", "fNAME", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(150), false, Constraints.None, dataHintFieldType: new StringFieldType(32));
+            Schema.AddColumn("fISN", "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10, 0), true, 0);
+            Schema.AddColumn("Code", "fKEY", "Կոդ".ToArmenianANSI(), "Code", new StringFieldType(3), false, 0);
+            Schema.AddColumn("Name", "fNAME", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(150), false, 0, showType: new StringFieldType(32));
         }
 
         public CostItem(Resources resources, IDBService dbService, ILanguageService languageService)

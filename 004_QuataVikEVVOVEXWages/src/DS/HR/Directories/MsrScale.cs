@@ -38,13 +38,13 @@ namespace QuataVik.EVVOVEX.Wages.DS.HR.Directories
 
             Schema = new Schema(Name, "Գնահատման սանդղակներ".ToArmenianANSI(), "Measurement scales", typeof(DataRow), typeof(Param));
 
-            Schema.AddColumn("fISN", "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10), true, Constraints.None, isId: true);
-            Schema.AddColumn("Code", "fKEY", "Կոդ".ToArmenianANSI(), "Code", new StringFieldType(20), true, Constraints.None);
-            Schema.AddColumn("Name", "fNAME", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(100), true, Constraints.None, dataHintFieldType: new StringFieldType(32));
-            Schema.AddColumn("Parent", "fGROUP", "Խումբ".ToArmenianANSI(), "Group", new StringFieldType(20), true, Constraints.None);
-            Schema.AddColumn("ParentName", "fGROUPNAME", "Խմբի անվանում".ToArmenianANSI(), "Group name", new StringFieldType(100), true, Constraints.None, dataHintFieldType: new StringFieldType(32));
-            Schema.AddColumn("MsrType", "fMSRTYPE", "Գնահատման տեսակ".ToArmenianANSI(), "Grading type", new StringFieldType(10), true, Constraints.None);
-            Schema.AddColumn("Comment", "fCOMMENT", "Մեկնաբանություն".ToArmenianANSI(), "Մեկնաբանություն", new StringFieldType(150), true, Constraints.None, dataHintFieldType: new StringFieldType(32));
+            Schema.AddColumn("fISN", "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10, 0), true, 0);
+            Schema.AddColumn("Code", "fKEY", "Կոդ".ToArmenianANSI(), "Code", new StringFieldType(20), true, 0);
+            Schema.AddColumn("Name", "fNAME", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(100), true, 0, showType: new StringFieldType(32));
+            Schema.AddColumn("Parent", "fGROUP", "Խումբ".ToArmenianANSI(), "Group", new StringFieldType(20), true, 0);
+            Schema.AddColumn("ParentName", "fGROUPNAME", "Խմբի անվանում".ToArmenianANSI(), "Group name", new StringFieldType(100), true, 0, showType: new StringFieldType(32));
+            Schema.AddColumn("MsrType", "fMSRTYPE", "Գնահատման տեսակ".ToArmenianANSI(), "Grading type", new StringFieldType(10), true, 0);
+            Schema.AddColumn("Comment", "fCOMMENT", "Մեկնաբանություն".ToArmenianANSI(), "Մեկնաբանություն", new StringFieldType(150), true, 0, showType: new StringFieldType(32));
 
             Schema.AddParam("Code", "Code of scale".ToArmenianANSI(), new StringFieldType(20));
             Schema.AddParam("Group", "Group of scale".ToArmenianANSI(), new StringFieldType(20));

@@ -38,15 +38,15 @@ namespace QuataVik.EVVOVEX.Wages.DS.HR.Directories
 
             Schema = new Schema(Name, "Աշխատանքային հմտություններ".ToArmenianANSI(), "Skills", typeof(DataRow), typeof(Param));
 
-            Schema.AddColumn("fISN", "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10), true, Constraints.None, isId: true);
-            Schema.AddColumn("Code", "Code", "Կոդ".ToArmenianANSI(), "Code", new StringFieldType(20), true, Constraints.None);
-            Schema.AddColumn("Name", "Name", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(100), true, Constraints.None, dataHintFieldType: new StringFieldType(32));
-            Schema.AddColumn("ParentCode", "ParentCode", "Խումբ".ToArmenianANSI(), "Group", new StringFieldType(20), true, Constraints.None);
-            Schema.AddColumn("ParentName", "ParentName", "Խմբի անվանում".ToArmenianANSI(), "Group name", new StringFieldType(100), true, Constraints.None, dataHintFieldType: new StringFieldType(32));
-            Schema.AddColumn("MsrTypeCode", "MsrTypeCode", "Գնահատման տեսակ".ToArmenianANSI(), "Grading type", new StringFieldType(10), true, Constraints.None);
-            Schema.AddColumn("MsrTypeName", "MsrTypeName", "Գնահատման տեսակի անվանում".ToArmenianANSI(), "Grading type name", new StringFieldType(100), true, Constraints.None, dataHintFieldType: new StringFieldType(32));
-            Schema.AddColumn("MsrScaleCode", "MsrScaleCode", "Գնահատման սանդղակ".ToArmenianANSI(), "Measurement scale", new StringFieldType(20), true, Constraints.None);
-            Schema.AddColumn("MsrScaleName", "MsrScaleName", "Գնահատման սանդղակի անվանում".ToArmenianANSI(), "Measurement scale name", new StringFieldType(100), true, Constraints.None, dataHintFieldType: new StringFieldType(32));
+            Schema.AddColumn("fISN", "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10, 0), true, 0);
+            Schema.AddColumn("Code", "Code", "Կոդ".ToArmenianANSI(), "Code", new StringFieldType(20), true, 0);
+            Schema.AddColumn("Name", "Name", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(100), true, 0, showType: new StringFieldType(32));
+            Schema.AddColumn("ParentCode", "ParentCode", "Խումբ".ToArmenianANSI(), "Group", new StringFieldType(20), true, 0);
+            Schema.AddColumn("ParentName", "ParentName", "Խմբի անվանում".ToArmenianANSI(), "Group name", new StringFieldType(100), true, 0, showType: new StringFieldType(32));
+            Schema.AddColumn("MsrTypeCode", "MsrTypeCode", "Գնահատման տեսակ".ToArmenianANSI(), "Grading type", new StringFieldType(10), true, 0);
+            Schema.AddColumn("MsrTypeName", "MsrTypeName", "Գնահատման տեսակի անվանում".ToArmenianANSI(), "Grading type name", new StringFieldType(100), true, 0, showType: new StringFieldType(32));
+            Schema.AddColumn("MsrScaleCode", "MsrScaleCode", "Գնահատման սանդղակ".ToArmenianANSI(), "Measurement scale", new StringFieldType(20), true, 0);
+            Schema.AddColumn("MsrScaleName", "MsrScaleName", "Գնահատման սանդղակի անվանում".ToArmenianANSI(), "Measurement scale name", new StringFieldType(100), true, 0, showType: new StringFieldType(32));
 
             Schema.AddParam("Code", "Code".ToArmenianANSI(), new StringFieldType(20));
             Schema.AddParam("Group", "Category".ToArmenianANSI(), new StringFieldType(20));

@@ -40,12 +40,10 @@ namespace QuataVik.EVVOVEX.Wages.DS.HR.Docs
             // length 20.
             Schema.AddColumn("PosName", "staffName", "Պաշտոնի անվանում".ToArmenianANSI(), "Position name", new StringFieldType(100), true, 0, true, null, null, new StringFieldType(20));
             Schema.AddColumn("OrdNumber", "fORDNUMBER", "Հրամանի համար".ToArmenianANSI(), "Order number", new StringFieldType(8));
-            // Sorting is by order date, then accepted flag, start date and dismissal date, all
-            // newest first.
-            Schema.AddColumn("OrdDate", "fORDDATE", "Հրամանի Ա/Թ".ToArmenianANSI(), "Order date", new DateFieldType(nullable: true), true, SortOrder.Descending);
-            Schema.AddColumn("Accepted", "fACCEPTED", "Ընդունված է".ToArmenianANSI(), "Accepted", new BooleanFieldType(), true, SortOrder.Descending);
-            Schema.AddColumn("StartDate", "fSTARTDATE", "Ընդունման ամսաթիվ".ToArmenianANSI(), "Recruitment date", new DateFieldType(nullable: true), true, SortOrder.Descending);
-            Schema.AddColumn("EndDate", "fENDDATE", "Ազատման ամսաթիվ".ToArmenianANSI(), "Dismissal date", new DateFieldType(nullable: true), true, SortOrder.Descending);
+            Schema.AddColumn("OrdDate", "fORDDATE", "Հրամանի Ա/Թ".ToArmenianANSI(), "Order date", new DateFieldType(), true, 1);
+            Schema.AddColumn("Accepted", "fACCEPTED", "Ընդունված է".ToArmenianANSI(), "Accepted", new BooleanFieldType(), true, 1);
+            Schema.AddColumn("StartDate", "fSTARTDATE", "Ընդունման ամսաթիվ".ToArmenianANSI(), "Recruitment date", new DateFieldType(), true, 1);
+            Schema.AddColumn("EndDate", "fENDDATE", "Ազատման ամսաթիվ".ToArmenianANSI(), "Dismissal date", new DateFieldType(), true, 1);
             Schema.AddColumn("Base", "fBASE", "Հիմք".ToArmenianANSI(), "Base", new StringFieldType(32));
             Schema.AddColumn("SubsTabel", "fSubTbNum", "Փոխարինողի տաբելային համար".ToArmenianANSI(), "Code of replacing employee", new StringFieldType(StringExtensions.TabelNumberFieldLength));
 

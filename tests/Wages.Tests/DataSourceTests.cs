@@ -1,0 +1,36 @@
+using System.Linq;
+using System.Net;
+using System.Text.Json;
+using System.Threading.Tasks;
+using QuataVik.EVVOVEX.Core;
+using Xunit;
+
+namespace QuataVik.EVVOVEX.Tests
+{
+    public class DataSourceTests : IClassFixture<ServiceFixture>
+    {
+        private readonly ServiceFixture Service;
+
+        public DataSourceTests(ServiceFixture service) => Service = service;
+
+        /// <summary>GET api/DS/{name}: every data source the Wages service registers (its 53 and Core's 2) answers its schema.</summary>
+        [Fact]
+        public async Task EveryDataSourceAnswersItsSchema()
+        {
+            var client = await Service.UserClientAsync();
+            var names = typeof(DefinitionMappings).Assembly.GetTypes().Concat(typeof(Wages.Startup).Assembly.GetTypes())
+                .Select(type => DefinitionMappings.IsDataSource(type, out var name) ? name : null).Where(name => name != null).ToList();
+            Assert.Equal(55, names.Distinct().Count());
+            foreach (var name in names)
+            {
+                Assert.True(DefinitionMappings.TryResolveDataSource(name, out _), name);
+                var answer = await client.GetAsync("api/DS/" + name);
+                var text = await answer.Content.ReadAsStringAsync();
+                Assert.True(answer.StatusCode == HttpStatusCode.OK, name + ": " + text);
+                var schema = JsonDocument.Parse(text).RootElement;
+                Assert.Equal(name, schema.GetProperty("name").GetString());
+                Assert.NotEmpty(schema.GetProperty("columns").EnumerateArray());
+            }
+        }
+    }
+}
