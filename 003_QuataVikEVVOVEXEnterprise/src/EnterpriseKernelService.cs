@@ -10,6 +10,6 @@ namespace QuataVik.EVVOVEX.Enterprise
         /// <summary>
         /// Dependencies pass unchanged to the base.
         /// </summary>
-        public EnterpriseKernelService(IDBService DBService, IJwtService jwtService, Resources resources, ParametersService parameters) : base(DBService, jwtService, resources, parameters) { }
+        public EnterpriseKernelService(IDBService DBService, IJwtService jwtService, Core.Resources resources, ParametersService parameters) : base(DBService, jwtService, resources, parameters) { }
     }
 }

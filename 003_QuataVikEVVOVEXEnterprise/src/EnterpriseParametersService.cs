@@ -2,7 +2,6 @@ using System.Threading.Tasks;
 
 using QuataVik.EVVOVEX.Core;
 using QuataVik.EVVOVEX.Core.Document;
-using QuataVik.EVVOVEX.Core.Services;
 
 namespace QuataVik.EVVOVEX.Enterprise
 {
@@ -12,7 +11,7 @@ namespace QuataVik.EVVOVEX.Enterprise
         private readonly IJwtService JWTService;
         private readonly DocumentsService DocService;
 
-        public EnterpriseParametersService(IDBService DBService, IJwtService jwtService, DocumentsService DocService, Resources resources) : base(DBService, jwtService, resources)
+        public EnterpriseParametersService(IDBService DBService, IJwtService jwtService, DocumentsService DocService, Core.Resources resources) : base(DBService, jwtService, resources)
         {
             this.DBService = DBService;
             JWTService = jwtService;

@@ -1,9 +1,12 @@
+using System.Data;
 using System.Data.SqlClient;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
 
 using QuataVik.EVVOVEX.Core;
 using QuataVik.EVVOVEX.Core.DS;
 using QuataVik.EVVOVEX.Core.FieldTypes;
-using QuataVik.EVVOVEX.Core.Services;
 
 
 namespace QuataVik.EVVOVEX.Enterprise
@@ -33,7 +36,7 @@ namespace QuataVik.EVVOVEX.Enterprise
             // bound.
             Schema.AddColumn("fNAME", "fNAME", "Փաստաթղթի տեսակ".ToArmenianANSI(), "Document type", new StringFieldType(20));
             Schema.AddColumn("fCAPTION", "fCAPTION", "Փաստաթղթի անվանում".ToArmenianANSI(), "Document Name", new StringFieldType(50));
-            Schema.AddColumn("fISN", "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10));
+            Schema.AddColumn("fISN", "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10, 0));
             Schema.AddColumn("fFOLDERID", "fFOLDERID", "Թղթապանակ".ToArmenianANSI(), "Folder", new StringFieldType(20));
             Schema.AddColumn("DATE", "DATE", "Ամսաթիվ".ToArmenianANSI(), "Date", new DateFieldType(false), true, 1);
             Schema.AddColumn("STATE", "STATE", "Վիճակ".ToArmenianANSI(), "State", new BooleanFieldType(), true, 1);
@@ -100,6 +103,69 @@ namespace QuataVik.EVVOVEX.Enterprise
         public POrdCG(Resources resources, IDBService dbService) : this(resources)
         {
             DBService = dbService;
+        }
+
+        /// <summary>
+        /// Payment orders (PayOrder, PayOrdC) and bank output orders (BankOut, BankOutC): the folder
+        /// row packs state (1), date (2-9), number (10-21), sums in AMD (22-37) and currency (38-53)
+        /// and the receiver (54-61) in fSPEC; the other fields are requisites of the document body.
+        /// </summary>
+        protected override Task<SqlCommand> MakeSQLCommandAsync(DataSourceArgs<Param> args, CancellationToken stoppingToken)
+        {
+            SqlCommand cmd = DBService.Connection.CreateCommand();
+            var sb = new StringBuilder(@"
+                select d.fNAME, s.fCAPTION, f.fISN, f.fFOLDERID
+                     , substring(f.fSPEC, 2, 8) as DATE, substring(f.fSPEC, 1, 1) as STATE, substring(f.fSPEC, 10, 12) as DOCNUM
+                     , substring(f.fSPEC, 22, 16) as SUMAMD, f.fCOM, substring(f.fSPEC, 54, 8) as RECEIVER
+                     , dbo.asf_RekvValue(d.fBODY, 'RCVRNAME') as RCVRNAME, dbo.asf_RekvValue(d.fBODY, 'RCVRENAME') as RCVRENAME
+                     , dbo.asf_RekvValue(d.fBODY, 'PAYER') as PAYER, dbo.asf_RekvValue(d.fBODY, 'BANKSENDER') as BANKSENDER
+                     , dbo.asf_RekvValue(d.fBODY, 'BANKNMSENDER') as BANKNMSENDER, dbo.asf_RekvValue(d.fBODY, 'ACCSENDER') as ACCSENDER
+                     , dbo.asf_RekvValue(d.fBODY, 'CUR') as CUR, substring(f.fSPEC, 38, 16) as SUMCUR
+                     , dbo.asf_RekvValue(d.fBODY, 'BANKRECEIVER') as BANKRECEIVER, dbo.asf_RekvValue(d.fBODY, 'BANKNMRCVR') as BANKNMRCVR
+                     , dbo.asf_RekvValue(d.fBODY, 'ACCRECEIVER') as ACCRECEIVER
+                     , case when dbo.asf_RekvValue(d.fBODY, 'CDATE') = '' then '00000000' else dbo.asf_RekvValue(d.fBODY, 'CDATE') end as CDATE
+                     , dbo.asf_RekvValue(d.fBODY, 'ACCCR') as ACCCR, dbo.asf_RekvValue(d.fBODY, 'COLOR') as COLOR
+                     , cast(d.fCREATORSUID as char(4)) as fUSER, u.fFULLNAME as fUSERNAME
+                     , convert(char(23), d.fCREATIONDATE, 121) as CreateDate, f.fDCBRANCH, f.fDCDEPART
+                     , dbo.asf_RekvValue(d.fBODY, 'GROUP1') as GROUP1, dbo.asf_RekvValue(d.fBODY, 'IBDOCID') as IBDOCID
+                     , cast(case when dbo.asf_RekvValue(d.fBODY, 'EXPTOBANK') = '1' then 1 else 0 end as bit) as ExportedToBank
+                from FOLDERS f
+                    join DOCS d on d.fISN = f.fISN
+                    join USERS u on u.fSUID = d.fCREATORSUID
+                    join SYSDEF s on s.fSYSTYPE = 0 and s.fNAME = d.fNAME
+                where f.fFOLDERID in ('PayOrder', 'PayOrdC', 'BankOut', 'BankOutC')
+                  and substring(f.fSPEC, 2, 8) between @StartDate and @EndDate");
+            cmd.Parameters.Add("@StartDate", SqlDbType.Char, 8).Value = args.Parameters.StartDate.FormatYYYYMMDD();
+            cmd.Parameters.Add("@EndDate", SqlDbType.Char, 8).Value = args.Parameters.EndDate.FormatYYYYMMDD();
+
+            // OperInGL '1' keeps the orders recorded in the ledger (with a recording date), '0' the others.
+            if (args.Parameters.OperInGL?.Trim() == "1")
+                sb.AppendLine(" and dbo.asf_RekvValue(d.fBODY, 'CDATE') <> ''");
+            else if (args.Parameters.OperInGL?.Trim() == "0")
+                sb.AppendLine(" and dbo.asf_RekvValue(d.fBODY, 'CDATE') = ''");
+            foreach (var (value, filter) in new[] {
+                (args.Parameters.Currency, "dbo.asf_RekvValue(d.fBODY, 'CUR') = @Currency"), (args.Parameters.Receiver, "substring(f.fSPEC, 54, 8) = @Receiver"),
+                (args.Parameters.SettlAcc, "dbo.asf_RekvValue(d.fBODY, 'ACCSENDER') = @SettlAcc"), (args.Parameters.Filial, "f.fDCBRANCH = @Filial"),
+                (args.Parameters.Division, "f.fDCDEPART = @Division"), (args.Parameters.User, "cast(d.fCREATORSUID as char(4)) = @User"),
+                (args.Parameters.DocType, "d.fNAME = @DocType") })
+            {
+                if (string.IsNullOrWhiteSpace(value))
+                    continue;
+                string name = filter.Substring(filter.LastIndexOf('@'));
+                sb.AppendLine(" and " + filter);
+                cmd.Parameters.AddWithValue(name, value.Trim());
+            }
+            // Group holds several group codes separated by commas; each becomes its own parameter.
+            if (!string.IsNullOrWhiteSpace(args.Parameters.Group))
+            {
+                var groups = args.Parameters.Group.Split(',');
+                for (int i = 0; i < groups.Length; i++)
+                    cmd.Parameters.AddWithValue("@Group" + i, groups[i].Trim());
+                sb.AppendLine(" and dbo.asf_RekvValue(d.fBODY, 'GROUP1') in (@Group" + string.Join(", @Group", System.Linq.Enumerable.Range(0, groups.Length)) + ")");
+            }
+            sb.AppendLine(" order by DATE, DOCNUM");
+            cmd.CommandText = sb.ToString();
+            return Task.FromResult(cmd);
         }
 
         /// <summary>

@@ -41,14 +41,12 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.AllDocs
                              "Փաստաթղթի ISN".ToArmenianANSI(),
                              "Document ISN",
                              new NumericPositiveFieldType(10, 0, false),
-                             readOnly: true,
-                             visibleIndex: 0);
+                             start: 0);
             Schema.AddColumn(nameof(DataRow.Name),
                              "Name",
                              "Փաստաթղթի տեսակ".ToArmenianANSI(),
                              "Document type",
-                             new StringFieldType(8),
-                             readOnly: true);
+                             new StringFieldType(8));
             Schema.AddColumn(nameof(DataRow.DocTypeName),
                              "DocTypeName",
                              "Փաստաթղթի տեսակ".ToArmenianANSI(),
@@ -59,14 +57,13 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.AllDocs
                              "Ամսաթիվ".ToArmenianANSI(),
                              "Date",
                              new DateFieldType(false),
-                             visibleIndex: 1);
+                             start: 1);
             Schema.AddColumn(nameof(DataRow.State),
                              "State",
                              "Վիճակ".ToArmenianANSI(),
                              "State",
                              new BooleanFieldType(),
-                             readOnly: true,
-                             visibleIndex: 1);
+                             start: 1);
             Schema.AddColumn(nameof(DataRow.DocNum),
                              "DocNum",
                              "Փաստաթղթի N".ToArmenianANSI(),
@@ -77,7 +74,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.AllDocs
                              "Գումար դրամով".ToArmenianANSI(),
                              "Sum in AMD",
                              new SummaFieldType(),
-                             visibleIndex: 1);
+                             start: 1);
             Schema.AddColumn(nameof(DataRow.Comment),
                              "Comment",
                              "Մեկնաբանություն".ToArmenianANSI(),
@@ -93,7 +90,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.AllDocs
                              "Գումար".ToArmenianANSI(),
                              "Sum",
                              new SummaFieldType(),
-                             visibleIndex: 1);
+                             start: 1);
             // CreationDate is kept as 23-char text because the query formats fDCDATE with style
             // 121 (yyyy-mm-dd hh:mi:ss.mmm) instead of returning a date.
             Schema.AddColumn(nameof(DataRow.CreationDate),
@@ -123,7 +120,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.AllDocs
                              "Շաբլոնի անվանում".ToArmenianANSI(),
                              "Pattern Name",
                              new StringFieldType(150),
-                             lookup: new StringFieldType(32));
+                             showType: new StringFieldType(32));
             Schema.AddColumn(nameof(DataRow.Filial),
                              "Filial",
                              "Մասնաճյուղ".ToArmenianANSI(),
@@ -134,7 +131,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.AllDocs
                              "Անվանում".ToArmenianANSI(),
                              "Name",
                              new StringFieldType(150),
-                             lookup: new StringFieldType(32));
+                             showType: new StringFieldType(32));
             Schema.AddColumn(nameof(DataRow.Division),
                              "Division",
                              "Ստորաբաժանում".ToArmenianANSI(),
@@ -145,7 +142,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.AllDocs
                              "Անվանում".ToArmenianANSI(),
                              "Name",
                              new StringFieldType(50),
-                             lookup: new StringFieldType(32));
+                             showType: new StringFieldType(32));
 
             Schema.AddParam(nameof(Param.StartDate),
                             "Սկզբի ամսաթիվ".ToArmenianANSI(),

@@ -1,9 +1,7 @@
 using QuataVik.EVVOVEX.Core;
 using QuataVik.EVVOVEX.Core.DS;
-using QuataVik.EVVOVEX.Core.Reports;
 using QuataVik.EVVOVEX.Core.FieldTypes;
 using System.Data.SqlClient;
-using QuataVik.EVVOVEX.Core.Extentions.Responses;
 
 namespace QuataVik.EVVOVEX.Enterprise.DS.Banks
 {

@@ -1,9 +1,6 @@
 using QuataVik.EVVOVEX.Core;
 using QuataVik.EVVOVEX.Core.DS;
 using QuataVik.EVVOVEX.Core.FieldTypes;
-using QuataVik.EVVOVEX.Core.Reports;
-using QuataVik.EVVOVEX.Core.Extentions.DataTables;
-using QuataVik.EVVOVEX.Core.Extentions.Responses;
 using Microsoft.Extensions.Configuration;
 using System.Data.SqlClient;
 using System.Threading;

@@ -26,11 +26,11 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.BusinessAcc
             Schema = new Core.DS.Schema(Name, "Գործուղման ծախսեր".ToArmenianANSI(), "Business trip expenses", typeof(BEClDr.DataRow), typeof(Core.DS.NoParam));
 
             Schema.AddColumn("fISN",             "fISN",            "Փաստաթղթի ISN".ToArmenianANSI(),                            "Document ISN",     new Core.FieldTypes.NumericPositiveFieldType(10, 0), true, 0, true);
-            Schema.AddColumn("BusPlace",        "BusPlace",          "Գործուղման վայրը".ToArmenianANSI(),                        "Place of business trip", new Core.FieldTypes.StringFieldType(100), true, 0, true, lookupType: new Core.FieldTypes.StringFieldType(20));
+            Schema.AddColumn("BusPlace",        "BusPlace",          "Գործուղման վայրը".ToArmenianANSI(),                        "Place of business trip", new Core.FieldTypes.StringFieldType(100), true, 0, true, showType: new Core.FieldTypes.StringFieldType(20));
             Schema.AddColumn("BExpTypeCode",    "BExpTypeCode",      "Գործուղման ծախսի կոդ".ToArmenianANSI(),                    "Business trip expense code", new Core.FieldTypes.StringFieldType(2), true, 0, true);
             Schema.AddColumn("BExpTypeName",    "BExpTypeName",      "Գործուղման ծախսի անուն".ToArmenianANSI(),                  "Business trip expense name", new Core.FieldTypes.StringFieldType(50), true, 0, true);
             Schema.AddColumn("ExpCurCode",      "ExpCurCode",        "Ծախսի արժույթի կոդ".ToArmenianANSI(),                      "Expense currency code", new Core.FieldTypes.StringFieldType(3), true, 0, true);
-            Schema.AddColumn("ExpCurName",      "ExpCurName",        "Ծախսի արժույթի անուն".ToArmenianANSI(),                    "Expense currency name", new Core.FieldTypes.StringFieldType(32), true, 0, true, lookupType: new Core.FieldTypes.StringFieldType(20));
+            Schema.AddColumn("ExpCurName",      "ExpCurName",        "Ծախսի արժույթի անուն".ToArmenianANSI(),                    "Expense currency name", new Core.FieldTypes.StringFieldType(32), true, 0, true, showType: new Core.FieldTypes.StringFieldType(20));
             Schema.AddColumn("ExpSum",          "ExpSum",            "Ծախսի չափ".ToArmenianANSI(),                               "Expense size", new Core.FieldTypes.SummaPositiveFieldType(), true, 1, true);
             Schema.AddColumn("ExpAcc",          "ExpAcc",            "Ծախսի հաշիվ".ToArmenianANSI(),                             "Expense account", new Core.FieldTypes.StringFieldType(12), true, 0, true);
             Schema.AddColumn("AccDays",         "AccDays",           "Օրերով հաշվառում".ToArmenianANSI(),                         "Accounting for days", new Core.FieldTypes.BooleanFieldType(), true, 1, true);

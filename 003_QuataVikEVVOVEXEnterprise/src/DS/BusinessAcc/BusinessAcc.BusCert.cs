@@ -28,8 +28,8 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.BusinessAcc
             Schema.AddColumn("DocNum",      "DocNum",     "Փաստաթղթի N".ToArmenianANSI(),                "Document N", new Core.FieldTypes.StringFieldType(12), true, 0, true);
             Schema.AddColumn("PartCode",    "PartCode",   "Գործընկերոջ կոդ".ToArmenianANSI(),             "Partner's code", new Core.FieldTypes.StringFieldType(8), true, 0, true);
             Schema.AddColumn("LFName",      "LFName",     "Ազգանուն,անուն,հայրանուն".ToArmenianANSI(),    "Last name, first name", new Core.FieldTypes.StringFieldType(50), true, 0, true);
-            Schema.AddColumn("Position",    "Position",   "Պաշտոն".ToArmenianANSI(),                      "Position", new Core.FieldTypes.StringFieldType(50),  false, 0, true, lookupType: new Core.FieldTypes.StringFieldType(20));
-            Schema.AddColumn("BTAim",       "BTAim",      "Գործուղման նպատակը".ToArmenianANSI(),          "Aim of business trip", new Core.FieldTypes.StringFieldType(50),  true, 0, true, lookupType: new Core.FieldTypes.StringFieldType(20));
+            Schema.AddColumn("Position",    "Position",   "Պաշտոն".ToArmenianANSI(),                      "Position", new Core.FieldTypes.StringFieldType(50),  false, 0, true, showType: new Core.FieldTypes.StringFieldType(20));
+            Schema.AddColumn("BTAim",       "BTAim",      "Գործուղման նպատակը".ToArmenianANSI(),          "Aim of business trip", new Core.FieldTypes.StringFieldType(50),  true, 0, true, showType: new Core.FieldTypes.StringFieldType(20));
             Schema.AddColumn("OrdNum",      "OrdNum",     "Հրամանի համար".ToArmenianANSI(),               "Order number", new Core.FieldTypes.StringFieldType(12), false, 0, true);
             Schema.AddColumn("OrdDate",     "OrdDate",    "Հրամանի Ա/Թ".ToArmenianANSI(),                 "Order date", new Core.FieldTypes.DateFieldType(), false, 1, true);
             Schema.AddColumn("CreateDate",  "CreateDate", "Ստեղծման ամսաթիվ".ToArmenianANSI(),            "Creation date", new Core.FieldTypes.StringFieldType(23), false, 0, true);

@@ -21,13 +21,13 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.FACreate
         {
             Resources = resources;
             Schema = new Schema(Name, "Կառուցվող հիմնական միջոցի հասանելի հաշիվներ".ToArmenianANSI(), "Fixed assets' available accounts", typeof(DataRow), typeof(Param));
-            Schema.AddColumn(nameof(DataRow.Acc), "Acc", "Հաշիվ".ToArmenianANSI(), "Account", new StringFieldType(12), isMandatory: true, position: 0, visible: true, formula: null);
-            Schema.AddColumn(nameof(DataRow.AccName), "AccName", "Հաշվի անվանում".ToArmenianANSI(), "Account name", new StringFieldType(150), isMandatory: false, position: 0, visible: true, formula: null, forFilterFieldType: new StringFieldType(32));
+            Schema.AddColumn(nameof(DataRow.Acc), "Acc", "Հաշիվ".ToArmenianANSI(), "Account", new StringFieldType(12), IsPermanent: true, start: 0);
+            Schema.AddColumn(nameof(DataRow.AccName), "AccName", "Հաշվի անվանում".ToArmenianANSI(), "Account name", new StringFieldType(150), IsPermanent: false, start: 0, showType: new StringFieldType(32));
             // Filial is limited to three characters, matching the Filial parameter.
-            Schema.AddColumn(nameof(DataRow.Filial), "Filial", "Մասնաճյուղ".ToArmenianANSI(), "Filial", new StringFieldType(3), isMandatory: true, position: 0, visible: true, formula: null);
-            Schema.AddColumn(nameof(DataRow.FilialName), "FilialName", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(150), isMandatory: false, position: 0, visible: true, formula: null, forFilterFieldType: new StringFieldType(32));
-            Schema.AddParam(nameof(Param.FACreate), "Կառուցվող հիմնական միջոց".ToArmenianANSI(), new StringFieldType(12), formula: null);
-            Schema.AddParam(nameof(Param.Filial), "Մասնաճյուղ".ToArmenianANSI(), new StringFieldType(3), formula: null);
+            Schema.AddColumn(nameof(DataRow.Filial), "Filial", "Մասնաճյուղ".ToArmenianANSI(), "Filial", new StringFieldType(3), IsPermanent: true, start: 0);
+            Schema.AddColumn(nameof(DataRow.FilialName), "FilialName", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(150), IsPermanent: false, start: 0, showType: new StringFieldType(32));
+            Schema.AddParam(nameof(Param.FACreate), "Կառուցվող հիմնական միջոց".ToArmenianANSI(), new StringFieldType(12));
+            Schema.AddParam(nameof(Param.Filial), "Մասնաճյուղ".ToArmenianANSI(), new StringFieldType(3));
         }
         public AccByFA(Resources resources, IDBService dbService, ILanguageService languageService, EnterpriseParametersService parametersService) : this(resources)
         {

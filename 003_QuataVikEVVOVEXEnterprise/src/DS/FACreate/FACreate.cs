@@ -23,8 +23,8 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.FACreate
         {
             Resources = resources;
 
-            // Column order and FieldStart values come from the schema built here; the query reads
-            // these same entries by name, so a renamed key would throw when the command is built.
+            // The query reads the field sizes of these entries by name, so a renamed key would throw
+            // when the command is built.
             Schema = new Schema(Name, "Կառուցվող հիմնական միջոցներ".ToArmenianANSI(), "Fixed assets under construction",
                                 typeof(DataRow), typeof(Param));
 
@@ -94,26 +94,26 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.FACreate
         {
             SqlCommand command = DBService.Connection.CreateCommand();
             // Unit, Count, FAType, Closed, Project and FAUniGrp are fixed-position slices of the
-            // fSPEC text, located by each schema column's FieldStart and FieldSize, so changing a
-            // column's width or start in the constructor moves the slice read here and in the
-            // filters below.
+            // fSPEC text, located by the FOLDERS.fSPEC.FACreate starts and each schema column's
+            // size, so changing a column's width in the constructor changes the slice read here
+            // and in the filters below.
             StringBuilder commandText = new( $@"select f1.fISN, f1.fKEY as Code
 													  , f1.{(LanguageService.IsArmenian ? "fCOM" : "fECOM")} As FACreateName
 													  , isnull(f3.fKEY, '') as Project
 													  , {(LanguageService.IsArmenian ? "isnull(f3.fCOM, '')" : "isnull(f3.fECOM, '')")} as ProjectName
-													  , substring(f1.fSPEC, {Schema.Columns["Unit"].FieldStart}, {Schema.Columns["Unit"].FieldType.FieldSize}) as Unit
-													  , substring(f1.fSPEC, {Schema.Columns["Count"].FieldStart}, {Schema.Columns["Count"].FieldType.FieldSize}) as Count
-													  , substring(f1.fSPEC, {Schema.Columns["FAType"].FieldStart}, {Schema.Columns["FAType"].FieldType.FieldSize}) as FAType
-													  , substring(f1.fSPEC, {Schema.Columns["Closed"].FieldStart}, 1) as Closed
+													  , substring(f1.fSPEC, {FOLDERS.fSPEC.FACreate.Unit.StartIndex}, {Schema.Columns["Unit"].Type.SerializedLength()}) as Unit
+													  , substring(f1.fSPEC, {FOLDERS.fSPEC.FACreate.Count.StartIndex}, {Schema.Columns["Count"].Type.SerializedLength()}) as Count
+													  , substring(f1.fSPEC, {FOLDERS.fSPEC.FACreate.FAType.StartIndex}, {Schema.Columns["FAType"].Type.SerializedLength()}) as FAType
+													  , substring(f1.fSPEC, {FOLDERS.fSPEC.FACreate.Closed.StartIndex}, 1) as Closed
 													  , {(LanguageService.IsArmenian ? "isnull(f2.fCOM, '')" : "isnull(f2.fECOM, '')")} as FATypeName
-													  , substring(f1.fSPEC, {Schema.Columns["FAUniGrp"].FieldStart}, {Schema.Columns["FAUniGrp"].FieldType.FieldSize}) as FAUniGrp
+													  , substring(f1.fSPEC, {FOLDERS.fSPEC.FACreate.FAUniGrp.StartIndex}, {Schema.Columns["FAUniGrp"].Type.SerializedLength()}) as FAUniGrp
 													  , {(LanguageService.IsArmenian ? "isnull(t.fNAME, '')" : "isnull(t.fENAME, '')")} as FAUniGrpName
 												 from FOLDERS f1
 													 left join FOLDERS f2 on (f2.fFOLDERID = 'FATypes'
-																			  and f2.fKEY = substring(f1.fSPEC, {Schema.Columns["FAType"].FieldStart}, {Schema.Columns["FAType"].FieldType.FieldSize}))
+																			  and f2.fKEY = substring(f1.fSPEC, {FOLDERS.fSPEC.FACreate.FAType.StartIndex}, {Schema.Columns["FAType"].Type.SerializedLength()}))
 													 left join FOLDERS f3 on (f3.fFOLDERID = 'Project'
-																			  and substring(f1.fSPEC, {Schema.Columns["Project"].FieldStart}, {Schema.Columns["Project"].FieldType.FieldSize}) = f3.fKEY)
-													 left join TREES t on (t.fTREEID = 'FAUniGrp' and t.fCODE = substring(f1.fSPEC, {Schema.Columns["FAUniGrp"].FieldStart}, {Schema.Columns["FAUniGrp"].FieldType.FieldSize}))
+																			  and substring(f1.fSPEC, {FOLDERS.fSPEC.FACreate.Project.StartIndex}, {Schema.Columns["Project"].Type.SerializedLength()}) = f3.fKEY)
+													 left join TREES t on (t.fTREEID = 'FAUniGrp' and t.fCODE = substring(f1.fSPEC, {FOLDERS.fSPEC.FACreate.FAUniGrp.StartIndex}, {Schema.Columns["FAUniGrp"].Type.SerializedLength()}))
 												 where f1.fFOLDERID = 'FACreate'");
 
             // Blank or whitespace-only parameters add no condition, so an all-blank Param lists
@@ -126,13 +126,13 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.FACreate
 
             if (!string.IsNullOrWhiteSpace(args.Parameters.sType))
             {
-                commandText.AppendLine($" and substring(f1.fSPEC, {Schema.Columns["FAType"].FieldStart}, {Schema.Columns["FAType"].FieldType.FieldSize}) = @sType");
+                commandText.AppendLine($" and substring(f1.fSPEC, {FOLDERS.fSPEC.FACreate.FAType.StartIndex}, {Schema.Columns["FAType"].Type.SerializedLength()}) = @sType");
                 command.Parameters.AddWithValue("@sType", args.Parameters.sType);
             }
 
             if (!string.IsNullOrWhiteSpace(args.Parameters.Project))
             {
-                commandText.AppendLine($" and substring(f1.fSPEC, {Schema.Columns["Project"].FieldStart}, {Schema.Columns["Project"].FieldType.FieldSize}) = @Project");
+                commandText.AppendLine($" and substring(f1.fSPEC, {FOLDERS.fSPEC.FACreate.Project.StartIndex}, {Schema.Columns["Project"].Type.SerializedLength()}) = @Project");
                 command.Parameters.AddWithValue("@Project", args.Parameters.Project);
             }
 
@@ -142,7 +142,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.FACreate
             // are returned.
             if (!string.IsNullOrWhiteSpace(args.Parameters.Closed) && args.Parameters.Closed.Trim() == "0")
             {
-                commandText.AppendLine($" and substring(f1.fSPEC, {Schema.Columns["Closed"].FieldStart}, 1) = @Closed");
+                commandText.AppendLine($" and substring(f1.fSPEC, {FOLDERS.fSPEC.FACreate.Closed.StartIndex}, 1) = @Closed");
                 command.Parameters.AddWithValue("@Closed", args.Parameters.Closed);
             }
 
@@ -151,7 +151,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.FACreate
                 // The linking-group filter uses LIKE with the value unchanged, so wildcards
                 // supplied by the caller act as patterns, and a plain code matches only that exact
                 // code.
-                commandText.AppendLine($" and substring(f1.fSPEC, {Schema.Columns["FAUniGrp"].FieldStart}, {Schema.Columns["FAUniGrp"].FieldType.FieldSize}) like @FAUniGrp");
+                commandText.AppendLine($" and substring(f1.fSPEC, {FOLDERS.fSPEC.FACreate.FAUniGrp.StartIndex}, {Schema.Columns["FAUniGrp"].Type.SerializedLength()}) like @FAUniGrp");
                 command.Parameters.AddWithValue("@FAUniGrp", args.Parameters.FAUniGrp);
             }
 

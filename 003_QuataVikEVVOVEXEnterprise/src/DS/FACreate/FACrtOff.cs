@@ -32,47 +32,47 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.FACreate
                                       "Assets under construction write off", typeof(DataRow), typeof(Param));
 
             Schema.AddColumn("fISN", "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN",
-                fieldType: new NumericPositiveFieldType(10, 0),
-                required: true);
+                columnType: new NumericPositiveFieldType(10, 0),
+                IsPermanent: true);
             Schema.AddColumn("Date", "FACrtOffDate", "Ամսաթիվ".ToArmenianANSI(), "Date",
-                fieldType: new DateFieldType(),
-                required: true, 1);
+                columnType: new DateFieldType(),
+                IsPermanent: true, 1);
             Schema.AddColumn("DocNum", "DocNum", "Փաստաթղթի N".ToArmenianANSI(), "Document N",
-                fieldType: new StringFieldType(12));
+                columnType: new StringFieldType(12));
             Schema.AddColumn("CRAcc", "CrAcc", "Հաշիվ".ToArmenianANSI(), "Account",
-                fieldType: new StringFieldType(12));
+                columnType: new StringFieldType(12));
             Schema.AddColumn("State", "State", "Վիճակ".ToArmenianANSI(), "State",
-                fieldType: new BooleanFieldType(),
-                required: true, 1);
+                columnType: new BooleanFieldType(),
+                IsPermanent: true, 1);
             Schema.AddColumn("SumAMD", "SumAMD", "Գումար դրամով".ToArmenianANSI(), "Sum in AMD",
-                fieldType: new SummaFieldType(),
-                required: false, 1);
+                columnType: new SummaFieldType(),
+                IsPermanent: false, 1);
             Schema.AddColumn("FANote", "FANote", "Խմբավորիչ".ToArmenianANSI(), "Group",
-                fieldType: new StringFieldType(3));
+                columnType: new StringFieldType(3));
             Schema.AddColumn("FANoteName", "FANoteName", "Անվանում".ToArmenianANSI(), "Name",
-                fieldType: new StringFieldType(50));
+                columnType: new StringFieldType(50));
             Schema.AddColumn("Comment", "Comment", "Մեկնաբանություն".ToArmenianANSI(), "Comment",
-                fieldType: new StringFieldType(50));
+                columnType: new StringFieldType(50));
             Schema.AddColumn("StoredDate", "StoredDate", "Գրանցման ամսաթիվ, ժամ".ToArmenianANSI(), "Stored date, time",
-                fieldType: new StringFieldType(23),
-                required: false, 1);
+                columnType: new StringFieldType(23),
+                IsPermanent: false, 1);
 
             Schema.AddColumn("User", "UserId", "Կատարող".ToArmenianANSI(), "User",
-                fieldType: new NumericPositiveFieldType(4, 0));
+                columnType: new NumericPositiveFieldType(4, 0));
             Schema.AddColumn("UserName", "UserName", "Անվանում".ToArmenianANSI(), "Name",
-                fieldType: new StringFieldType(50),
-                refType: new StringFieldType(32));
+                columnType: new StringFieldType(50),
+                showType: new StringFieldType(32));
 
             Schema.AddColumn("Filial", "Filial", "Մասնաճյուղ".ToArmenianANSI(), "Filial",
-                fieldType: new StringFieldType(3));
+                columnType: new StringFieldType(3));
             Schema.AddColumn("FilialName", "FilialName", "Անվանում".ToArmenianANSI(), "Name",
-                fieldType: new StringFieldType(150),
-                refType: new StringFieldType(32));
+                columnType: new StringFieldType(150),
+                showType: new StringFieldType(32));
             Schema.AddColumn("Division", "Division", "Ստորաբաժանում".ToArmenianANSI(), "Division",
-                fieldType: new StringFieldType(3));
+                columnType: new StringFieldType(3));
             Schema.AddColumn("DivisionName", "DivisionName", "Անվանում".ToArmenianANSI(), "Name",
-                fieldType: new StringFieldType(50),
-                refType: new StringFieldType(32));
+                columnType: new StringFieldType(50),
+                showType: new StringFieldType(32));
 
             Schema.AddParam("StartDate", "Սկզբի ամսաթիվ".ToArmenianANSI(), new DateFieldType());
             Schema.AddParam("EndDate", "Վերջի ամսաթիվ".ToArmenianANSI(), new DateFieldType());

@@ -20,7 +20,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.FACreate
         {
 			Resources = resources;
 			Schema = new Schema(Name, "Կառուցվող ՀՄ-ների տեղափոխում քարտարան".ToArmenianANSI(), "Assets under construction move to document filing", typeof(DataRow), typeof(Param));
-			Schema.AddColumn("fISN", "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10), true, 0, true);
+			Schema.AddColumn("fISN", "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10, 0), true, 0, true);
 			Schema.AddColumn("Date", "FACrtPIODate", "Ամսաթիվ".ToArmenianANSI(), "Date", new DateFieldType(), true, 1, true);
 			Schema.AddColumn("DocNum", "DocNum", "Փաստաթղթի N".ToArmenianANSI(), "Document N", new StringFieldType(12), false, 0, true);
 			Schema.AddColumn("DbAcc", "DbAcc", "Անավարտի հաշիվ".ToArmenianANSI(), "Fixed asset under constructionAccount", new StringFieldType(12), false, 0, true);
@@ -33,12 +33,12 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.FACreate
 			Schema.AddColumn("Comment", "Comment", "Մեկնաբանություն".ToArmenianANSI(), "Comment", new StringFieldType(50), false, 0, true);
 			Schema.AddColumn("State", "State", "Վիճակ".ToArmenianANSI(), "State", new BooleanFieldType(), true, 1, true);
 			Schema.AddColumn("StoredDate", "STOREDDATE", "Գրանցման ամսաթիվ, ժամ".ToArmenianANSI(), "Stored date, time", new StringFieldType(23), false, 0, true);
-			Schema.AddColumn("User", "UserId", "Կատարող".ToArmenianANSI(), "User", new NumericPositiveFieldType(4), false, 0, true);
-			Schema.AddColumn("UserName", "UserName", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(50), false, 0, true, new StringFieldType(32));
+			Schema.AddColumn("User", "UserId", "Կատարող".ToArmenianANSI(), "User", new NumericPositiveFieldType(4, 0), false, 0, true);
+			Schema.AddColumn("UserName", "UserName", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(50), false, 0, true, showType: new StringFieldType(32));
 			Schema.AddColumn("Filial", "Filial", "Մասնաճյուղ".ToArmenianANSI(), "Filial", new StringFieldType(3), false, 0, true);
-			Schema.AddColumn("FilialName", "FilialName", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(150), false, 0, true, new StringFieldType(32));
+			Schema.AddColumn("FilialName", "FilialName", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(150), false, 0, true, showType: new StringFieldType(32));
 			Schema.AddColumn("Division", "Division", "Ստորաբաժանում".ToArmenianANSI(), "Division", new StringFieldType(3), false, 0, true);
-			Schema.AddColumn("DivisionName", "DivisionName", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(50), false, 0, true, new StringFieldType(32));
+			Schema.AddColumn("DivisionName", "DivisionName", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(50), false, 0, true, showType: new StringFieldType(32));
 
 			Schema.AddParam("StartDate", "Սկզբի ամսաթիվ".ToArmenianANSI(), new DateFieldType(), null);
 			Schema.AddParam("EndDate", "Վերջի ամսաթիվ".ToArmenianANSI(), new DateFieldType(), null);

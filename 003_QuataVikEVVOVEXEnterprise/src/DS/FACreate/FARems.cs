@@ -25,7 +25,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.FACreate
       Schema = new Schema(Name, "Կառուցվող հիմնական միջոցի մնացորդներ".ToArmenianANSI(), "Fixed assets' remainder", typeof(DataRow), typeof(Param));
 
       Schema.AddColumn("Code", "Code", "Կառուցվող հիմնական միջոց".ToArmenianANSI(), "Fixed asset under construction", new StringFieldType(12), true, 0, true, null, null, null);
-      Schema.AddColumn("Name", "Name", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(50), notEmpty: false, 0, true, null, null, new StringFieldType(32));
+      Schema.AddColumn("Name", "Name", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(50), IsPermanent: false, 0, true, null, null, new StringFieldType(32));
       Schema.AddColumn("Acc", "Acc", "Հաշիվ".ToArmenianANSI(), "Account", new StringFieldType(12), true, 0, true, null, null, null);
       Schema.AddColumn("AccName", "AccName", "Հաշվի անվանում".ToArmenianANSI(), "Account name", new StringFieldType(50), true, 0, true, null, null, new StringFieldType(32));
       Schema.AddColumn("SAMDRemD", "SAMDRemD", "Սկզբ. մն. դեբետ դրամով".ToArmenianANSI(), "Start remain of debit in AMD", new SummaFieldType(), true, 0, true);
@@ -37,8 +37,8 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.FACreate
       Schema.AddColumn("fISN", "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10, 0, false), true, 0, true);
       Schema.AddColumn("FANumISN", "FANumISN", "Գույքահամարի ISN".ToArmenianANSI(), "Inventory number's ISN", new NumericPositiveFieldType(10, 0, false), true, 1, true);
       Schema.AddColumn("GLISN", "GLISN", "Հաշվի ISN".ToArmenianANSI(), "Account ISN", new NumericPositiveFieldType(10, 0, false), true, 1, true);
-      Schema.AddColumn("Filial", "Filial", "Մասնաճյուղ".ToArmenianANSI(), "Filial", new StringFieldType(3), notEmpty: false, 0, true);
-      Schema.AddColumn("FilialName", "FilialName", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(50), notEmpty: false, 0, true, null, null, new StringFieldType(32));
+      Schema.AddColumn("Filial", "Filial", "Մասնաճյուղ".ToArmenianANSI(), "Filial", new StringFieldType(3), IsPermanent: false, 0, true);
+      Schema.AddColumn("FilialName", "FilialName", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(50), IsPermanent: false, 0, true, null, null, new StringFieldType(32));
       Schema.AddColumn("Closed", "Closed", "Փակված".ToArmenianANSI(), "Closed", new BooleanFieldType(), false, 1, true);
 
       Schema.AddParam("FACreate", "Կառուցվող հիմնական միջոց".ToArmenianANSI(), new StringFieldType(12), null);

@@ -26,9 +26,9 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.FACreate
       Schema = new Schema(Name, "Նախագծեր".ToArmenianANSI(), "Projects", typeof(DataRow), typeof(NoParam));
 
       Schema.AddColumn("DocISN", "DocISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10, 0, false), true, 0, true);
-      Schema.AddColumn("Code", "Code", "Կոդ".ToArmenianANSI(), "Code", new StringFieldType(6), notEmpty: false, 0, true);
-      Schema.AddColumn("Name", "Name", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(150), notEmpty: false, 0, true, null, null, new StringFieldType(32));
-      Schema.AddColumn("EName", "EName", "Անգլերեն անվանում".ToArmenianANSI(), "Name in English", new StringFieldType(150), notEmpty: false, 0, true, null, null, new StringFieldType(32));
+      Schema.AddColumn("Code", "Code", "Կոդ".ToArmenianANSI(), "Code", new StringFieldType(6), IsPermanent: false, 0, true);
+      Schema.AddColumn("Name", "Name", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(150), IsPermanent: false, 0, true, null, null, new StringFieldType(32));
+      Schema.AddColumn("EName", "EName", "Անգլերեն անվանում".ToArmenianANSI(), "Name in English", new StringFieldType(150), IsPermanent: false, 0, true, null, null, new StringFieldType(32));
     }
 
     public Projects(Resources resources, IDBService dbService) : this(resources)

@@ -36,7 +36,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.FixedAssets
                                     "Fixed asset absorptions acts", typeof(DataRow), typeof(Param));
 
             // fISN is the key column. A single-row refresh finds the document through this value.
-            Schema.AddColumn(nameof(DataRow.fISN), "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10), isKey: true);
+            Schema.AddColumn(nameof(DataRow.fISN), "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10, 0), IsPermanent: true);
             Schema.AddColumn(nameof(DataRow.AMDate), "Date", "Ամսաթիվ".ToArmenianANSI(), "Date", new DateFieldType(false), false, 1);
             Schema.AddColumn(nameof(DataRow.DocNum), "DocNum", "Փաստաթղթի N".ToArmenianANSI(), "Document N", new StringFieldType(12));
             Schema.AddColumn(nameof(DataRow.Comment), "Comment", "Մեկնաբանություն".ToArmenianANSI(), "Comment", new StringFieldType(50));
@@ -44,11 +44,11 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.FixedAssets
             Schema.AddColumn(nameof(DataRow.FANum), "AbsFANum", "Գույքահամար".ToArmenianANSI(), "Inventory number", new StringFieldType(12));
             Schema.AddColumn(nameof(DataRow.CreationDate), "CreationDate", "Ստեղծման ամսաթիվ".ToArmenianANSI(), "Creation date", new StringFieldType(23));
             Schema.AddColumn(nameof(DataRow.User), "User", "Կատարող".ToArmenianANSI(), "User", new StringFieldType(4), false, 1);
-            Schema.AddColumn(nameof(DataRow.UserName), "UserName", "Կատարողի անուն".ToArmenianANSI(), "User name", new StringFieldType(50), autoFit: new StringFieldType(32));
+            Schema.AddColumn(nameof(DataRow.UserName), "UserName", "Կատարողի անուն".ToArmenianANSI(), "User name", new StringFieldType(50), showType: new StringFieldType(32));
             Schema.AddColumn(nameof(DataRow.Filial), "Filial", "Մասնաճյուղ".ToArmenianANSI(), "Filial", new StringFieldType(3));
-            Schema.AddColumn(nameof(DataRow.FilialName), "FilialName", "Մասնաճյուղի անվանումը".ToArmenianANSI(), "Filial Name", new StringFieldType(150), autoFit: new StringFieldType(32));
+            Schema.AddColumn(nameof(DataRow.FilialName), "FilialName", "Մասնաճյուղի անվանումը".ToArmenianANSI(), "Filial Name", new StringFieldType(150), showType: new StringFieldType(32));
             Schema.AddColumn(nameof(DataRow.Division), "Division", "Ստորաբաժանում".ToArmenianANSI(), "Division", new StringFieldType(3));
-            Schema.AddColumn(nameof(DataRow.DivisionName), "DivisionName", "Ստորաբաժանման անվանում".ToArmenianANSI(), "Department name", new StringFieldType(50), autoFit: new StringFieldType(32));
+            Schema.AddColumn(nameof(DataRow.DivisionName), "DivisionName", "Ստորաբաժանման անվանում".ToArmenianANSI(), "Department name", new StringFieldType(50), showType: new StringFieldType(32));
 
             // Պարամետրի դաշտ
             Schema.AddParam(nameof(Param.StartDate), "Սկզբի ամսաթիվ".ToArmenianANSI(), new DateFieldType(false));

@@ -35,20 +35,20 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.FixedAssets
             Schema = new Schema(Name, "Մաշվածության հաշվարկի հանձնարարագրեր".ToArmenianANSI(),
                                     "Calculated depreciation orders", typeof(DataRow), typeof(Param));
 
-            Schema.AddColumn(nameof(DataRow.fISN), "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10), isKey: true);
+            Schema.AddColumn(nameof(DataRow.fISN), "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10, 0), IsPermanent: true);
             // Date, document number and state are marked as key columns along with fISN.
-            Schema.AddColumn(nameof(DataRow.AMDate), "fDATE", "Ամսաթիվ".ToArmenianANSI(), "Date", new DateFieldType(false), isKey: true);
-            Schema.AddColumn(nameof(DataRow.DocNum), "fDOCNUM", "Փաստաթղթի N".ToArmenianANSI(), "Document N", new StringFieldType(12), isKey: true);
+            Schema.AddColumn(nameof(DataRow.AMDate), "fDATE", "Ամսաթիվ".ToArmenianANSI(), "Date", new DateFieldType(false), IsPermanent: true);
+            Schema.AddColumn(nameof(DataRow.DocNum), "fDOCNUM", "Փաստաթղթի N".ToArmenianANSI(), "Document N", new StringFieldType(12), IsPermanent: true);
             Schema.AddColumn(nameof(DataRow.Comment), "fCOMMENT", "Մեկնաբանություն".ToArmenianANSI(), "Comment", new StringFieldType(50));
-            Schema.AddColumn(nameof(DataRow.State), "fSTATE", "Վիճակ".ToArmenianANSI(), "State", new BooleanFieldType(), isKey: true);
+            Schema.AddColumn(nameof(DataRow.State), "fSTATE", "Վիճակ".ToArmenianANSI(), "State", new BooleanFieldType(), IsPermanent: true);
             Schema.AddColumn(nameof(DataRow.DocName), "fCAPTION", "Փաստաթղթի տեսակ".ToArmenianANSI(), "Document type", new StringFieldType(32));
             Schema.AddColumn(nameof(DataRow.StoredDate), "StoredDate", "Գրանցման ամսաթիվ, ժամ".ToArmenianANSI(), "Stored date, time", new StringFieldType(23));
             Schema.AddColumn(nameof(DataRow.User), "fUSER", "Կատարող".ToArmenianANSI(), "User", new StringFieldType(4), false, 1);
-            Schema.AddColumn(nameof(DataRow.UserName), "fUSERNAME", "Կատարողի անուն".ToArmenianANSI(), "User name", new StringFieldType(50), autoFit: new StringFieldType(32));
+            Schema.AddColumn(nameof(DataRow.UserName), "fUSERNAME", "Կատարողի անուն".ToArmenianANSI(), "User name", new StringFieldType(50), showType: new StringFieldType(32));
             Schema.AddColumn(nameof(DataRow.Filial), "fFILIAL", "Մասնաճյուղ".ToArmenianANSI(), "Filial", new StringFieldType(3));
-            Schema.AddColumn(nameof(DataRow.FilialName), "fFILIALNAME", "Մասնաճյուղի անվանումը".ToArmenianANSI(), "Filial Name", new StringFieldType(150), autoFit: new StringFieldType(32));
+            Schema.AddColumn(nameof(DataRow.FilialName), "fFILIALNAME", "Մասնաճյուղի անվանումը".ToArmenianANSI(), "Filial Name", new StringFieldType(150), showType: new StringFieldType(32));
             Schema.AddColumn(nameof(DataRow.Division), "fDIVISION", "Ստորաբաժանում".ToArmenianANSI(), "Division", new StringFieldType(3));
-            Schema.AddColumn(nameof(DataRow.DivisionName), "fDIVISIONNAME", "Ստորաբաժանման անվանում".ToArmenianANSI(), "Department name", new StringFieldType(50), autoFit: new StringFieldType(32));
+            Schema.AddColumn(nameof(DataRow.DivisionName), "fDIVISIONNAME", "Ստորաբաժանման անվանում".ToArmenianANSI(), "Department name", new StringFieldType(50), showType: new StringFieldType(32));
 
             // Պարամետրի դաշտ
             Schema.AddParam(nameof(Param.StartDate), "Սկզբի ամսաթիվ".ToArmenianANSI(), new DateFieldType(false));

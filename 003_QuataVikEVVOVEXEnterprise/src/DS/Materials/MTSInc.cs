@@ -36,12 +36,12 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.Materials
             // The fixed-width text columns below come from substrings of fKEY and fSPEC, so their
             // lengths follow those offsets. For example, Cur is fSPEC characters 11 to 13 and
             // PartCode is characters 26 to 33.
-            Schema.AddColumn("fISN", "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(), true, 0, true, null, null);
+            Schema.AddColumn("fISN", "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10, 0), true, 0, true, null, null);
             Schema.AddColumn("Name", "Name", "Փաստաթղթի անվանում".ToArmenianANSI(), "Document Name", new StringFieldType(8), true, 0, true, null, null);
             Schema.AddColumn("Date", "Date", "Ամսաթիվ".ToArmenianANSI(), "Date", new DateFieldType(), true, 1, true, null, null);
             Schema.AddColumn("DocNum", "DocNum", "Փաստաթղթի N".ToArmenianANSI(), "Document N", new StringFieldType(12), true, 0, true, null, null);
             Schema.AddColumn("Storage", "Storage", "Պահեստ".ToArmenianANSI(), "Storage", new StringFieldType(3), true, 0, true, null, null);
-            Schema.AddColumn("StorageISN", "StorageISN", "Պահեստ".ToArmenianANSI(), "Storage", new NumericPositiveFieldType(), false, 0, true, null, null);
+            Schema.AddColumn("StorageISN", "StorageISN", "Պահեստ".ToArmenianANSI(), "Storage", new NumericPositiveFieldType(10, 0), false, 0, true, null, null);
             Schema.AddColumn("InvNum", "InvNum", "Հ/Ա-ի համար".ToArmenianANSI(), "Invoice N", new StringFieldType(12), true, 0, true, null, null);
             Schema.AddColumn("State", "State", "Վիճակ".ToArmenianANSI(), "State", new BooleanFieldType(), true, 1, true, null, null);
             Schema.AddColumn("Cur", "Cur", "Արժույթ".ToArmenianANSI(), "Currency", new StringFieldType(3), true, 0, true, null, null);
@@ -52,7 +52,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.Materials
             Schema.AddColumn("SumAMD", "SumAMD", "Գումար դրամով".ToArmenianANSI(), "Sum in AMD", new SummaFieldType(), false, 1, true, null, null);
             Schema.AddColumn("SumCur", "SumCur", "Գումար".ToArmenianANSI(), "Sum", new SummaFieldType(), false, 1, true, null, null);
             Schema.AddColumn("AccIdent", "AccIdent", "Հաշիվների բնութագրիչ".ToArmenianANSI(), "Account identificator", new StringFieldType(3), true, 0, true, null, null);
-            Schema.AddColumn("User", "User", "Կատարող".ToArmenianANSI(), "User", new NumericPositiveFieldType(4), false, 0, true, null, null);
+            Schema.AddColumn("User", "User", "Կատարող".ToArmenianANSI(), "User", new NumericPositiveFieldType(4, 0), false, 0, true, null, null);
             Schema.AddColumn("UserName", "UserName", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(50), false, 0, true, null, null, new StringFieldType(32));
             Schema.AddColumn("CreateDate", "Creationdate", "Ստեղծման ամսաթիվ".ToArmenianANSI(), "Creation date", new StringFieldType(23), false, 0, true, null, null);
             Schema.AddColumn("Checked", "Checked", "Ստուգված է".ToArmenianANSI(), "Checked", new BooleanFieldType(), false, 1, true, null, null);

@@ -34,23 +34,23 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.Materials
                     "Storage movement orders",
                     typeof(DataRow), typeof(Param));
 
-            Schema.AddColumn("fISN", "fISN", ("Փաստաթղթի ISN").ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10, 0), primaryKey: true);
+            Schema.AddColumn("fISN", "fISN", ("Փաստաթղթի ISN").ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10, 0), IsPermanent: true);
             Schema.AddColumn("Date", "Date", ("Ամսաթիվ").ToArmenianANSI(), "Date", new DateFieldType(), false, 1);
-            Schema.AddColumn("DocNum", "DocNum", ("Փաստաթղթի N").ToArmenianANSI(), "Document N", new StringFieldType(12), parentLink: true);
-            Schema.AddColumn("StorOut", "StoregeOut", ("Պահեստ ելքի").ToArmenianANSI(), "Exit storage", new StringFieldType(3), parentLink: true);
-            Schema.AddColumn("StorIn", "StorageIn", ("Պահեստ մուտքի").ToArmenianANSI(), "Entry storage", new StringFieldType(3), parentLink: true);
-            Schema.AddColumn("Comment", "Comment", ("Մեկնաբանություն").ToArmenianANSI(), "Comment", new StringFieldType(50), parentLink: true);
+            Schema.AddColumn("DocNum", "DocNum", ("Փաստաթղթի N").ToArmenianANSI(), "Document N", new StringFieldType(12));
+            Schema.AddColumn("StorOut", "StoregeOut", ("Պահեստ ելքի").ToArmenianANSI(), "Exit storage", new StringFieldType(3));
+            Schema.AddColumn("StorIn", "StorageIn", ("Պահեստ մուտքի").ToArmenianANSI(), "Entry storage", new StringFieldType(3));
+            Schema.AddColumn("Comment", "Comment", ("Մեկնաբանություն").ToArmenianANSI(), "Comment", new StringFieldType(50));
             Schema.AddColumn("Summa", "Summa", "Գումար".ToArmenianANSI(), "Sum", new SummaFieldType(), false, 1);
             Schema.AddColumn("State", "State", ("Վիճակ").ToArmenianANSI(), "State", new BooleanFieldType(), true, 1);
             Schema.AddColumn("XMLExported", "IsXMLExported", ("Արտահանված է հարկային ծրագիր").ToArmenianANSI(), "Has exported to tax program", new BooleanFieldType(), false, 1);
-            Schema.AddColumn("TaxSerNum", "TaxSerNum", ("Սերիա և համար").ToArmenianANSI(), "Tax serial number", new StringFieldType(11), parentLink: true);
-            Schema.AddColumn("User", "User", "Կատարող".ToArmenianANSI(), "User", new NumericPositiveFieldType(4));
-            Schema.AddColumn("UserName", "UserName", ("Անվանում").ToArmenianANSI(), "Name", new StringFieldType(50), parentLink: true, parentField: new StringFieldType(32));
-            Schema.AddColumn("CreateDate", "CreationDate", ("Ստեղծման ամսաթիվ").ToArmenianANSI(), "Creation date", new StringFieldType(23), parentLink: true);
-            Schema.AddColumn("Filial", "Filial", ("Մասնաճյուղ").ToArmenianANSI(), "Filial", new StringFieldType(3), parentLink: true);
-            Schema.AddColumn("FilialName", "FilialName", ("Անվանում").ToArmenianANSI(), "Name", new StringFieldType(50), parentLink: true, parentField: new StringFieldType(32));
-            Schema.AddColumn("Division", "Division", ("Ստորաբաժանում").ToArmenianANSI(), "Division", new StringFieldType(3), parentLink: true);
-            Schema.AddColumn("DivisionName", "DivisionName", ("Անվանում").ToArmenianANSI(), "Name", new StringFieldType(50), parentLink: true, parentField: new StringFieldType(32));
+            Schema.AddColumn("TaxSerNum", "TaxSerNum", ("Սերիա և համար").ToArmenianANSI(), "Tax serial number", new StringFieldType(11));
+            Schema.AddColumn("User", "User", "Կատարող".ToArmenianANSI(), "User", new NumericPositiveFieldType(4, 0));
+            Schema.AddColumn("UserName", "UserName", ("Անվանում").ToArmenianANSI(), "Name", new StringFieldType(50), showType: new StringFieldType(32));
+            Schema.AddColumn("CreateDate", "CreationDate", ("Ստեղծման ամսաթիվ").ToArmenianANSI(), "Creation date", new StringFieldType(23));
+            Schema.AddColumn("Filial", "Filial", ("Մասնաճյուղ").ToArmenianANSI(), "Filial", new StringFieldType(3));
+            Schema.AddColumn("FilialName", "FilialName", ("Անվանում").ToArmenianANSI(), "Name", new StringFieldType(50), showType: new StringFieldType(32));
+            Schema.AddColumn("Division", "Division", ("Ստորաբաժանում").ToArmenianANSI(), "Division", new StringFieldType(3));
+            Schema.AddColumn("DivisionName", "DivisionName", ("Անվանում").ToArmenianANSI(), "Name", new StringFieldType(50), showType: new StringFieldType(32));
 
             Schema.AddParam("StartDate", ("Սկզբի ամսաթիվ").ToArmenianANSI(), new DateFieldType());
             Schema.AddParam("EndDate", ("Վերջի ամսաթիվ").ToArmenianANSI(), new DateFieldType());

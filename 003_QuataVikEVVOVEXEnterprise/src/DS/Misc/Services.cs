@@ -40,12 +40,12 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.Misc
             Schema.AddColumn("CPATypeName", "CPATypeName", "ԱԴԳՏ և ԱՏԳԱԱ դասակարգիչների տեսակը".ToArmenianANSI(), "CPA and CNFEA codes type", new StringFieldType(20), true, 0, true, null, null, null, 0, DataSourceConstants.VISIBLE, false);
             // Closed, ExportedB2B and VATNotTaxed arrive as single characters sliced from fSPEC.
             // The bool conversion is left to the base class's column auto-processing.
-            Schema.AddColumn("Closed", "Closed", "Փակված".ToArmenianANSI(), "Closed", new BooleanFieldType(), true, sortOrder: 1, sortable: true,
-                             defaultValue: null, beforeTypeString: null, alterFieldType: null, Length: 0, DataSourceConstants.VISIBLE, false);
-            Schema.AddColumn("ExportedB2B", "IsB2BExported", "Արտահանված է b2b.quatavik".ToArmenianANSI(), "Exported to b2b.quatavik", new BooleanFieldType(), false, sortOrder: 1, sortable: true, 
-                defaultValue: null, beforeTypeString: null, alterFieldType: null, Length: 0, DataSourceConstants.VISIBLE, false);
-            Schema.AddColumn("VATNotTaxed", "VATNotTaxed", "ԱԱՀ-ից ազատված".ToArmenianANSI(), "Exempt from vat", new BooleanFieldType(), false, sortOrder: 1, sortable: true, 
-                defaultValue: null, beforeTypeString: null, alterFieldType: null, Length: 0, DataSourceConstants.VISIBLE, false);
+            Schema.AddColumn("Closed", "Closed", "Փակված".ToArmenianANSI(), "Closed", new BooleanFieldType(), true, start: 1, autoProcess: true,
+                             armenianDescription: null, englishDescription: null, showType: null, width: 0, DataSourceConstants.VISIBLE, false);
+            Schema.AddColumn("ExportedB2B", "IsB2BExported", "Արտահանված է b2b.quatavik".ToArmenianANSI(), "Exported to b2b.quatavik", new BooleanFieldType(), false, start: 1, autoProcess: true, 
+                armenianDescription: null, englishDescription: null, showType: null, width: 0, DataSourceConstants.VISIBLE, false);
+            Schema.AddColumn("VATNotTaxed", "VATNotTaxed", "ԱԱՀ-ից ազատված".ToArmenianANSI(), "Exempt from vat", new BooleanFieldType(), false, start: 1, autoProcess: true, 
+                armenianDescription: null, englishDescription: null, showType: null, width: 0, DataSourceConstants.VISIBLE, false);
             Schema.AddParam("ShowOnlyActives", "Ցույց տալ միայն ակտիվները".ToArmenianANSI(), new BooleanFieldType());
             Schema.AddParam("ISNsToShow", "Փաստաթղթի ISN".ToArmenianANSI(), new StringFieldType(512));
         }

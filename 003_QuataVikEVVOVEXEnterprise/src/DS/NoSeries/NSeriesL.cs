@@ -45,9 +45,9 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.NoSeries
             Schema.AddColumn("Filial", "fFILIAL", "Մասնաճյուղ".ToArmenianANSI(), "Filial", new Core.FieldTypes.StringFieldType(3));
             Schema.AddColumn("Division", "fDIVISION", "Ստորաբաժանում".ToArmenianANSI(), "Division", new Core.FieldTypes.StringFieldType(3));
             Schema.AddColumn("CreationDate", "fCREATIONDATE", "Ստեղծման ամսաթիվ".ToArmenianANSI(), "Creation date", new Core.FieldTypes.StringFieldType(23));
-            Schema.AddColumn("Creator", "Creator", "Ստեղծող".ToArmenianANSI(), "Creator", new Core.FieldTypes.StringFieldType(4), nullable: false);
-            Schema.AddColumn("CreatorName", "fFULLNAME", "Ստեղծողի անուն".ToArmenianANSI(), "Creator name", new Core.FieldTypes.StringFieldType(50), nullable: false, validTable: new Core.FieldTypes.StringFieldType(32));
-            Schema.AddColumn("fISN", "fBASE", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new Core.FieldTypes.NumericPositiveFieldType(10));
+            Schema.AddColumn("Creator", "Creator", "Ստեղծող".ToArmenianANSI(), "Creator", new Core.FieldTypes.StringFieldType(4));
+            Schema.AddColumn("CreatorName", "fFULLNAME", "Ստեղծողի անուն".ToArmenianANSI(), "Creator name", new Core.FieldTypes.StringFieldType(50), showType: new Core.FieldTypes.StringFieldType(32));
+            Schema.AddColumn("fISN", "fBASE", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new Core.FieldTypes.NumericPositiveFieldType(10, 0));
 
             Schema.AddParam("NSCode", "Համարային շարքի կոդ".ToArmenianANSI(), new Core.FieldTypes.StringFieldType(20));
             Schema.AddParam("Filial", "Մասնաճյուղ".ToArmenianANSI(), new Core.FieldTypes.StringFieldType(3));

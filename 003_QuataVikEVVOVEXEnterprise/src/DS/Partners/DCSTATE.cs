@@ -6,9 +6,6 @@ using System.Threading.Tasks;
 using QuataVik.EVVOVEX.Core;
 using QuataVik.EVVOVEX.Core.DS;
 using QuataVik.EVVOVEX.Core.FieldTypes;
-using QuataVik.EVVOVEX.Enterprise.DS.Hall;
-using QuataVik.EVVOVEX.Core.XtraReports;
-using QuataVik.EVVOVEX.Core.XtraReports.FieldTypes;
 
 
 namespace QuataVik.EVVOVEX.Enterprise.DS.Partners
@@ -37,8 +34,8 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.Partners
             Schema.AddColumn("DC", "PartCode", "Գործընկեր".ToArmenianANSI(), "Partner", new StringFieldType(8), true, 1, true, null, null, null, width: 2);
             Schema.AddColumn("Acc", "fACC", "Հաշիվ".ToArmenianANSI(), "Account", new StringFieldType(12), true, width: 2);
             Schema.AddColumn("CurCode", "fCUR", "Արժ.".ToArmenianANSI(), "Cur.", new StringFieldType(3), true, width: 2);
-            Schema.AddColumn("DCName", "DCName", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(50), true, width: 2, postFieldType: new StringFieldType(32));
-            Schema.AddColumn("DCEName", "DCEName", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(50), false, width: 2, postFieldType: new StringFieldType(32));
+            Schema.AddColumn("DCName", "DCName", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(50), true, width: 2, showType: new StringFieldType(32));
+            Schema.AddColumn("DCEName", "DCEName", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(50), false, width: 2, showType: new StringFieldType(32));
             Schema.AddColumn("AMDRemD", "DBRem", "Դեբետ դրամով".ToArmenianANSI(), "Debit AMD", new SummaFieldType(), true, width: 2);
             Schema.AddColumn("AMDRemC", "CRRem", "Կրեդիտ դրամով".ToArmenianANSI(), "Credit AMD", new SummaFieldType(), true, width: 2);
             Schema.AddColumn("CURRemD", "CurDbRem", "Դեբետ արժ.".ToArmenianANSI(), "Debit in cur.", new SummaFieldType(), true, width: 2);

@@ -41,50 +41,50 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.Partners
             Schema.AddColumn(nameof(DataRow.fISN), "fISN"
             , QuataVik.EVVOVEX.Core.StringExtensions.ToArmenianANSI("Փաստաթղթի ISN")
             , "Document ISN"
-            , new NumericPositiveFieldType(10)
+            , new NumericPositiveFieldType(10, 0)
             , true);
 
             Schema.AddColumn(nameof(DataRow.fDate), "fDATE"
             , QuataVik.EVVOVEX.Core.StringExtensions.ToArmenianANSI("Ամսաթիվ")
             , "Date", new DateFieldType(), false, 1
-            , sortable: true);
+            );
 
             Schema.AddColumn(nameof(DataRow.DocNum), "DOCNUM"
             , QuataVik.EVVOVEX.Core.StringExtensions.ToArmenianANSI("Փաստաթղթի N")
             , "Document N", new StringFieldType(12)
-            , sortable: true);
+            );
 
             Schema.AddColumn(nameof(DataRow.RepPers), "REPPERS"
             , QuataVik.EVVOVEX.Core.StringExtensions.ToArmenianANSI("Հաշվետու անձ")
             , "Reporting person", new StringFieldType(8)
-            , sortable: true);
+            );
 
             Schema.AddColumn(nameof(DataRow.RepPersN), "REPPERSN"
             , QuataVik.EVVOVEX.Core.StringExtensions.ToArmenianANSI("Հաշվետու անձի անուն")
             , "Reporting person's name", new StringFieldType(50)
-            , sortable: true);
+            );
 
             Schema.AddColumn(nameof(DataRow.fSum), "fSUM"
             , QuataVik.EVVOVEX.Core.StringExtensions.ToArmenianANSI("Շեղում")
             , "Variance sum", new SummaFieldType(), false, 1
-            , sortable: true);
+            );
 
             Schema.AddColumn(nameof(DataRow.Comment), "COMMENT"
             , QuataVik.EVVOVEX.Core.StringExtensions.ToArmenianANSI("Մեկնաբանություն")
             , "Comment", new StringFieldType(150)
-            , sortable: true);
+            );
 
             Schema.AddColumn(nameof(DataRow.Creator), "CREATOR"
             , QuataVik.EVVOVEX.Core.StringExtensions.ToArmenianANSI("Ստեղծող")
             , "Creator", new StringFieldType(30)
-            , sortable: true);
+            );
 
             // Kept as a 23-character string rather than a date, matching the char(23) conversion
             // in the query.
             Schema.AddColumn(nameof(DataRow.CreationDate), "CREATIONDATE"
             , QuataVik.EVVOVEX.Core.StringExtensions.ToArmenianANSI("Ստեղծման ամսաթիվ")
             , "Creation date", new StringFieldType(23)
-            , sortable: true);
+            );
 
 
             Schema.AddParam(nameof(Param.StartDate)
@@ -161,7 +161,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.Partners
                 sqlBuilder.AppendLine(" and ExpRep.REPPERSN like @REPPERSN");
                 // Uses LIKE with a mask built from the entered name, so it matches by pattern
                 // rather than by exact equality.
-                command.Parameters.AddWithValue("@REPPERSN", args.Parameters.RepPersN.SQLMaskULCases());
+                command.Parameters.AddWithValue("@REPPERSN", args.Parameters.RepPersN.SQLMaskULCases(false));
             }
 
             // For an update refresh, only the one document with the given ISN is reread. args.ISN

@@ -16,7 +16,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.PriceList
     [DataSource("")]
     public class OldPrice : DataSource<OldPrice.DataRow, OldPrice.Param>
     {
-        private readonly Resources.Resources Resources;
+        private readonly Resources Resources;
         private readonly IDBService DBService;
         private readonly ILanguageService LanguageService;
 
@@ -24,7 +24,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.PriceList
         /// Builds the schema only; the public constructor chains here and then sets the services
         /// used at query time.
         /// </summary>
-        private OldPrice(Resources.Resources resources)
+        private OldPrice(Resources resources)
         {
             Resources = resources;
 
@@ -38,7 +38,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.PriceList
             Schema.AddParam("Codes", StringExtensions.ToArmenianANSI("Կոդ"), new StringFieldType(512));
         }
 
-        public OldPrice(Resources.Resources resources, IDBService dbService, ILanguageService languageService)
+        public OldPrice(Resources resources, IDBService dbService, ILanguageService languageService)
                 : this(resources)
         {
             DBService = dbService;

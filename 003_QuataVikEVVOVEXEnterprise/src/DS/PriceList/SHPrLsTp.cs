@@ -16,12 +16,12 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.PriceList
     [DataSource("")]
     public class SHPrLsTp : DataSource<SHPrLsTp.DataRow, SHPrLsTp.Param>
     {
-        private readonly Resources.Resources Resources;
+        private readonly Resources Resources;
         private readonly IDBService DBService;
         private readonly ILanguageService LanguageService;
         private readonly KernelService KernelService;
 
-        private SHPrLsTp(Resources.Resources resources)
+        private SHPrLsTp(Resources resources)
         {
             Resources = resources;
 
@@ -44,7 +44,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.PriceList
             Schema.AddParam("ViewAccess", StringExtensions.ToArmenianANSI("Ըստ դիտելու հասանելիության"), new StringFieldType(1));
         }
 
-        public SHPrLsTp(Resources.Resources resources, IDBService dbService, ILanguageService languageService, KernelService kernelService)
+        public SHPrLsTp(Resources resources, IDBService dbService, ILanguageService languageService, KernelService kernelService)
                 : this(resources)
         {
             DBService = dbService;

@@ -16,11 +16,11 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.PriceList
     [DataSource("")]
     public class SHPrLsts : DataSource<SHPrLsts.DataRow, SHPrLsts.Param>
     {
-        private readonly Resources.Resources Resources;
+        private readonly Resources Resources;
         private readonly IDBService DBService;
         private readonly ILanguageService LanguageService;
 
-        private SHPrLsts(Resources.Resources resources)
+        private SHPrLsts(Resources resources)
         {
             Resources = resources;
 
@@ -87,7 +87,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.PriceList
             Schema.AddParam("PrLstType", StringExtensions.ToArmenianANSI("Գնացուցակի տեսակ"), new FolderFieldType("SHPrLsTp",2));
         }
 
-        public SHPrLsts(Resources.Resources resources, IDBService dbService, ILanguageService languageService)
+        public SHPrLsts(Resources resources, IDBService dbService, ILanguageService languageService)
                 : this(resources)
         {
             DBService = dbService;

@@ -1,7 +1,6 @@
 using QuataVik.EVVOVEX.Core;
 using QuataVik.EVVOVEX.Core.DS;
 using QuataVik.EVVOVEX.Core.FieldTypes;
-using QuataVik.EVVOVEX.Enterprise.DS.Inventory;
 using System;
 using System.Data.SqlClient;
 using System.Linq;
@@ -112,12 +111,12 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.SCM
 			Schema.AddColumn("Date", "Date", "Ամսաթիվ".ToArmenianANSI(), "Date", new DateFieldType(false), false, 1);
 			Schema.AddColumn("Requester", "Requester", "Գնորդ".ToArmenianANSI(), "Buyer", new StringFieldType(8));
 			// The displayed name is wider than the base-table type.
-			Schema.AddColumn("ReqName", "ReqName", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(50), true, baseTableColumnType: new StringFieldType(32));
-			Schema.AddColumn("ReqPerson", "ContactPerson", "Կոնտակտային անձ".ToArmenianANSI(), "Contact person", new StringFieldType(50), false, baseTableColumnType: new StringFieldType(32));
+			Schema.AddColumn("ReqName", "ReqName", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(50), true, showType: new StringFieldType(32));
+			Schema.AddColumn("ReqPerson", "ContactPerson", "Կոնտակտային անձ".ToArmenianANSI(), "Contact person", new StringFieldType(50), false, showType: new StringFieldType(32));
 			Schema.AddColumn("Dealer", "Dealer", "Գործակալ".ToArmenianANSI(), "Dealer", new StringFieldType(12));
-			Schema.AddColumn("DealName", "DealerName", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(50), false, baseTableColumnType: new StringFieldType(32));
+			Schema.AddColumn("DealName", "DealerName", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(50), false, showType: new StringFieldType(32));
 			Schema.AddColumn("Accept", "Accept", "Ընդունեց".ToArmenianANSI(), "Accept", new StringFieldType(12));
-			Schema.AddColumn("AcceptNm", "AcceptName", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(50), false, baseTableColumnType: new StringFieldType(32));
+			Schema.AddColumn("AcceptNm", "AcceptName", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(50), false, showType: new StringFieldType(32));
 			Schema.AddColumn("DueDate", "DueDate", "Կատարման ժամկետ".ToArmenianANSI(), "Due date", new DateFieldType(false), false, 1);
 			Schema.AddColumn("State", "State", "Փակված".ToArmenianANSI(), "Closed", new BooleanFieldType(), false, 1);
 			Schema.AddColumn("Accepted", "Accepted", "Հաստատվել է".ToArmenianANSI(), "Accepted", new BooleanFieldType(), true, 1);
@@ -130,7 +129,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.SCM
 			Schema.AddColumn("Comment", "fCOM", "Մեկնաբանություն".ToArmenianANSI(), "Comment", new StringFieldType(50));
 			Schema.AddColumn("SaleCreated", "SaleCreated", "Ստեղծվել է վաճառք".ToArmenianANSI(), "Sale created", new BooleanFieldType());
 			Schema.AddColumn("CreatorID", "CreatorId", "Կատարող".ToArmenianANSI(), "User", new NumericPositiveFieldType(4, 0, false));
-			Schema.AddColumn("CreatorName", "CreatorName", "Կատարողի անուն".ToArmenianANSI(), "User name", new StringFieldType(50), baseTableColumnType: new StringFieldType(32));
+			Schema.AddColumn("CreatorName", "CreatorName", "Կատարողի անուն".ToArmenianANSI(), "User name", new StringFieldType(50), showType: new StringFieldType(32));
 			Schema.AddColumn("CreationDate", "CreationDate", "Ստեղծման ամսաթիվ".ToArmenianANSI(), "Creation date", new StringFieldType(23));
 			Schema.AddColumn("Filial", "Filial", "Մասնաճյուղ".ToArmenianANSI(), "Filial", new StringFieldType(3));
 			Schema.AddColumn("Division", "Division", "Ստորաբաժանում".ToArmenianANSI(), "Division", new StringFieldType(3));

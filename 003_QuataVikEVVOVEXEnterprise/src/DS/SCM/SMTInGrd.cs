@@ -2,12 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Globalization;
-using QuataVik.EVVOVEX.Core.DB;
 using System.Text;
-using QuataVik.EVVOVEX.Core.ExecutionContexts;
 using Microsoft.Extensions.Logging;
 using System.Threading.Tasks;
-using QuataVik.EVVOVEX.Core.WebApi;
 using QuataVik.EVVOVEX.Core;
 using QuataVik.EVVOVEX.Core.FieldTypes;
 using static QuataVik.EVVOVEX.Core.StringExtensions;
@@ -44,9 +41,9 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.SCM
 			Schema.AddColumn("CUR", "CUR", StringExtensions.ToArmenianANSI("Արժույթ"), "Currency", new StringFieldType(3), false, 0);
 			Schema.AddColumn("PartCode", "PartCode", StringExtensions.ToArmenianANSI("Մատակարար"), "Supplier", new StringFieldType(8), true, 0);
 			Schema.AddColumn("PartName", "PartName", StringExtensions.ToArmenianANSI("Անվանում"), "Name", new StringFieldType(50), false, 0,
-				refType: new StringFieldType(32));
+				showType: new StringFieldType(32));
 			Schema.AddColumn("Comment", "fCOM", StringExtensions.ToArmenianANSI("Մեկնաբանություն"), "Comment", new StringFieldType(150), false, 0,
-				refType: new StringFieldType(32));
+				showType: new StringFieldType(32));
 			Schema.AddColumn("SOrdNum", "SOrdNum", StringExtensions.ToArmenianANSI("Մատակարարի պատվերի N"), "Purchase order N", new StringFieldType(12), false, 0);
 			Schema.AddColumn("Code", "Code", StringExtensions.ToArmenianANSI("Կոդ"), "Code", new StringFieldType(12), false, 0);
 			Schema.AddColumn("Name", "Name", StringExtensions.ToArmenianANSI("Անվանում"), "Name", new StringFieldType(100), false, 0);

@@ -25,8 +25,8 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.SCM
                 typeof(DataRow), typeof(Param));
 
             // Columns
-            Schema.AddColumn("fISN", "fISN", "Փաստաթղթի N".ToArmenianANSI(), "Document N", new NumericPositiveFieldType(10), primaryKey: true, isReadOnly: true);
-            Schema.AddColumn("Date", "Date", "Ամսաթիվ".ToArmenianANSI(), "Date", new DateFieldType(false), sortOrder: 1);
+            Schema.AddColumn("fISN", "fISN", "Փաստաթղթի N".ToArmenianANSI(), "Document N", new NumericPositiveFieldType(10, 0), IsPermanent: true);
+            Schema.AddColumn("Date", "Date", "Ամսաթիվ".ToArmenianANSI(), "Date", new DateFieldType(false), start: 1);
             Schema.AddColumn("DocNum", "DocNum", "Փաստաթղթի N".ToArmenianANSI(), "Document N", new StringFieldType(12));
             Schema.AddColumn("OrderNum", "OrderNum", "Պատվերի համար".ToArmenianANSI(), "Order number", new StringFieldType(12));
             Schema.AddColumn("Comment", "Comment", "Մեկնաբանություն".ToArmenianANSI(), "Comment", new StringFieldType(50));

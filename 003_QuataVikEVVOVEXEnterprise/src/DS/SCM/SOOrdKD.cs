@@ -54,7 +54,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.SCM
 							 "Document type",
 							 new StringFieldType(50),
 							 false,
-							 captionFieldType: new StringFieldType(32));
+							 showType: new StringFieldType(32));
 
 
 			Schema.AddColumn("Comment",
@@ -63,7 +63,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.SCM
 							 "Comment",
 							 new StringFieldType(50),
 							 false,
-							 captionFieldType: new StringFieldType(32));
+							 showType: new StringFieldType(32));
 
 			// Creation time stays a string because the SQL converts it to text with style 121 and
 			// a width of 23.
@@ -98,7 +98,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.SCM
 							 "User name",
 							 new StringFieldType(50),
 							 false,
-							 captionFieldType: new StringFieldType(32));
+							 showType: new StringFieldType(32));
 
 			Schema.AddParam("SOOrdNum",
 							"Մատակարարի պատվերի N".ToArmenianANSI(),

@@ -52,14 +52,14 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.SCM
          Schema.AddColumn("DueDate", "DueDate", "Կատարման ժամկետ".ToArmenianANSI(), "Due date", new DateFieldType(false), false, 1);
          Schema.AddColumn("CreatorID", "CreatorId", "Կատարող".ToArmenianANSI(), "User", new NumericPositiveFieldType(4, 0, false), false);
          // The source value is at most 32 chars, and it is shown in a wider column.
-         Schema.AddColumn("CreatorName", "CreatorName", "Կատարողի անուն".ToArmenianANSI(), "User name", new StringFieldType(50), false, sourceFieldType: new StringFieldType(32));
+         Schema.AddColumn("CreatorName", "CreatorName", "Կատարողի անուն".ToArmenianANSI(), "User name", new StringFieldType(50), false, showType: new StringFieldType(32));
          Schema.AddColumn("CreationDate", "CreationDate", "Ստեղծման ամսաթիվ".ToArmenianANSI(), "Creation date", new StringFieldType(23), false);
          Schema.AddColumn("LastRcvDate", "LastRcvDate", "Վերջին ստացման ամսաթիվ".ToArmenianANSI(), "Last receipt date", new DateFieldType(false), false);
          Schema.AddColumn("Filial", "Filial", "Մասնաճյուղ".ToArmenianANSI(), "Filial", new StringFieldType(3), false);
          Schema.AddColumn("Division", "Division", "Ստորաբաժանում".ToArmenianANSI(), "Division", new StringFieldType(3), false);
          Schema.AddColumn("HasSentToB2B", "HasSentToB2B", "Ուղարկված է b2b.quatavik".ToArmenianANSI(), "Has been sent to b2b.quatavik", new BooleanFieldType(), true);
          Schema.AddColumn("RPerson", "RPerson", "Պատասխանատու".ToArmenianANSI(), "Responsible", new StringFieldType(20), false);
-         Schema.AddColumn("RPersonName", "RPersonName", "Պատասխանատուի անվանում".ToArmenianANSI(), "Responsible person's name", new StringFieldType(100), false, sourceFieldType: new StringFieldType(32));
+         Schema.AddColumn("RPersonName", "RPersonName", "Պատասխանատուի անվանում".ToArmenianANSI(), "Responsible person's name", new StringFieldType(100), false, showType: new StringFieldType(32));
          Schema.AddColumn("SOACreated", "SOACreated", "Ստեղծված է ծառայության ընդունման ակտ".ToArmenianANSI(), "Service acceptance act has been created", new BooleanFieldType(), false);
          Schema.AddColumn("ShStorage", "ShStorage", "Տեղափոխման պահեստ".ToArmenianANSI(), "Shipment storage", new StringFieldType(3), true);
 

@@ -47,8 +47,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.SCM
                 "1",
                 "Ամսաթիվ".ToArmenianANSI(),
                 "Date",
-                new DateFieldType(),
-                visible: false);
+                new DateFieldType());
 
             this.Schema.AddColumn(
                 nameof(DataRow.OrdNum),
@@ -69,8 +68,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.SCM
                 "4",
                 "Առարկայի տեսակ".ToArmenianANSI(),
                 "Item type",
-                new StringFieldType(20),
-                visible: false);
+                new StringFieldType(20));
 
             this.Schema.AddColumn(
                 nameof(DataRow.ItemCode),
@@ -87,7 +85,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.SCM
                 "Անվանում".ToArmenianANSI(),
                 "Name",
                 new StringFieldType(100),
-                filterFT: new StringFieldType(32));
+                showType: new StringFieldType(32));
 
             this.Schema.AddColumn(
                 nameof(DataRow.Cur),
@@ -123,7 +121,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.SCM
                 "Նկարագրություն".ToArmenianANSI(),
                 "Description",
                 new StringFieldType(150),
-                filterFT: new StringFieldType(32));
+                showType: new StringFieldType(32));
 
             this.Schema.AddColumn(
                 nameof(DataRow.LifeDate),
@@ -152,7 +150,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.SCM
                 "Խմբավորիչ3".ToArmenianANSI(),
                 "Group3",
                 new StringFieldType(50),
-                filterFT: new StringFieldType(32));
+                showType: new StringFieldType(32));
 
             this.Schema.AddColumn(
                 nameof(DataRow.NUMGROUP1),
@@ -182,24 +180,21 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.SCM
                 "Պատվիրող".ToArmenianANSI(),
                 "Owner",
                 new StringFieldType(8),
-                visible: false,
-                sortingOrder: 1);
+                start: 1);
 
             this.Schema.AddColumn(
                 nameof(DataRow.ReqName),
                 "20",
                 "Անվանում".ToArmenianANSI(),
                 "Name",
-                new StringFieldType(50),
-                visible: false);
+                new StringFieldType(50));
 
             this.Schema.AddColumn(
                 nameof(DataRow.DueDate),
                 "21",
                 "Կատարման ժամկետ".ToArmenianANSI(),
                 "Due date",
-                new DateFieldType(),
-                visible: false);
+                new DateFieldType());
 
             // The quantity to order is computed in SQL per row. The not-approved quantity is
             // filled afterwards in FillDataAsync.
@@ -208,14 +203,14 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.SCM
                 "22",
                 "Պատվիրման ենթակա քանակ".ToArmenianANSI(),
                 "Quantity to order",
-                new NumericPositiveFieldType(11, 3, positiveRequired: true));
+                new NumericPositiveFieldType(11, 3, true));
 
             this.Schema.AddColumn(
                 nameof(DataRow.SOrdQnt),
                 "23",
                 "Մատակարարից սպասվող քանակ".ToArmenianANSI(),
                 "Quantity not delivered by supplier",
-                new NumericPositiveFieldType(11, 3, positiveRequired: true));
+                new NumericPositiveFieldType(11, 3, true));
 
             // No SQL column feeds this. The converter starts it at 0, and the matching loop in
             // FillDataAsync sets it.
@@ -224,15 +219,14 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.SCM
                 "24",
                 "Չհաստատված պատվիրման քանակ".ToArmenianANSI(),
                 "Not accepted ordered quantity",
-                new NumericPositiveFieldType(11, 3, positiveRequired: true));
+                new NumericPositiveFieldType(11, 3, true));
 
             this.Schema.AddColumn(
                 nameof(DataRow.SuppCode),
                 "25",
                 "Մատակարար".ToArmenianANSI(),
                 "Supplier",
-                new StringFieldType(8),
-                visible: false);
+                new StringFieldType(8));
 
             this.Schema.AddColumn(
                 nameof(DataRow.SuppName),
@@ -240,16 +234,14 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.SCM
                 "Մատակարարի անվանում".ToArmenianANSI(),
                 "Supplier's name",
                 new StringFieldType(50),
-                visible: false,
-                filterFT: new StringFieldType(32));
+                showType: new StringFieldType(32));
 
             this.Schema.AddColumn(
                 nameof(DataRow.PLeadTime),
                 "27",
                 "Գնման կատարման ժամկետ (օրով)".ToArmenianANSI(),
                 "Purchase lead time (in days)",
-                new NumericPositiveFieldType(3, 0),
-                visible: false);
+                new NumericPositiveFieldType(3, 0));
 
             this.Schema.AddColumn(
                 nameof(DataRow.DocType),

@@ -39,33 +39,33 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.SCM
             // Each AddColumn names the row property and then the query alias it reads from. Alias
             // spellings such as SuppName, MTCODE, InCoTerms, fDCBRANCH and fDCDEPART must match
             // the SELECT exactly. The property can differ, as with SupName and InCoTerm.
-            Schema.AddColumn("OrdIsn", "OrdIsn", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10, 0), extendable: true);
-            Schema.AddColumn("OrdNum", "OrdNum", "Պատվերի համար".ToArmenianANSI(), "Order number", new StringFieldType(12), extendable: true);
-            Schema.AddColumn("Supplier", "Supplier", "Մատակարար".ToArmenianANSI(), "Supplier", new StringFieldType(8), extendable: true);
+            Schema.AddColumn("OrdIsn", "OrdIsn", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10, 0));
+            Schema.AddColumn("OrdNum", "OrdNum", "Պատվերի համար".ToArmenianANSI(), "Order number", new StringFieldType(12));
+            Schema.AddColumn("Supplier", "Supplier", "Մատակարար".ToArmenianANSI(), "Supplier", new StringFieldType(8));
             Schema.AddColumn("SupName", "SuppName", "Մատակարարի անվանում".ToArmenianANSI(), "Supplier name", new StringFieldType(50));
-            Schema.AddColumn("MTCode", "MTCODE", "Կոդ".ToArmenianANSI(), "Code", new StringFieldType(12), extendable: true);
-            Schema.AddColumn("MTName", "MTName", "ՆԱ-ի անվանում".ToArmenianANSI(), "Material name", new StringFieldType(100), extendable: true, docAlias: new StringFieldType(32));
-            Schema.AddColumn("QntUnitCode", "QntUnitCode", "Չափման միավոր".ToArmenianANSI(), "Measurement unit", new StringFieldType(3), extendable: true);
-            Schema.AddColumn("QntUnitBrief", "QntUnitBrief", "Հապավում".ToArmenianANSI(), "Abridgment", new StringFieldType(6), extendable: true); ;
-            Schema.AddColumn("QntName", "QntName", "Միավոր".ToArmenianANSI(), "Unit", new StringFieldType(6), extendable: true);
-            Schema.AddColumn("Group1", "Group1", "Խմբավորիչ1".ToArmenianANSI(), "Group1", new StringFieldType(12), extendable: true);
-            Schema.AddColumn("Group2", "Group2", "Խմբավորիչ2".ToArmenianANSI(), "Group2", new StringFieldType(12), extendable: true);
-            Schema.AddColumn("Group3", "Group3", "Խմբավորիչ3".ToArmenianANSI(), "Group3", new StringFieldType(50), extendable: true, docAlias: new StringFieldType(32));
-            Schema.AddColumn("NumGroup1", "NumGroup1", "Թվային խմբավորիչ1".ToArmenianANSI(), "Numerical group1", new SummaFieldType(), extendable: true);
-            Schema.AddColumn("NumGroup2", "NumGroup2", "Թվային խմբավորիչ2".ToArmenianANSI(), "Numerical group2", new SummaFieldType(), extendable: true);
-            Schema.AddColumn("LifeDate", "LifeDate", "Օգտագործման ժամկետ".ToArmenianANSI(), "Exploitation period", new DateFieldType(true), extendable: true);           
-            Schema.AddColumn("UnRcvQnt", "UnRcvQnt", "Չմատակարարված քանակ".ToArmenianANSI(), "Not delivered quantity", new SummaPositiveFieldType(), extendable: true);
-            Schema.AddColumn("Price", "Price", "Գին".ToArmenianANSI(), "Price", new NumericPositiveFieldType(15, 2), extendable: true);
-            Schema.AddColumn("Cur", "Cur", "Արտարժույթ".ToArmenianANSI(), "Currency", new FolderFieldType("Currency", 3), extendable: true);
+            Schema.AddColumn("MTCode", "MTCODE", "Կոդ".ToArmenianANSI(), "Code", new StringFieldType(12));
+            Schema.AddColumn("MTName", "MTName", "ՆԱ-ի անվանում".ToArmenianANSI(), "Material name", new StringFieldType(100), showType: new StringFieldType(32));
+            Schema.AddColumn("QntUnitCode", "QntUnitCode", "Չափման միավոր".ToArmenianANSI(), "Measurement unit", new StringFieldType(3));
+            Schema.AddColumn("QntUnitBrief", "QntUnitBrief", "Հապավում".ToArmenianANSI(), "Abridgment", new StringFieldType(6)); ;
+            Schema.AddColumn("QntName", "QntName", "Միավոր".ToArmenianANSI(), "Unit", new StringFieldType(6));
+            Schema.AddColumn("Group1", "Group1", "Խմբավորիչ1".ToArmenianANSI(), "Group1", new StringFieldType(12));
+            Schema.AddColumn("Group2", "Group2", "Խմբավորիչ2".ToArmenianANSI(), "Group2", new StringFieldType(12));
+            Schema.AddColumn("Group3", "Group3", "Խմբավորիչ3".ToArmenianANSI(), "Group3", new StringFieldType(50), showType: new StringFieldType(32));
+            Schema.AddColumn("NumGroup1", "NumGroup1", "Թվային խմբավորիչ1".ToArmenianANSI(), "Numerical group1", new SummaFieldType());
+            Schema.AddColumn("NumGroup2", "NumGroup2", "Թվային խմբավորիչ2".ToArmenianANSI(), "Numerical group2", new SummaFieldType());
+            Schema.AddColumn("LifeDate", "LifeDate", "Օգտագործման ժամկետ".ToArmenianANSI(), "Exploitation period", new DateFieldType(true));           
+            Schema.AddColumn("UnRcvQnt", "UnRcvQnt", "Չմատակարարված քանակ".ToArmenianANSI(), "Not delivered quantity", new SummaPositiveFieldType());
+            Schema.AddColumn("Price", "Price", "Գին".ToArmenianANSI(), "Price", new NumericPositiveFieldType(15, 2));
+            Schema.AddColumn("Cur", "Cur", "Արտարժույթ".ToArmenianANSI(), "Currency", new FolderFieldType("Currency", 3));
             Schema.AddColumn("InCoTerm", "InCoTerms", "InCoTerms".ToArmenianANSI() , "InCoTerms", new StringFieldType(3));
             Schema.AddColumn("DueDate", "DueDate", "Կատարման ժամկետ".ToArmenianANSI(), "Due date", new DateFieldType(false));
             Schema.AddColumn("RPerson", "RPerson", "Պատասխանատու".ToArmenianANSI(), "Responsible", new StringFieldType(20));
-            Schema.AddColumn("RPersonName", "RPersonName", "Պատասխանատուի անվանում".ToArmenianANSI(), "Responsible person's name", new StringFieldType(100), docAlias: new StringFieldType(32));
+            Schema.AddColumn("RPersonName", "RPersonName", "Պատասխանատուի անվանում".ToArmenianANSI(), "Responsible person's name", new StringFieldType(100), showType: new StringFieldType(32));
             // Filial and Division read the raw branch and department codes under their column
             // names, because the query does not alias them.
             Schema.AddColumn("Filial", "fDCBRANCH", "Մասնաճյուղ".ToArmenianANSI(), "Filial", new StringFieldType(3));
             Schema.AddColumn("Division", "fDCDEPART", "Ստորաբաժանում".ToArmenianANSI(), "Division", new StringFieldType(3));
-            Schema.AddColumn("ShStorage", "ShStorage", "Տեղափոխման պահեստ".ToArmenianANSI(), "Shipment storage", new StringFieldType(3), extendable: true);
+            Schema.AddColumn("ShStorage", "ShStorage", "Տեղափոխման պահեստ".ToArmenianANSI(), "Shipment storage", new StringFieldType(3));
 
             Schema.AddParam("StartDate", "Սկզբի ամսաթիվ".ToArmenianANSI(), new DateFieldType(false));
             Schema.AddParam("EndDate", "Վերջի ամսաթիվ".ToArmenianANSI(), new DateFieldType(false));

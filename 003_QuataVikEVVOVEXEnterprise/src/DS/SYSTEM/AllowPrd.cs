@@ -42,13 +42,13 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.SYSTEM
 
             // Armenian captions are converted to the legacy ANSI encoding the schema expects.
             Schema = new Schema(Name, "Թույլատրելի ժամանակաշրջան".ToArmenianANSI(), "Permissible Period", typeof(DataRow), typeof(NoParam));
-            Schema.AddColumn("fPAR", "fPAR", "ID".ToArmenianANSI(), "ID", new StringFieldType(3), readOnly: true, loadable: true);
-            Schema.AddColumn("fSUID", "fSUID", "Կոդ".ToArmenianANSI(), "Code", new NumericFieldType(4, 0), loadable: true);
-            Schema.AddColumn("fNAME", "fNAME", "Կատարող".ToArmenianANSI(), "User", new StringFieldType(50), loadable: true);
+            Schema.AddColumn("fPAR", "fPAR", "ID".ToArmenianANSI(), "ID", new StringFieldType(3));
+            Schema.AddColumn("fSUID", "fSUID", "Կոդ".ToArmenianANSI(), "Code", new NumericFieldType(4, 0));
+            Schema.AddColumn("fNAME", "fNAME", "Կատարող".ToArmenianANSI(), "User", new StringFieldType(50));
             // COM is not loaded from the query; it is set per row after reading.
-            Schema.AddColumn("COM", "COM", "Ժամանակահատված".ToArmenianANSI(), "Date period", new StringFieldType(50), calculated: new StringFieldType(25));
-            Schema.AddColumn("SDATE", "SDATE", "Սկզբի ամսաթիվ".ToArmenianANSI(), "Beginning date", new DateFieldType(), readOnly: true);
-            Schema.AddColumn("EDATE", "EDATE", "Վերջի ամսաթիվ".ToArmenianANSI(), "Closing date", new DateFieldType(), readOnly: true);
+            Schema.AddColumn("COM", "COM", "Ժամանակահատված".ToArmenianANSI(), "Date period", new StringFieldType(50), showType: new StringFieldType(25));
+            Schema.AddColumn("SDATE", "SDATE", "Սկզբի ամսաթիվ".ToArmenianANSI(), "Beginning date", new DateFieldType());
+            Schema.AddColumn("EDATE", "EDATE", "Վերջի ամսաթիվ".ToArmenianANSI(), "Closing date", new DateFieldType());
         }
 
         /// <summary>

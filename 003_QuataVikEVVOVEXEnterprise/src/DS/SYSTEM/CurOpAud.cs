@@ -58,11 +58,11 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.SYSTEM
             Schema.AddColumn("PrNameCr", "PartNameCR", "Գործընկերոջ անվանում".ToArmenianANSI(), "Partner's name", new StringFieldType(50), false, 0, true, null, null, null, 0, SecurityLevel.Unsecurable, false);
 
             Schema.AddColumn("OPVALUE", "OPRATE", "Գործողության փոխարժեք".ToArmenianANSI(), "Course of exchange", new NumericFieldType(11, 4), false, 0, true, null, null, null, 0, SecurityLevel.Unsecurable, false);
-            Schema.AddColumn("OPCOUNT", "OPCOUNT", " առ".ToArmenianANSI(), " at", new NumericFieldType(5), false, 0, true, null, null, null, 0, SecurityLevel.Unsecurable, false);
+            Schema.AddColumn("OPCOUNT", "OPCOUNT", " առ".ToArmenianANSI(), " at", new NumericFieldType(5, 0), false, 0, true, null, null, null, 0, SecurityLevel.Unsecurable, false);
             // The central bank rate and count columns use a different value in this argument than
             // the other columns, as does LogDate.
             Schema.AddColumn("CBVALUE", "RATEVALUE", "ԿԲ փոխարժեք".ToArmenianANSI(), "CB course of exchange", new NumericFieldType(11, 4), false, 1, true, null, null, null, 0, SecurityLevel.Unsecurable, false);
-            Schema.AddColumn("CBCOUNT", "RATECOUNT", " առ".ToArmenianANSI(), " at", new NumericFieldType(5), false, 1, true, null, null, null, 0, SecurityLevel.Unsecurable, false);
+            Schema.AddColumn("CBCOUNT", "RATECOUNT", " առ".ToArmenianANSI(), " at", new NumericFieldType(5, 0), false, 1, true, null, null, null, 0, SecurityLevel.Unsecurable, false);
             Schema.AddColumn("fSUMDIFF", "SumDiff", "Շեղում".ToArmenianANSI(), "Variance sum", new SummaFieldType(), false, 0, true, null, null, null, 0, SecurityLevel.Unsecurable, false);
 
             Schema.AddParam("StartDate", "Սկզբի ամսաթիվ".ToArmenianANSI(), new DateFieldType(false));

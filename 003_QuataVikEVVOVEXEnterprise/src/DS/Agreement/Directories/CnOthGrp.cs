@@ -26,10 +26,10 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.Agreement.Directories
             Resources = resources;
             Schema = new Schema(Name, "Այլ խմբավորիչ".ToArmenianANSI(), "Other grouping criterion", typeof(DataRow), typeof(Param));
 
-            Schema.AddColumn("fISN", "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10, 0), isKey: true, sequenceNumber: 0, isUpdatable: true, isVisible: false);
-            Schema.AddColumn("Code", "Code", "Կոդ".ToArmenianANSI(), "Code", new StringFieldType(12), isKey: false, sequenceNumber: 0, isUpdatable: true, isVisible: true);
-            Schema.AddColumn("Name", "Name", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(150), isKey: false, sequenceNumber: 0, isUpdatable: true, isVisible: true);
-            Schema.AddColumn("Closed", "Closed", "Փակված".ToArmenianANSI(), "Closed", new BooleanFieldType(), isKey: false, sequenceNumber: 1, isUpdatable: true, isVisible: false);
+            Schema.AddColumn("fISN", "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10, 0), IsPermanent: true, start: 0);
+            Schema.AddColumn("Code", "Code", "Կոդ".ToArmenianANSI(), "Code", new StringFieldType(12), IsPermanent: false, start: 0);
+            Schema.AddColumn("Name", "Name", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(150), IsPermanent: false, start: 0);
+            Schema.AddColumn("Closed", "Closed", "Փակված".ToArmenianANSI(), "Closed", new BooleanFieldType(), IsPermanent: false, start: 1);
 
             Schema.AddParam("ShowClosed", "Ցույց տալ փակվածները".ToArmenianANSI(), new BooleanFieldType(), null);
         }

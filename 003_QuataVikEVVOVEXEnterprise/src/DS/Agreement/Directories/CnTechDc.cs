@@ -25,19 +25,19 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.Agreement.Directories
 
             // fISN carries h.fBASE, the document a history row belongs to. Update mode filters on
             // that same column.
-            Schema.AddColumn("fISN", "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10, 0), isKey: true, sequenceNumber: 0, isUpdatable: true, isVisible: false);
-            Schema.AddColumn("PlanOrAct", "PlanOrAct", "Պլանավորված/Փաստացի".ToArmenianANSI(), "Planned/Actual", new StringFieldType(10), isKey: false, sequenceNumber: 0, isUpdatable: true, isVisible: true);
-            Schema.AddColumn("Date", "fDATE", "Ամսաթիվ".ToArmenianANSI(), "Date", new DateFieldType(false), isKey: false, sequenceNumber: 0, isUpdatable: true, isVisible: false);
-            Schema.AddColumn("DocNum", "fDOCNUM", "Փաստաթղթի N".ToArmenianANSI(), "Document N", new StringFieldType(12), isKey: false, sequenceNumber: 0, isUpdatable: true, isVisible: true);
-            Schema.AddColumn("WorkType", "WorkType", "Աշխատանքի տեսակ".ToArmenianANSI(), "Operation type", new StringFieldType(32), isKey: false, sequenceNumber: 0, isUpdatable: true, isVisible: true, extendedType: new StringFieldType(20));
-            Schema.AddColumn("WorkCode", "WorkCode", "Աշխատանքի կոդ".ToArmenianANSI(), "Operation code", new StringFieldType(12), isKey: false, sequenceNumber: 0, isUpdatable: true, isVisible: true);
-            Schema.AddColumn("WorkName", "fWORKNAME", "Աշխատանքի անվանում".ToArmenianANSI(), "Operation name", new StringFieldType(150), isKey: false, sequenceNumber: 0, isUpdatable: true, isVisible: true, extendedType: new StringFieldType(20));
-            Schema.AddColumn("WorkPrice", "WorkPrice", "Գին".ToArmenianANSI(), "Price", new NumericPositiveFieldType(15, 2, true), isKey: false, sequenceNumber: 0, isUpdatable: true, isVisible: false);
+            Schema.AddColumn("fISN", "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10, 0), IsPermanent: true, start: 0);
+            Schema.AddColumn("PlanOrAct", "PlanOrAct", "Պլանավորված/Փաստացի".ToArmenianANSI(), "Planned/Actual", new StringFieldType(10), IsPermanent: false, start: 0);
+            Schema.AddColumn("Date", "fDATE", "Ամսաթիվ".ToArmenianANSI(), "Date", new DateFieldType(false), IsPermanent: false, start: 0);
+            Schema.AddColumn("DocNum", "fDOCNUM", "Փաստաթղթի N".ToArmenianANSI(), "Document N", new StringFieldType(12), IsPermanent: false, start: 0);
+            Schema.AddColumn("WorkType", "WorkType", "Աշխատանքի տեսակ".ToArmenianANSI(), "Operation type", new StringFieldType(32), IsPermanent: false, start: 0, showType: new StringFieldType(20));
+            Schema.AddColumn("WorkCode", "WorkCode", "Աշխատանքի կոդ".ToArmenianANSI(), "Operation code", new StringFieldType(12), IsPermanent: false, start: 0);
+            Schema.AddColumn("WorkName", "fWORKNAME", "Աշխատանքի անվանում".ToArmenianANSI(), "Operation name", new StringFieldType(150), IsPermanent: false, start: 0, showType: new StringFieldType(20));
+            Schema.AddColumn("WorkPrice", "WorkPrice", "Գին".ToArmenianANSI(), "Price", new NumericPositiveFieldType(15, 2, true), IsPermanent: false, start: 0);
             // The second argument matches a name in the SELECT list (QUANTITY, fDATE, fWORKNAME).
             // Renaming an alias in the query needs the same change here.
-            Schema.AddColumn("Count", "Quantity", "Քանակ".ToArmenianANSI(), "Quantity", new NumericPositiveFieldType(11, 3, true), isKey: false, sequenceNumber: 0, isUpdatable: true, isVisible: false);
-            Schema.AddColumn("ContrSum", "fCONTRSUM", "Գումար".ToArmenianANSI(), "Sum", new SummaFieldType(), isKey: false, sequenceNumber: 0, isUpdatable: true, isVisible: false);
-            Schema.AddColumn("Comment", "fCOMMENT", "Մեկնաբանություն".ToArmenianANSI(), "Comment", new StringFieldType(150), isKey: false, sequenceNumber: 0, isUpdatable: true, isVisible: true);
+            Schema.AddColumn("Count", "Quantity", "Քանակ".ToArmenianANSI(), "Quantity", new NumericPositiveFieldType(11, 3, true), IsPermanent: false, start: 0);
+            Schema.AddColumn("ContrSum", "fCONTRSUM", "Գումար".ToArmenianANSI(), "Sum", new SummaFieldType(), IsPermanent: false, start: 0);
+            Schema.AddColumn("Comment", "fCOMMENT", "Մեկնաբանություն".ToArmenianANSI(), "Comment", new StringFieldType(150), IsPermanent: false, start: 0);
 
             Schema.AddParam("StartDate", "Սկզբի ամսաթիվ".ToArmenianANSI(), new DateFieldType(false), null);
             Schema.AddParam("EndDate", "Վերջի ամսաթիվ".ToArmenianANSI(), new DateFieldType(false), null);

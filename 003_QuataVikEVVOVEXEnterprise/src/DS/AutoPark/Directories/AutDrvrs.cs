@@ -31,7 +31,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.AutoPark.Directories
             Schema.AddColumn("AutoName", "AutoName", "Ավտոմեքենայի անվանում".ToArmenianANSI(), "Vehicle name", new StringFieldType(50), false, 0, true, null, null, null, 0, 2);
             Schema.AddColumn("Driver", "Driver", "Վարորդ".ToArmenianANSI(), "Driver", new StringFieldType(12), false, 0, true, null, null, null, 0, 2);
             Schema.AddColumn("DriverName", "DriverName", "Վարորդի անուն".ToArmenianANSI(), "Driver name", new StringFieldType(50), false, 0, true, null, null, null, 0, 2);
-            Schema.AddColumn("fISN", "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(fieldLen: 10), true, 0, true, null, null, null, 0, 2);
+            Schema.AddColumn("fISN", "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10, 0), true, 0, true, null, null, null, 0, 2);
             Schema.AddColumn("Closed", "Closed", "Փակված".ToArmenianANSI(), "Closed", new BooleanFieldType(), false, 1, true, null, null, null, 0, 2);
 
             Schema.AddParam("AutoNumber", "Ավտոմեքենայի պետհամարանիշ".ToArmenianANSI(), new StringFieldType(10));
@@ -93,7 +93,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.AutoPark.Directories
                 sb.AppendLine(@$"    and {(LanguageService.IsArmenian ? "d.fCOM" : "d.fECOM")}  like @DriverName ");
                 // The parameter has no fixed length here, unlike the Char(10) and Char(12)
                 // filters, because the text is a LIKE pattern built from the user's input.
-                cmd.Parameters.Add("@DriverName", SqlDbType.Char).Value = args.Parameters.DriverName.SQLMaskULCases();
+                cmd.Parameters.Add("@DriverName", SqlDbType.Char).Value = args.Parameters.DriverName.SQLMaskULCases(false);
             }
 
             if (!args.Parameters.ShowAlsoClosed)

@@ -33,7 +33,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.AutoPark.Directories
             Schema.AddColumn("QntUnit", "QntUnit", "Չափման միավոր".ToArmenianANSI(), "Quantity unit", new StringFieldType(6), false, 0, true, null, null, null, 0, 2);
             Schema.AddColumn("Material", "Material", "Նյութական արժեք".ToArmenianANSI(), "Material", new StringFieldType(12), false, 0, true, null, null, null, 0, 2);
             Schema.AddColumn("MTName", "MTName", "ՆԱ-ի անվանում".ToArmenianANSI(), "Material name", new StringFieldType(50), false, 0, true, null, null, null, 0, 2);
-            Schema.AddColumn("fISN", "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(fieldLen: 10), true, 0, true, null, null, null, 0, 2);
+            Schema.AddColumn("fISN", "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10, 0), true, 0, true, null, null, null, 0, 2);
 
             Schema.AddParam("FuelCode", "Կոդ".ToArmenianANSI(), new StringFieldType(12));
         }

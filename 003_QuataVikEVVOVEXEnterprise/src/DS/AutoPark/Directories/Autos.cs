@@ -106,7 +106,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.AutoPark.Directories
 			Schema.AddColumn("StorageName", "StorageName", "Պահեստի անվանում".ToArmenianANSI(), "Storage name", new StringFieldType(50));
 			// fISN is the row key. It is the value matched by @ISN when a single row is refreshed
 			// after an update.
-			Schema.AddColumn("fISN", "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10, 0), isKey: true);
+			Schema.AddColumn("fISN", "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10, 0), IsPermanent: true);
 			Schema.AddColumn("Filial", "Filial", "Մասնաճյուղ".ToArmenianANSI(), "Filial", new StringFieldType(3));
 			// The property is named Closed, but the query returns the column as fCLOSED, so the
 			// schema maps that name.
@@ -219,7 +219,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.AutoPark.Directories
 				// The name filter uses LIKE with a pattern built by SQLMaskULCases. It searches
 				// whichever name column matches the current language, the same column that is
 				// selected as AutoName.
-				cmd.Parameters.Add("@AutoName", SqlDbType.Char).Value = args.Parameters.AutoName.SQLMaskULCases();
+				cmd.Parameters.Add("@AutoName", SqlDbType.Char).Value = args.Parameters.AutoName.SQLMaskULCases(false);
 			}
 
 			// Branch filtering applies only when branches are in use. Otherwise the Filial

@@ -63,15 +63,15 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.AutoPark.Directories
             Schema.AddColumn("AutoName", "AutoName", "Ավտոմեքենայի անվանում".ToArmenianANSI(), "Vehicle name", new StringFieldType(50));
             Schema.AddColumn("NormType", "NormType", "Նորմայի տեսակ".ToArmenianANSI(), "Norm type", new StringFieldType(3));
             // The caption is 150 wide but the lookup field is 50, matching the fuel name lookup.
-            Schema.AddColumn("NrTypName", "NormTypeName", "Նորմայի տեսակի անվանումը".ToArmenianANSI(), "Norm type name", new StringFieldType(150), lookupSchema: new StringFieldType(50));
+            Schema.AddColumn("NrTypName", "NormTypeName", "Նորմայի տեսակի անվանումը".ToArmenianANSI(), "Norm type name", new StringFieldType(150), showType: new StringFieldType(50));
             Schema.AddColumn("FuelCode", "FuelCode", "Վառելիքի կոդ".ToArmenianANSI(), "Fuel code", new StringFieldType(12));
-            Schema.AddColumn("FuelName", "FuelName", "Վառելիքի անվանում".ToArmenianANSI(), "Fuel name", new StringFieldType(50), lookupSchema: new StringFieldType(50));
+            Schema.AddColumn("FuelName", "FuelName", "Վառելիքի անվանում".ToArmenianANSI(), "Fuel name", new StringFieldType(50), showType: new StringFieldType(50));
             // Width 5 matches the fSPEC slice of the same length in the query.
-            Schema.AddColumn("MinutesByNrm", "MinutesByNrm", "Ստացիոնար աշխատանքի ժամանակ (րոպե)".ToArmenianANSI(), "Stationery work time (minutes)", new NumericPositiveFieldType(length: 5, scale: 0), groupNo: 1, isMandatory: true);
+            Schema.AddColumn("MinutesByNrm", "MinutesByNrm", "Ստացիոնար աշխատանքի ժամանակ (րոպե)".ToArmenianANSI(), "Stationery work time (minutes)", new NumericPositiveFieldType(5, 0), start: 1, IsPermanent: true);
             // Width 11 matches the fSPEC slice at positions 6 to 16.
-            Schema.AddColumn("FLCntByNorm", "FLExpCntByNorm", "Վառելիքի ծախսի քանակ ըստ նորմայի".ToArmenianANSI(), "Consumable fuel count by norm", new NumericPositiveFieldType(11, 3, true), groupNo: 1, isMandatory: true);
+            Schema.AddColumn("FLCntByNorm", "FLExpCntByNorm", "Վառելիքի ծախսի քանակ ըստ նորմայի".ToArmenianANSI(), "Consumable fuel count by norm", new NumericPositiveFieldType(11, 3, true), start: 1, IsPermanent: true);
             // Key field: updates locate the row by this ISN.
-            Schema.AddColumn("fISN", "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(), isKeyField: true);
+            Schema.AddColumn("fISN", "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10, 0), IsPermanent: true);
 
             Schema.AddParam("AutoNumber", "Ավտոմեքենայի պետհամարանիշ".ToArmenianANSI(), new StringFieldType(10));
             Schema.AddParam("NormType", "Նորմայի տեսակ".ToArmenianANSI(), new StringFieldType(3));

@@ -65,15 +65,15 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.AutoPark.Directories
             Schema.AddColumn("MTExpCode", "MTExpCode", "Նյութածախսի կոդ".ToArmenianANSI(), "Expenced material code", new StringFieldType(12));
             Schema.AddColumn("MTExpName", "MTExpName", "Նյութածախսի անվանում".ToArmenianANSI(), "Material expence name", new StringFieldType(50));
             // Width 13 matches the fSPEC slice at positions 1 to 13.
-            Schema.AddColumn("Speedometer", "SpeedometerByNorm", "Վազքաչափ (կմ) ըստ նորմայի".ToArmenianANSI(), "Speedometer (km) by norm", new NumericPositiveFieldType(13, 0, true), groupNo: 1, isMandatory: true);
+            Schema.AddColumn("Speedometer", "SpeedometerByNorm", "Վազքաչափ (կմ) ըստ նորմայի".ToArmenianANSI(), "Speedometer (km) by norm", new NumericPositiveFieldType(13, 0, true), start: 1, IsPermanent: true);
             // Width 3 fits the slice at 14 to 16 and the short property.
-            Schema.AddColumn("MonthPeriod", "MonthPeriod", "Ծառայության ժամկետ (ամիս)".ToArmenianANSI(), "Periods of service(month)", new NumericPositiveFieldType(length: 3, scale: 0), groupNo: 1, isMandatory: true);
+            Schema.AddColumn("MonthPeriod", "MonthPeriod", "Ծառայության ժամկետ (ամիս)".ToArmenianANSI(), "Periods of service(month)", new NumericPositiveFieldType(3, 0), start: 1, IsPermanent: true);
             // This is the only value column in group 0. The others are in group 1.
-            Schema.AddColumn("MTQntByNorm", "MTQntByNorm", "Նյութածախսի քանակ ըստ նորմայի".ToArmenianANSI(), "Material expence quantity by norm", new NumericPositiveFieldType(11, 3, true), groupNo: 0, isMandatory: true);
+            Schema.AddColumn("MTQntByNorm", "MTQntByNorm", "Նյութածախսի քանակ ըստ նորմայի".ToArmenianANSI(), "Material expence quantity by norm", new NumericPositiveFieldType(11, 3, true), start: 0, IsPermanent: true);
             // The date is kept as 8 characters at positions 28 to 35.
-            Schema.AddColumn("LastRecDate", "LastRecDate", "Վերջին նորոգման ամսաթիվ".ToArmenianANSI(), "Last repair date", new DateFieldType(), groupNo: 1, isMandatory: true);
-            Schema.AddColumn("LastRecSpeed", "LastRecSpeed", "Վերջին նորոգման վազքաչափի ցուցիչ".ToArmenianANSI(), "Last repair speedometer value", new NumericPositiveFieldType(13, 0, true), groupNo: 1, isMandatory: true);
-            Schema.AddColumn("fISN", "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(), isKeyField: true);
+            Schema.AddColumn("LastRecDate", "LastRecDate", "Վերջին նորոգման ամսաթիվ".ToArmenianANSI(), "Last repair date", new DateFieldType(), start: 1, IsPermanent: true);
+            Schema.AddColumn("LastRecSpeed", "LastRecSpeed", "Վերջին նորոգման վազքաչափի ցուցիչ".ToArmenianANSI(), "Last repair speedometer value", new NumericPositiveFieldType(13, 0, true), start: 1, IsPermanent: true);
+            Schema.AddColumn("fISN", "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10, 0), IsPermanent: true);
             Schema.AddParam("AutoNumber", "Ավտոմեքենայի պետհամարանիշ".ToArmenianANSI(), new StringFieldType(10));
             Schema.AddParam("MTExpCode", "Նյութածախսի կոդ".ToArmenianANSI(), new StringFieldType(12));
         }

@@ -30,13 +30,13 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.CostCalc.Directories
             Schema.AddColumn("fISN", "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN",
                 new NumericPositiveFieldType(10, 0), true, 0, true);
             Schema.AddColumn("Code", "Code", "Կոդ".ToArmenianANSI(), "Code",
-                new StringFieldType(20), visibilityIndex: 0);
+                new StringFieldType(20), start: 0);
             Schema.AddColumn("Comment", "Comment", "Մեկնաբանություն".ToArmenianANSI(), "Comment",
-                new StringFieldType(50), visibilityIndex: 0);
+                new StringFieldType(50), start: 0);
             Schema.AddColumn("Date", "ValDate", "Ամսաթիվ".ToArmenianANSI(), "Date",
-                new DateFieldType(), visibilityIndex: 0);
+                new DateFieldType(), start: 0);
             Schema.AddColumn("Value", "Value", "Արժեք".ToArmenianANSI(), "Value",
-                new NumericPositiveFieldType(13, 2), visibilityIndex: 0);
+                new NumericPositiveFieldType(13, 2), start: 0);
 
 
             Schema.AddParam("Date", "Ամսաթիվ".ToArmenianANSI(), new DateFieldType());
@@ -146,15 +146,15 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.CostCalc.Directories
             Schema = new Schema(Name, "Ծախսային հոդվածներ".ToArmenianANSI(), "Expense items",
                 typeof(DataRow), typeof(NoParam));
             Schema.AddColumn("Code", "Code", "Կոդ".ToArmenianANSI(), "Code",
-                new StringFieldType(3), visibilityIndex: 0);
+                new StringFieldType(3), start: 0);
             Schema.AddColumn("Name", "Name", "Անվանում".ToArmenianANSI(), "Name",
-                new StringFieldType(50), visibilityIndex: 0);
+                new StringFieldType(50), start: 0);
             Schema.AddColumn("DirectCost", "DirectCost", "Ուղղակի ծախս".ToArmenianANSI(), "Direct cost",
-                new BooleanFieldType(), visibilityIndex: 0);
+                new BooleanFieldType(), start: 0);
             Schema.AddColumn("IndirectCost", "IndirectCost", "Անուղղակի ծախս".ToArmenianANSI(), "Indirect cost",
-                new BooleanFieldType(), visibilityIndex: 0);
+                new BooleanFieldType(), start: 0);
             Schema.AddColumn("ExpAcc", "ExpAcc", "Ծախսի հաշիվ".ToArmenianANSI(), "Expense account",
-                new StringFieldType(12), visibilityIndex: 0);
+                new StringFieldType(12), start: 0);
             Schema.AddColumn("fISN", "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Փաստաթղթի ISN",
                 new NumericPositiveFieldType(10, 0), true, 0, true);
 

@@ -26,21 +26,21 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.CostCalc.Directories
             Schema = new Schema(Name, "ՆԱ-ի լրացուցիչ չափման միավորներ".ToArmenianANSI(), "Material additional measure units",
                 typeof(DataRow), typeof(NoParam));
             Schema.AddColumn("Code", "fCODE", "Կոդ".ToArmenianANSI(), "Code",
-                new StringFieldType(12), visibilityIndex: 0);
+                new StringFieldType(12), start: 0);
             Schema.AddColumn("Name", "fNAME", "Անվանում".ToArmenianANSI(), "Name",
-                new StringFieldType(32), visibilityIndex: 0);
+                new StringFieldType(32), start: 0);
             Schema.AddColumn("EName", "fENAME", "Անգլերեն անվանում".ToArmenianANSI(), "Name in English",
-                new StringFieldType(32), visibilityIndex: 0);
+                new StringFieldType(32), start: 0);
             Schema.AddColumn("QntUnit", "fQNTUNITBRIEF", "Չափման միավոր".ToArmenianANSI(), "Measurement unit",
-                new StringFieldType(6), visibilityIndex: 1);
+                new StringFieldType(6), start: 1);
             Schema.AddColumn("QntUnitE", "fQNTUNITEBRIEF", "Չափման միավոր".ToArmenianANSI(), "Measurement unit",
-                new StringFieldType(6), visibilityIndex: 1);
+                new StringFieldType(6), start: 1);
             Schema.AddColumn("WorkShop", "fWORKSHOP", "Արտադրամաս".ToArmenianANSI(), "Workshop",
-                new StringFieldType(3), visibilityIndex: 1);
+                new StringFieldType(3), start: 1);
             Schema.AddColumn("SelPrAMD", "fSALEPRICEAMD", "Վաճառքի գին դրամով".ToArmenianANSI(), "Selling price in AMD",
-                new NumericPositiveFieldType(15, 2), visibilityIndex: 1);
+                new NumericPositiveFieldType(15, 2), start: 1);
             Schema.AddColumn("Descr", "fDESCR", "Բնութագիր".ToArmenianANSI(), "Description",
-                new StringFieldType(50), visibilityIndex: 1);
+                new StringFieldType(50), start: 1);
             Schema.AddColumn("fISN", "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN",
                 new NumericPositiveFieldType(10, 0), true, 0, true);
 

@@ -29,19 +29,19 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.Currency.Courses
             Schema.AddColumn("fISN",        "fISN",             "Փաստաթղթի ISN".ToArmenianANSI(),       "Document ISN", 
                 new NumericPositiveFieldType(10, 0), true, 0, true);
             Schema.AddColumn("CurCode",     "CurCode",          "Արտարժույթ".ToArmenianANSI(),          "Currency",
-                new StringFieldType(3), visibilityIndex: 0);
+                new StringFieldType(3), start: 0);
             Schema.AddColumn("ISOCode",     "ISOCode",          "ISO կոդ".ToArmenianANSI(),             "ISO code",
-                new StringFieldType(3), visibilityIndex: 0);
+                new StringFieldType(3), start: 0);
             Schema.AddColumn("CurName",     "CurName",          "Անվանում".ToArmenianANSI(),            "Name",
-                new StringFieldType(32), visibilityIndex: 0);
+                new StringFieldType(32), start: 0);
             Schema.AddColumn("Date",        "Date",             "Ամսաթիվ".ToArmenianANSI(),             "Date",
-                new DateFieldType(), visibilityIndex: 0);
+                new DateFieldType(), start: 0);
             Schema.AddColumn("Value",       "Value",            "Փոխարժեք".ToArmenianANSI(),            "Course of exchange",
-                new NumericPositiveFieldType(11, 4), visibilityIndex: 1);
+                new NumericPositiveFieldType(11, 4), start: 1);
             Schema.AddColumn("Count",       "Count",            " առ".ToArmenianANSI(),                 " at",
-                new NumericPositiveFieldType(5, 0), visibilityIndex: 1);
+                new NumericPositiveFieldType(5, 0), start: 1);
             Schema.AddColumn("RegDate",     "RegistrationDate", "Գրանցման ամսաթիվ".ToArmenianANSI(),    "Registration date",
-                new StringFieldType(23), visibilityIndex: 0);
+                new StringFieldType(23), start: 0);
 
             Schema.AddParam("StartDate",    "Սկզբի ամսաթիվ".ToArmenianANSI(),   new DateFieldType());
             Schema.AddParam("EndDate",      "Վերջի ամսաթիվ".ToArmenianANSI(),   new DateFieldType());

@@ -26,9 +26,9 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.Currency.Currency
       Schema = new Schema(Name, "Արժույթներ".ToArmenianANSI(), "Currencies", typeof(DataRow), typeof(NoParam));
 
       Schema.AddColumn("fISN", "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10, 0, false), true, 0, true);
-      Schema.AddColumn("Code", "Code", "Կոդ".ToArmenianANSI(), "Code", new StringFieldType(3), notEmpty: false, 0, true);
-      Schema.AddColumn("Name", "Name", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(32), notEmpty: false, 0, true);
-      Schema.AddColumn("ISOCode", "ISOCode", "ISO կոդ".ToArmenianANSI(), "ISO code", new StringFieldType(3), notEmpty: false, 0, true);
+      Schema.AddColumn("Code", "Code", "Կոդ".ToArmenianANSI(), "Code", new StringFieldType(3), IsPermanent: false, 0, true);
+      Schema.AddColumn("Name", "Name", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(32), IsPermanent: false, 0, true);
+      Schema.AddColumn("ISOCode", "ISOCode", "ISO կոդ".ToArmenianANSI(), "ISO code", new StringFieldType(3), IsPermanent: false, 0, true);
     }
 
     public Currency(Resources resources, IDBService dbService, ILanguageService languageService) : this(resources)

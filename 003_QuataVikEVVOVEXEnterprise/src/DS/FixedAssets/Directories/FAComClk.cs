@@ -24,13 +24,13 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.FixedAssets.Directories
         {
             Resources = resources;
             Schema = new Schema(Name, "Հանձնաժողովներ".ToArmenianANSI(), "Commissions", typeof(DataRow), typeof(Param));
-            Schema.AddColumn("DocID", "DocID", "Փաստաթղթի N".ToArmenianANSI(), "Document N", new StringFieldType(12), isMandatory: false, position: 0, visible: true, formula: null);
-            Schema.AddColumn(nameof(DataRow.DocNum), "DocNum", "Հրամանի համար".ToArmenianANSI(), "Order number", new StringFieldType(12), isMandatory: false, position: 0, visible: true, formula: null);          
-            Schema.AddColumn(nameof(DataRow.Chief), "Chief", "Հանձնաժողովի նախագահի անուն ազգանուն".ToArmenianANSI(), "Presiding commissioner", new StringFieldType(50), isMandatory: false, position: 0, visible: true, formula: null);
-            Schema.AddColumn(nameof(DataRow.Date), "Date", "Հրամանի Ա/Թ".ToArmenianANSI(), "Order date", new DateFieldType(forFilter: false), isMandatory: false, position: 1, visible: true, formula: null);
+            Schema.AddColumn("DocID", "DocID", "Փաստաթղթի N".ToArmenianANSI(), "Document N", new StringFieldType(12), IsPermanent: false, start: 0);
+            Schema.AddColumn(nameof(DataRow.DocNum), "DocNum", "Հրամանի համար".ToArmenianANSI(), "Order number", new StringFieldType(12), IsPermanent: false, start: 0);          
+            Schema.AddColumn(nameof(DataRow.Chief), "Chief", "Հանձնաժողովի նախագահի անուն ազգանուն".ToArmenianANSI(), "Presiding commissioner", new StringFieldType(50), IsPermanent: false, start: 0);
+            Schema.AddColumn(nameof(DataRow.Date), "Date", "Հրամանի Ա/Թ".ToArmenianANSI(), "Order date", new DateFieldType(false), IsPermanent: false, start: 1);
             // fISN is the only mandatory column, because single-row refresh looks rows up by it.
-            Schema.AddColumn(nameof(DataRow.fISN), "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Փաստաթղթի ISN", new NumericPositiveFieldType(10, 0, false), isMandatory: true, position: 0, visible: true, formula: null);
-            Schema.AddParam(nameof(Param.DocType), "Փաստաթղթի տեսակ".ToArmenianANSI(), new StringFieldType(8), formula: null);
+            Schema.AddColumn(nameof(DataRow.fISN), "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Փաստաթղթի ISN", new NumericPositiveFieldType(10, 0, false), IsPermanent: true, start: 0);
+            Schema.AddParam(nameof(Param.DocType), "Փաստաթղթի տեսակ".ToArmenianANSI(), new StringFieldType(8));
         }
 
         public FAComClk(Resources resources, IDBService dbService, ILanguageService languageService) : this(resources)

@@ -19,17 +19,17 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.FixedAssets.Directories
         {
             Resources = resources;
             Schema = new Schema(Name, "Հանձնաժողովներ".ToArmenianANSI(), "Commissions", typeof(DataRow), typeof(NoParam));
-            Schema.AddColumn("DocID", "DocID", "Փաստաթղթի N".ToArmenianANSI(), "Document N", new StringFieldType(12), isMandatory: false, position: 0, visible: true, formula: null);
+            Schema.AddColumn("DocID", "DocID", "Փաստաթղթի N".ToArmenianANSI(), "Document N", new StringFieldType(12), IsPermanent: false, start: 0);
             // DocType is picked from the FADocs tree, while DocName carries the caption for
             // display.
-            Schema.AddColumn(nameof(DataRow.DocType), "DocType", "Փաստաթղթի տեսակ".ToArmenianANSI(), "Document type", new TreeFieldType("FADocs", true), isMandatory: false, position: 0, visible: true, formula: null);
+            Schema.AddColumn(nameof(DataRow.DocType), "DocType", "Փաստաթղթի տեսակ".ToArmenianANSI(), "Document type", new TreeFieldType("FADocs", true), IsPermanent: false, start: 0);
             // Filtering on the caption uses a 32-character string type although the column shows
             // up to 50.
-            Schema.AddColumn(nameof(DataRow.DocName), "DCaption", "Փաստաթղթի տեսակ".ToArmenianANSI(), "Document type", new StringFieldType(50), isMandatory: false, position: 0, visible: true, formula: null, forFilterFieldType: new StringFieldType(32));
-            Schema.AddColumn(nameof(DataRow.DocNum), "DocNum", "Հրամանի համար".ToArmenianANSI(), "Order number", new StringFieldType(12), isMandatory: false, position: 0, visible: true, formula: null);
-            Schema.AddColumn(nameof(DataRow.Comment), "Comment", "Մեկնաբանություն".ToArmenianANSI(), "Comment", new StringFieldType(50), isMandatory: false, position: 0, visible: true, formula: null);
-            Schema.AddColumn(nameof(DataRow.Date), "Date", "Հրամանի Ա/Թ".ToArmenianANSI(), "Order date", new DateFieldType(forFilter: false), isMandatory: false, position: 1, visible: true, formula: null);
-            Schema.AddColumn(nameof(DataRow.fISN), "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Փաստաթղթի ISN", new NumericPositiveFieldType(10, 0, false), isMandatory: true, position: 0, visible: true, formula: null);
+            Schema.AddColumn(nameof(DataRow.DocName), "DCaption", "Փաստաթղթի տեսակ".ToArmenianANSI(), "Document type", new StringFieldType(50), IsPermanent: false, start: 0, showType: new StringFieldType(32));
+            Schema.AddColumn(nameof(DataRow.DocNum), "DocNum", "Հրամանի համար".ToArmenianANSI(), "Order number", new StringFieldType(12), IsPermanent: false, start: 0);
+            Schema.AddColumn(nameof(DataRow.Comment), "Comment", "Մեկնաբանություն".ToArmenianANSI(), "Comment", new StringFieldType(50), IsPermanent: false, start: 0);
+            Schema.AddColumn(nameof(DataRow.Date), "Date", "Հրամանի Ա/Թ".ToArmenianANSI(), "Order date", new DateFieldType(false), IsPermanent: false, start: 1);
+            Schema.AddColumn(nameof(DataRow.fISN), "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Փաստաթղթի ISN", new NumericPositiveFieldType(10, 0, false), IsPermanent: true, start: 0);
         }
 
         public FACommis(Resources resources, IDBService dbService, ILanguageService languageService) : this(resources)

@@ -20,8 +20,8 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.FixedAssets.Directories
             Resources = resources;
             Schema = new Schema(Name, "ՀՄ-րի գործողության տեսակներ".ToArmenianANSI(), "Operation type of fixed assets", typeof(DataRow), typeof(NoParam));
             // The code is mandatory and at most three characters long.
-            Schema.AddColumn(nameof(DataRow.Code), "fCODE", "Կոդ".ToArmenianANSI(), "Code", new StringFieldType(3), isMandatory: true, position: 0, visible: true, formula: null);
-            Schema.AddColumn(nameof(DataRow.Name), "fNAME", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(32), isMandatory: false, position: 0, visible: true, formula: null);
+            Schema.AddColumn(nameof(DataRow.Code), "fCODE", "Կոդ".ToArmenianANSI(), "Code", new StringFieldType(3), IsPermanent: true, start: 0);
+            Schema.AddColumn(nameof(DataRow.Name), "fNAME", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(32), IsPermanent: false, start: 0);
         }
 
         public FAOper(Resources resources, IDBService dbService, ILanguageService languageService) : this(resources)

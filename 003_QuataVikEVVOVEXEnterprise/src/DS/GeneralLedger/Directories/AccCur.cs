@@ -25,24 +25,24 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.GeneralLedger.Directories
 
             Schema = new Schema(Name, "Հաշվի հասանելի արժույթներ".ToArmenianANSI(), "Account accessible currencies", typeof(DataRow), typeof(Param));
 
-            Schema.AddColumn("Acc", "Acc", "Հաշիվ".ToArmenianANSI(), "Account", new StringFieldType(12), IsKey: true, NCol: 0, Visible: true);
-            Schema.AddColumn("AccName", "AccName", "Հաշվի անվանում".ToArmenianANSI(), "Account name", new StringFieldType(150), NCol: 0, Visible: true, SpecFieldType: new StringFieldType(50));
-            Schema.AddColumn("AP", "ActivePassive", "Ակտիվ/Պասիվ".ToArmenianANSI(), "Active/Passive", new StringFieldType(1), IsKey: true, NCol: 0, Visible: true);
-            Schema.AddColumn("Ident", "Ident", "Հաշիվների բնութագրիչ".ToArmenianANSI(), "Account identificator", new StringFieldType(3), IsKey: true, NCol: 0, Visible: true);
-            Schema.AddColumn("Cur", "Currency", "Արժույթ".ToArmenianANSI(), "Արժույթ", new StringFieldType(3), IsKey: true, NCol: 0, Visible: true);
-            Schema.AddColumn("CurName", "CurName", "Արժույթի անվանում".ToArmenianANSI(), "Currency name", new StringFieldType(32), NCol: 0, Visible: true);
-            Schema.AddColumn("SAMDRemD", "SAMDRemD", "Սկզբ. մն. դեբետ դրամով".ToArmenianANSI(), "Start remain of debit in AMD", new SummaFieldType(), IsKey: true, NCol: 0, Visible: true);
-            Schema.AddColumn("SAMDRemC", "SAMDRemC", "Սկզբ. մն. կրեդիտ դրամով".ToArmenianANSI(), "Start remain of credit in AMD", new SummaFieldType(), IsKey: true, NCol: 0, Visible: true);
-            Schema.AddColumn("SCURRemD", "SCURRemD", "Սկզբ. մն. դեբետ".ToArmenianANSI(), "Start remain of debit", new SummaFieldType(), IsKey: true, NCol: 0, Visible: true);
-            Schema.AddColumn("SCURRemC", "SCURRemC", "Սկզբ. մն. կրեդիտ".ToArmenianANSI(), "Start remain of credit", new SummaFieldType(), IsKey: true, NCol: 0, Visible: true);
-            Schema.AddColumn("EAMDRemD", "EAMDRemD", "Վերջ. մն. դեբետ դրամով".ToArmenianANSI(), "End remain of debit in AMD", new SummaFieldType(), IsKey: false, NCol: 0, Visible: true);
-            Schema.AddColumn("EAMDRemC", "EAMDRemC", "Վերջ. մն. կրեդիտ դրամով".ToArmenianANSI(), "End remain of credit in AMD", new SummaFieldType(), IsKey: false, NCol: 0, Visible: true);
-            Schema.AddColumn("ECURRemD", "ECURRemD", "Վերջ. մն. դեբետ".ToArmenianANSI(), "End remain of debit", new SummaFieldType(), IsKey: false, NCol: 0, Visible: true);
-            Schema.AddColumn("ECURRemC", "ECURRemC", "Վերջ. մն. կրեդիտ".ToArmenianANSI(), "End remain of credit", new SummaFieldType(), IsKey: false, NCol: 0, Visible: true);
-            Schema.AddColumn("fISN", "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10, 0), IsKey: true, NCol: 0, Visible: true);
-            Schema.AddColumn("Closed", "IsClosed", "Փակված".ToArmenianANSI(), "Closed", new BooleanFieldType(), IsKey: true, NCol: 0, Visible: true);
-            Schema.AddColumn("Filial", "Filial", "Մասնաճյուղ".ToArmenianANSI(), "Filial", new StringFieldType(3), IsKey: false, NCol: 0, Visible: true);
-            Schema.AddColumn("FilialName", "FilialName", "Մասնաճյուղի անվանումը".ToArmenianANSI(), "Filial Name", new StringFieldType(150), NCol: 0, Visible: true, SpecFieldType: new StringFieldType(32));
+            Schema.AddColumn("Acc", "Acc", "Հաշիվ".ToArmenianANSI(), "Account", new StringFieldType(12), IsPermanent: true, start: 0);
+            Schema.AddColumn("AccName", "AccName", "Հաշվի անվանում".ToArmenianANSI(), "Account name", new StringFieldType(150), start: 0, showType: new StringFieldType(50));
+            Schema.AddColumn("AP", "ActivePassive", "Ակտիվ/Պասիվ".ToArmenianANSI(), "Active/Passive", new StringFieldType(1), IsPermanent: true, start: 0);
+            Schema.AddColumn("Ident", "Ident", "Հաշիվների բնութագրիչ".ToArmenianANSI(), "Account identificator", new StringFieldType(3), IsPermanent: true, start: 0);
+            Schema.AddColumn("Cur", "Currency", "Արժույթ".ToArmenianANSI(), "Արժույթ", new StringFieldType(3), IsPermanent: true, start: 0);
+            Schema.AddColumn("CurName", "CurName", "Արժույթի անվանում".ToArmenianANSI(), "Currency name", new StringFieldType(32), start: 0);
+            Schema.AddColumn("SAMDRemD", "SAMDRemD", "Սկզբ. մն. դեբետ դրամով".ToArmenianANSI(), "Start remain of debit in AMD", new SummaFieldType(), IsPermanent: true, start: 0);
+            Schema.AddColumn("SAMDRemC", "SAMDRemC", "Սկզբ. մն. կրեդիտ դրամով".ToArmenianANSI(), "Start remain of credit in AMD", new SummaFieldType(), IsPermanent: true, start: 0);
+            Schema.AddColumn("SCURRemD", "SCURRemD", "Սկզբ. մն. դեբետ".ToArmenianANSI(), "Start remain of debit", new SummaFieldType(), IsPermanent: true, start: 0);
+            Schema.AddColumn("SCURRemC", "SCURRemC", "Սկզբ. մն. կրեդիտ".ToArmenianANSI(), "Start remain of credit", new SummaFieldType(), IsPermanent: true, start: 0);
+            Schema.AddColumn("EAMDRemD", "EAMDRemD", "Վերջ. մն. դեբետ դրամով".ToArmenianANSI(), "End remain of debit in AMD", new SummaFieldType(), IsPermanent: false, start: 0);
+            Schema.AddColumn("EAMDRemC", "EAMDRemC", "Վերջ. մն. կրեդիտ դրամով".ToArmenianANSI(), "End remain of credit in AMD", new SummaFieldType(), IsPermanent: false, start: 0);
+            Schema.AddColumn("ECURRemD", "ECURRemD", "Վերջ. մն. դեբետ".ToArmenianANSI(), "End remain of debit", new SummaFieldType(), IsPermanent: false, start: 0);
+            Schema.AddColumn("ECURRemC", "ECURRemC", "Վերջ. մն. կրեդիտ".ToArmenianANSI(), "End remain of credit", new SummaFieldType(), IsPermanent: false, start: 0);
+            Schema.AddColumn("fISN", "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10, 0), IsPermanent: true, start: 0);
+            Schema.AddColumn("Closed", "IsClosed", "Փակված".ToArmenianANSI(), "Closed", new BooleanFieldType(), IsPermanent: true, start: 0);
+            Schema.AddColumn("Filial", "Filial", "Մասնաճյուղ".ToArmenianANSI(), "Filial", new StringFieldType(3), IsPermanent: false, start: 0);
+            Schema.AddColumn("FilialName", "FilialName", "Մասնաճյուղի անվանումը".ToArmenianANSI(), "Filial Name", new StringFieldType(150), start: 0, showType: new StringFieldType(32));
 
             Schema.AddParam("Acc", "Հաշիվ".ToArmenianANSI(), new StringFieldType(12));
             Schema.AddParam("ShowOnlyActives", "Ցույց տալ միայն ակտիվները".ToArmenianANSI(), new StringFieldType(1));

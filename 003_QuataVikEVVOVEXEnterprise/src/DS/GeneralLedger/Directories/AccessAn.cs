@@ -28,83 +28,76 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.GeneralLedger.Directories
                 typeof(Param));
 
             Schema.AddColumn(
-                columnName: "fISN", 
-                fieldName: "fISN", 
-                comment: "Փաստաթղթի ISN".ToArmenianANSI(), 
-                englishComment: "Document ISN", 
-                type: new NumericPositiveFieldType(10, 0, false),
-                showOnToolbar: true);
+                name: "fISN", 
+                source: "fISN", 
+                armenianCaption: "Փաստաթղթի ISN".ToArmenianANSI(), 
+                englishCaption: "Document ISN", 
+                columnType: new NumericPositiveFieldType(10, 0, false));
 
             Schema.AddColumn(
-                columnName: "GROUP", 
-                fieldName: "fGROUP", 
-                comment: "Խումբ".ToArmenianANSI(),
-                englishComment: "Group", 
-                type: new StringFieldType(1),
-                showOnToolbar: true);
+                name: "GROUP", 
+                source: "fGROUP", 
+                armenianCaption: "Խումբ".ToArmenianANSI(),
+                englishCaption: "Group", 
+                columnType: new StringFieldType(1));
 
             Schema.AddColumn(
-                columnName: "ACCCODE", 
-                fieldName: "fACC", 
-                comment: "Հաշիվ".ToArmenianANSI(),
-                englishComment: "Account", 
-                type: new StringFieldType(12),
-                showOnToolbar: true);
+                name: "ACCCODE", 
+                source: "fACC", 
+                armenianCaption: "Հաշիվ".ToArmenianANSI(),
+                englishCaption: "Account", 
+                columnType: new StringFieldType(12));
 
             Schema.AddColumn(
-                columnName: "ACCNAME",
-                fieldName: "fACCNAME",
-                comment: "Հաշվի անվանում".ToArmenianANSI(),
-                englishComment: "Account name",
-                type: new StringFieldType(150),
-                showOnToolbar: true,
-                extendFieldBy: new StringFieldType(32));
+                name: "ACCNAME",
+                source: "fACCNAME",
+                armenianCaption: "Հաշվի անվանում".ToArmenianANSI(),
+                englishCaption: "Account name",
+                columnType: new StringFieldType(150),
+                showType: new StringFieldType(32));
 
             Schema.AddColumn(
-                columnName: "ANALYTCODE", 
-                fieldName: "fANALYT", 
-                comment: "Անալիտիկ խումբ".ToArmenianANSI(),
-                englishComment: "Analytic group", 
-                type: new StringFieldType(12),
-                showOnToolbar: true);
+                name: "ANALYTCODE", 
+                source: "fANALYT", 
+                armenianCaption: "Անալիտիկ խումբ".ToArmenianANSI(),
+                englishCaption: "Analytic group", 
+                columnType: new StringFieldType(12));
 
             Schema.AddColumn(
-                columnName: "ANALYTNAME", 
-                fieldName: "fANALYTNAME", 
-                comment: "Անալիտիկ խմբի անվանում".ToArmenianANSI(),
-                englishComment: "Analytic group's name", 
-                type: new StringFieldType(150),
-                showOnToolbar: true,
-                extendFieldBy: new StringFieldType(32));
+                name: "ANALYTNAME", 
+                source: "fANALYTNAME", 
+                armenianCaption: "Անալիտիկ խմբի անվանում".ToArmenianANSI(),
+                englishCaption: "Analytic group's name", 
+                columnType: new StringFieldType(150),
+                showType: new StringFieldType(32));
 
             Schema.AddColumn(
-                columnName: "isClosed", 
-                fieldName: "fCLOSED", 
-                comment: "Փակված".ToArmenianANSI(),
-                englishComment: "Closed", 
-                type: new BooleanFieldType(),
-                showOnToolbar: true,
+                name: "isClosed", 
+                source: "fCLOSED", 
+                armenianCaption: "Փակված".ToArmenianANSI(),
+                englishCaption: "Closed", 
+                columnType: new BooleanFieldType(),
                 width: 1);
 
             Schema.AddParam(
-                paramName: "GrNumber",
-                comment: "Խմբի համար".ToArmenianANSI(),
-                type: new StringFieldType(1));
+                name: "GrNumber",
+                description: "Խմբի համար".ToArmenianANSI(),
+                fieldType: new StringFieldType(1));
 
             Schema.AddParam(
-                paramName: "Acc",
-                comment: "Հաշիվ".ToArmenianANSI(),
-                type: new StringFieldType(12));
+                name: "Acc",
+                description: "Հաշիվ".ToArmenianANSI(),
+                fieldType: new StringFieldType(12));
 
             Schema.AddParam(
-                paramName: "AnalytGrp",
-                comment: "Անալիտիկ խումբ".ToArmenianANSI(),
-                type: new StringFieldType(12));
+                name: "AnalytGrp",
+                description: "Անալիտիկ խումբ".ToArmenianANSI(),
+                fieldType: new StringFieldType(12));
 
             Schema.AddParam(
-                paramName: "ShowOnlyActives",
-                comment: "Ցույց տալ միայն ակտիվները".ToArmenianANSI(),
-                type: new BooleanFieldType());
+                name: "ShowOnlyActives",
+                description: "Ցույց տալ միայն ակտիվները".ToArmenianANSI(),
+                fieldType: new BooleanFieldType());
         }
 
         public AccessAn(Resources resources, IDBService dbService, ILanguageService languageService) : this(resources)

@@ -27,13 +27,13 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.Materials.Directories
                     "Accessible storages, workshops",
                     typeof(DataRow), typeof(Param));
 
-            Schema.AddColumn("ISN", "fISN", ("ISN").ToArmenianANSI(), "ISN", new NumericPositiveFieldType(10, 0), primaryKey: true);
-            Schema.AddColumn("Code", "fKEY", ("Կոդ").ToArmenianANSI(), "Code", new StringFieldType(3), primaryKey: true);
-            Schema.AddColumn("Name", "fCOM", ("Անվանում").ToArmenianANSI(), "Name", new StringFieldType(50), primaryKey: true);
-            Schema.AddColumn("Branch", "fDCBRANCH", ("Մասնաճյուղ").ToArmenianANSI(), "Branch", new StringFieldType(3), primaryKey: true);
-            Schema.AddColumn("BranchName", "BranchName", ("Անվանում").ToArmenianANSI(), "Name", new StringFieldType(150), primaryKey: true, parentField: new StringFieldType(32));
+            Schema.AddColumn("ISN", "fISN", ("ISN").ToArmenianANSI(), "ISN", new NumericPositiveFieldType(10, 0), IsPermanent: true);
+            Schema.AddColumn("Code", "fKEY", ("Կոդ").ToArmenianANSI(), "Code", new StringFieldType(3), IsPermanent: true);
+            Schema.AddColumn("Name", "fCOM", ("Անվանում").ToArmenianANSI(), "Name", new StringFieldType(50), IsPermanent: true);
+            Schema.AddColumn("Branch", "fDCBRANCH", ("Մասնաճյուղ").ToArmenianANSI(), "Branch", new StringFieldType(3), IsPermanent: true);
+            Schema.AddColumn("BranchName", "BranchName", ("Անվանում").ToArmenianANSI(), "Name", new StringFieldType(150), IsPermanent: true, showType: new StringFieldType(32));
             Schema.AddColumn("RespPers", "RespPers", ("Նյութ.պատասխ.անձ").ToArmenianANSI(), "Liability for breakage", new StringFieldType(50));
-            Schema.AddColumn("Address", "Address", ("Հասցե").ToArmenianANSI(), "Address", new StringFieldType(100), primaryKey: true);
+            Schema.AddColumn("Address", "Address", ("Հասցե").ToArmenianANSI(), "Address", new StringFieldType(100), IsPermanent: true);
 
             Schema.AddParam("InAccess", ("In").ToArmenianANSI(), new StringFieldType(1));
             Schema.AddParam("OutAccess", ("Ելք").ToArmenianANSI(), new StringFieldType(1));

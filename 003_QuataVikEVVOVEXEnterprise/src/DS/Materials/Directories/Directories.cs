@@ -26,19 +26,19 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.Materials.Directories
             // columns before any service is attached.
             Schema = new Schema(Name, "Չափման միավորներ".ToArmenianANSI(), "Measurement units", typeof(DataRow), typeof(NoParam));
 
-            Schema.AddColumn("Code",     "fKEY",     "Կոդ".ToArmenianANSI(), "Code", new StringFieldType(3), IsKey: false, Visible: true);
-            Schema.AddColumn("Name",     "fCOM",     "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(32), IsKey: false, Visible: true);
-            Schema.AddColumn("EName",    "fECOM",    "Անգլերեն անվանում".ToArmenianANSI(), "Name in English", new StringFieldType(32), IsKey: false, Visible: true);
-            // Fraction, Brief and EBrief all read from the single fSPEC column. The NCol values 1,
-            // 2 and 8 are the only thing that tells them apart, so changing an NCol changes which
+            Schema.AddColumn("Code",     "fKEY",     "Կոդ".ToArmenianANSI(), "Code", new StringFieldType(3), IsPermanent: false);
+            Schema.AddColumn("Name",     "fCOM",     "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(32), IsPermanent: false);
+            Schema.AddColumn("EName",    "fECOM",    "Անգլերեն անվանում".ToArmenianANSI(), "Name in English", new StringFieldType(32), IsPermanent: false);
+            // Fraction, Brief and EBrief all read from the single fSPEC column. The start values 1,
+            // 2 and 8 are the only thing that tells them apart, so changing a start changes which
             // part of fSPEC a property gets.
-            Schema.AddColumn("Fraction", "fSPEC",    "Կոտորակային մաս".ToArmenianANSI(), "Fractional part", new BooleanFieldType(), IsKey: false, NCol: 1, Visible: true);
-            Schema.AddColumn("Brief",    "fSPEC",    "Հապավում".ToArmenianANSI(), "Abridgment", new StringFieldType(6), IsKey: false, NCol: 2, Visible: true);
-            Schema.AddColumn("EBrief",   "fSPEC",    "Անգլերեն հապավում".ToArmenianANSI(), "English abridgment", new StringFieldType(6), IsKey: false, NCol: 8, Visible: true);
+            Schema.AddColumn("Fraction", "fSPEC",    "Կոտորակային մաս".ToArmenianANSI(), "Fractional part", new BooleanFieldType(), IsPermanent: false, start: 1);
+            Schema.AddColumn("Brief",    "fSPEC",    "Հապավում".ToArmenianANSI(), "Abridgment", new StringFieldType(6), IsPermanent: false, start: 2);
+            Schema.AddColumn("EBrief",   "fSPEC",    "Անգլերեն հապավում".ToArmenianANSI(), "English abridgment", new StringFieldType(6), IsPermanent: false, start: 8);
 
             // fISN is the only key column, so an update reload finds a unit by its ISN and never
             // by Code.
-            Schema.AddColumn("fISN",     "fISN",     "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10,0), IsKey: true, Visible: true);
+            Schema.AddColumn("fISN",     "fISN",     "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10,0), IsPermanent: true);
         }
 
         /// <summary>
@@ -112,12 +112,12 @@ where fFOLDERID = 'QntUnit'";
 
             // Here the second AddColumn argument is the SQL alias (Code, Name, ...), not the raw
             // FOLDERS column name as in QntUnit. It must match the "as" names in the select.
-            Schema.AddColumn("fISN",   "fISN",    "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10,0), IsKey: true, NCol: 0, Visible: true);
-            Schema.AddColumn("Code",   "Code",    "Կոդ".ToArmenianANSI(), "Code", new StringFieldType(12), NCol: 0, Visible: true);
-            Schema.AddColumn("Name",   "Name",    "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(50), NCol: 0, Visible: true);
-            Schema.AddColumn("EName",  "EName",   "Անգլերեն անվանում".ToArmenianANSI(), "Name in English", new StringFieldType(50), NCol: 0, Visible: true);
-            Schema.AddColumn("Address", "Address","Հասցե".ToArmenianANSI(), "Address", new StringFieldType(50), NCol: 1, Visible: true);
-            Schema.AddColumn("Closed", "Closed","Փակված".ToArmenianANSI(), "Closed", new BooleanFieldType(), NCol: 1, Visible: true);
+            Schema.AddColumn("fISN",   "fISN",    "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10,0), IsPermanent: true, start: 0);
+            Schema.AddColumn("Code",   "Code",    "Կոդ".ToArmenianANSI(), "Code", new StringFieldType(12), start: 0);
+            Schema.AddColumn("Name",   "Name",    "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(50), start: 0);
+            Schema.AddColumn("EName",  "EName",   "Անգլերեն անվանում".ToArmenianANSI(), "Name in English", new StringFieldType(50), start: 0);
+            Schema.AddColumn("Address", "Address","Հասցե".ToArmenianANSI(), "Address", new StringFieldType(50), start: 1);
+            Schema.AddColumn("Closed", "Closed","Փակված".ToArmenianANSI(), "Closed", new BooleanFieldType(), start: 1);
         }
 
         public SLBook(Resources resources, IDBService dbService)

@@ -302,7 +302,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.Materials.Directories
                 sb.AppendWhereOrAnd("m." + (LanguageService.IsArmenian ? "fNAME" : "fENAME") + " like @MTName", ref and);
                 // SQLMaskULCases turns the typed name into a LIKE pattern; the parameter has no
                 // fixed length, so long patterns are not cut off.
-                cmd.Parameters.Add("@MTName", System.Data.SqlDbType.VarChar).Value = args.Parameters.MTName.SQLMaskULCases();
+                cmd.Parameters.Add("@MTName", System.Data.SqlDbType.VarChar).Value = args.Parameters.MTName.SQLMaskULCases(false);
             }
             // is IsClosed
             if (args.Parameters.ShowOnlyActives)

@@ -45,7 +45,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.Materials.Directories
                              , "Name"
                              , new StringFieldType(150)
                              , false
-                             , sqlNameF: new StringFieldType(32)
+                             , showType: new StringFieldType(32)
                              );
             // Marked as key and hidden, so it identifies the row for single-row refresh without
             // being shown.
@@ -55,7 +55,6 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.Materials.Directories
                              , "Document ISN"
                              , new NumericPositiveFieldType(10, 0)
                              , true
-                             , sqlVisible: false
                              );
                              
         }

@@ -37,7 +37,6 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.Materials.Directories
                              , "Document ISN"
                              , new NumericPositiveFieldType(10, 0)
                              , true
-                             , sqlVisible: false
                              );
             Schema.AddColumn(nameof(DataRow.ComplCode)
                              , "ComplectCode"
@@ -52,7 +51,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.Materials.Directories
                              , "Complect name"
                              , new StringFieldType(100)
                              , true
-                             , sqlNameF: new StringFieldType(32)
+                             , showType: new StringFieldType(32)
                              );
             Schema.AddColumn(nameof(DataRow.MTCode)
                              , "MTCode"
@@ -67,7 +66,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.Materials.Directories
                              , "Material name"
                              , new StringFieldType(100)
                              , true
-                             , sqlNameF: new StringFieldType(32)
+                             , showType: new StringFieldType(32)
                              );
             Schema.AddColumn(nameof(DataRow.PackedQnt)
                              , "PackedQnt"

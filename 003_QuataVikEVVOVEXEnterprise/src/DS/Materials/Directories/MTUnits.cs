@@ -92,7 +92,6 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.Materials.Directories
                              , "Document ISN"
                              , new NumericPositiveFieldType(10, 0)
                              , true
-                             , sqlVisible: false
                              );
             Schema.AddColumn(nameof(DataRow.IsClosed)
                              , "fCLOSED"
@@ -111,8 +110,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.Materials.Directories
                              , "Աշխ.Չմ".ToArmenianANSI()
                              , "Default"
                              , new BooleanFieldType()
-                             , desc : "Աշխատանքային չափման միավոր".ToArmenianANSI()
-                             , sqlDesc : "Աշխատանքային չափման միավոր"
+                             , armenianDescription : "Աշխատանքային չափման միավոր".ToArmenianANSI()
                              );
             // forSQLUpdateIndex 1 is passed only for this column; its meaning lies in the
             // framework's schema handling.
@@ -121,7 +119,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.Materials.Directories
                              , "Կոտորակային մաս".ToArmenianANSI()
                              , "Fractional part"
                              , new BooleanFieldType()
-                             , forSQLUpdateIndex : 1
+                             , start : 1
                              );
             Schema.AddParam(nameof(Param.MtCode)
                             , "ՆԱ-ի կոդ".ToArmenianANSI()

@@ -38,13 +38,13 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.Partners.Directories
                 , QuataVik.EVVOVEX.Core.StringExtensions.ToArmenianANSI("Գործընկերոջ կոդ")
                 , "Partner's code"
                 , new StringFieldType(8)
-                , key: true);
+                , IsPermanent: true);
 
             Schema.AddColumn(nameof(DataRow.PartName), "fNAME"
                 , QuataVik.EVVOVEX.Core.StringExtensions.ToArmenianANSI("Գործընկերոջ անվանում")
                 , "Partner's name"
                 , new StringFieldType(50)
-                , key: true);
+                , IsPermanent: true);
 
             // The column displays up to 100 characters, while the field type passed here is
             // limited to 50.
@@ -52,14 +52,14 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.Partners.Directories
                 , QuataVik.EVVOVEX.Core.StringExtensions.ToArmenianANSI("Հասցե")
                 , "Address"
                 , new StringFieldType(100)
-                , key: true
-                , field: new StringFieldType(50));
+                , IsPermanent: true
+                , showType: new StringFieldType(50));
 
             // The ISN comes from DOCSG and is the same value used to pick out the row on update.
             Schema.AddColumn(nameof(DataRow.fISN), "fISN"
                 , QuataVik.EVVOVEX.Core.StringExtensions.ToArmenianANSI("Փաստաթղթի ISN")
                 , "Document ISN"
-                , new NumericPositiveFieldType(10)
+                , new NumericPositiveFieldType(10, 0)
                 , true);
 
             Schema.AddParam(nameof(Param.PartCode)

@@ -1,6 +1,5 @@
 using QuataVik.EVVOVEX.Core;
 using QuataVik.EVVOVEX.Core.DS;
-using QuataVik.EVVOVEX.Core.DS.Compilers;
 using QuataVik.EVVOVEX.Core.FieldTypes;
 using Microsoft.Extensions.Configuration;
 using System.Data.SqlClient;

@@ -98,10 +98,6 @@ namespace QuataVik.EVVOVEX.Wages.Doc.Common.Directories {
 			/// </summary>
 			public decimal Nadb1 { get; set; }
 		}
-		/// <summary>
-		/// Count here is a short, so a job's head count is limited to 32767, unlike the decimal
-		/// Count in StaffRow.
-		/// </summary>
 		public class JobsRow
 		{
 			/// <summary>
@@ -115,7 +111,7 @@ namespace QuataVik.EVVOVEX.Wages.Doc.Common.Directories {
 			/// <summary>
 			/// «Количество»
 			/// </summary>
-			public short Count { get; set; }
+			public int Count { get; set; }
 			/// <summary>
 			/// «Обработка»
 			/// </summary>

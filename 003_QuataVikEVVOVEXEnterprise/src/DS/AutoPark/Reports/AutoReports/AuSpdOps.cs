@@ -31,10 +31,10 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.AutoPark.Reports.AutoReports
             Schema = new Schema(Name, StringExtensions.ToArmenianANSI("Փաստացի կատարված վազքի գործողությունների մատյան"),
                 "Speedometers registered distance operation journal", typeof(DataRow), typeof(Param));
 
-            Schema.AddColumn("Date", "DocDate", StringExtensions.ToArmenianANSI("Ամսաթիվ"), "Date", new DateFieldType(Mandatory: false), false, 0, true, null, null, null, 0, 2, false);
+            Schema.AddColumn("Date", "DocDate", StringExtensions.ToArmenianANSI("Ամսաթիվ"), "Date", new DateFieldType(false), false, 0, true, null, null, null, 0, 2, false);
             Schema.AddColumn("Filial", "DocFilial", StringExtensions.ToArmenianANSI("Փաստաթղթի մասնաճյուղ"), "Document branch", new StringFieldType(3));
             Schema.AddColumn("Division", "DocDivision", StringExtensions.ToArmenianANSI("Փաստաթղթի մասնաճ-ն ստորաբաժանում"), "Document division", new StringFieldType(3));
-            Schema.AddColumn("fISN", "fISN", StringExtensions.ToArmenianANSI("Փաստաթղթի ISN"), "Document ISN", new NumericPositiveFieldType(10), false, 0, true, null, null, null, 0, 2, false);
+            Schema.AddColumn("fISN", "fISN", StringExtensions.ToArmenianANSI("Փաստաթղթի ISN"), "Document ISN", new NumericPositiveFieldType(10, 0), false, 0, true, null, null, null, 0, 2, false);
             Schema.AddColumn("AutoNumber", "AutoNumber", StringExtensions.ToArmenianANSI("Ավտոմեքենայի պետհամարանիշ"), "Registration number", new StringFieldType(10));
             Schema.AddColumn("AutoName", "AutoName", StringExtensions.ToArmenianANSI("Ավտոմեքենայի անվանում"), "Vehicle name", new StringFieldType(50));
             Schema.AddColumn("Driver", "Driver", StringExtensions.ToArmenianANSI("Վարորդ"), "Driver", new StringFieldType(12));
@@ -45,19 +45,19 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.AutoPark.Reports.AutoReports
             Schema.AddColumn("Comment", "Comment", StringExtensions.ToArmenianANSI("Մեկնաբանություն"), "Comment", new StringFieldType(50));
             // The SQL returns these readings as 13-character substrings, while the row holds them
             // as int. Text that does not parse as a whole number cannot fill them.
-            Schema.AddColumn("SpdometerS", "SpeedometerS", StringExtensions.ToArmenianANSI("Վազքաչափի նախնական ցուցիչ"), "Speedometer initial value", new NumericPositiveFieldType(13, Sign: true), false, 1, true, null, null, null, 0, 2, false);
+            Schema.AddColumn("SpdometerS", "SpeedometerS", StringExtensions.ToArmenianANSI("Վազքաչափի նախնական ցուցիչ"), "Speedometer initial value", new NumericPositiveFieldType(13, 0, true), false, 1, true, null, null, null, 0, 2, false);
             // The SQL reads Distance from fCURSUM cast to integer, not from the two readings, so
             // it need not equal SpeedometerE minus SpeedometerS.
-            Schema.AddColumn("Distance", "Distance", StringExtensions.ToArmenianANSI("Փաստացի կատարված վազք (կմ)"), "Actual distance (km)", new NumericPositiveFieldType(13, Sign: true), false, 0, true, null, null, null, 0, 2, false);
-            Schema.AddColumn("SpdometerE", "SpeedometerE", StringExtensions.ToArmenianANSI("Վազքաչափի վերջնական ցուցիչ"), "Speedometer final value", new NumericPositiveFieldType(13, Sign: true), false, 1, true, null, null, null, 0, 2, false);
+            Schema.AddColumn("Distance", "Distance", StringExtensions.ToArmenianANSI("Փաստացի կատարված վազք (կմ)"), "Actual distance (km)", new NumericPositiveFieldType(13, 0, true), false, 0, true, null, null, null, 0, 2, false);
+            Schema.AddColumn("SpdometerE", "SpeedometerE", StringExtensions.ToArmenianANSI("Վազքաչափի վերջնական ցուցիչ"), "Speedometer final value", new NumericPositiveFieldType(13, 0, true), false, 1, true, null, null, null, 0, 2, false);
             Schema.AddColumn("DocTypeName", "DocTypeName", StringExtensions.ToArmenianANSI("Փաստաթղթի տեսակ"), "Document type", new StringFieldType(32));
             // The column is kept as text because the SQL formats it with style 121. That gives 23
             // characters, for example "2020-05-01 13:45:07.123", which sort the same as the time
             // itself.
             Schema.AddColumn("CreationDate", "CreationDate", StringExtensions.ToArmenianANSI("Ստեղծման ամսաթիվ"), "Creation date", new StringFieldType(23), false, 0, true, null, null, null, 0, 2, false);
 
-            Schema.AddParam("StartDate", StringExtensions.ToArmenianANSI("Սկզբի ամսաթիվ"), new DateFieldType(Mandatory: false));
-            Schema.AddParam("EndDate", StringExtensions.ToArmenianANSI("Վերջի ամսաթիվ"), new DateFieldType(Mandatory: false));
+            Schema.AddParam("StartDate", StringExtensions.ToArmenianANSI("Սկզբի ամսաթիվ"), new DateFieldType(false));
+            Schema.AddParam("EndDate", StringExtensions.ToArmenianANSI("Վերջի ամսաթիվ"), new DateFieldType(false));
             Schema.AddParam("AutoNumber", StringExtensions.ToArmenianANSI("Ավտոմեքենայի պետհամարանիշ"), new StringFieldType(10));
             Schema.AddParam("FuelCode", StringExtensions.ToArmenianANSI("Վառելիքի կոդ"), new StringFieldType(12));
             Schema.AddParam("Driver", StringExtensions.ToArmenianANSI("Վարորդ"), new StringFieldType(12));

@@ -35,30 +35,30 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.AutoPark.Reports.AutoReports
         {
             Resources = resources;
             Schema = new Schema(Name, "Ավտոմեքենաների նորոգումներ (ըստ վազքաչափերի)".ToArmenianANSI(), "Vehicles repairs (according speedometer)", typeof(DataRow), typeof(Param));
-            Schema.AddColumn(nameof(DataRow.Date), nameof(DataRow.Date), "Ամսաթիվ".ToArmenianANSI(), "Date", new DateFieldType(), required: false, showIndex: 0, visible: true, order: 2);
-            Schema.AddColumn(nameof(DataRow.Filial), nameof(DataRow.Filial), "Փաստաթղթի մասնաճյուղ".ToArmenianANSI(), "Document branch", new StringFieldType(3), false, 0, true, order: 2);
-            Schema.AddColumn(nameof(DataRow.Division), nameof(DataRow.Division), "Փաստաթղթի մասնաճ-ն ստորաբաժանում".ToArmenianANSI(), "Document division", new StringFieldType(3), false, 0, true, order: 2);
-            Schema.AddColumn(nameof(DataRow.QntUnit), nameof(DataRow.QntUnit), "Չափման միավոր".ToArmenianANSI(), "Quantity unit", new StringFieldType(6), false, 0, true, order: 2);
-            Schema.AddColumn(nameof(DataRow.DocNum), nameof(DataRow.DocNum), "Փաստաթղթի N".ToArmenianANSI(), "Document N", new StringFieldType(12), false, 0, true, order: 2);
-            Schema.AddColumn(nameof(DataRow.Comment), nameof(DataRow.Comment), "Մեկնաբանություն".ToArmenianANSI(), "Comment", new StringFieldType(50), false, 0, true, order: 2);
-            Schema.AddColumn(nameof(DataRow.Note), nameof(DataRow.Note), "Նշում".ToArmenianANSI(), "Note", new StringFieldType(50), false, 0, true, order: 2);
+            Schema.AddColumn(nameof(DataRow.Date), nameof(DataRow.Date), "Ամսաթիվ".ToArmenianANSI(), "Date", new DateFieldType(), IsPermanent: false, start: 0);
+            Schema.AddColumn(nameof(DataRow.Filial), nameof(DataRow.Filial), "Փաստաթղթի մասնաճյուղ".ToArmenianANSI(), "Document branch", new StringFieldType(3), false, 0, true);
+            Schema.AddColumn(nameof(DataRow.Division), nameof(DataRow.Division), "Փաստաթղթի մասնաճ-ն ստորաբաժանում".ToArmenianANSI(), "Document division", new StringFieldType(3), false, 0, true);
+            Schema.AddColumn(nameof(DataRow.QntUnit), nameof(DataRow.QntUnit), "Չափման միավոր".ToArmenianANSI(), "Quantity unit", new StringFieldType(6), false, 0, true);
+            Schema.AddColumn(nameof(DataRow.DocNum), nameof(DataRow.DocNum), "Փաստաթղթի N".ToArmenianANSI(), "Document N", new StringFieldType(12), false, 0, true);
+            Schema.AddColumn(nameof(DataRow.Comment), nameof(DataRow.Comment), "Մեկնաբանություն".ToArmenianANSI(), "Comment", new StringFieldType(50), false, 0, true);
+            Schema.AddColumn(nameof(DataRow.Note), nameof(DataRow.Note), "Նշում".ToArmenianANSI(), "Note", new StringFieldType(50), false, 0, true);
             // Stored as whole units, 13 digits and no decimals, to match the 13-character slice of
             // fSPEC.
-            Schema.AddColumn(nameof(DataRow.SpdometerE), "SpeedometerE", "Վազքաչափի վերջնական ցուցիչ".ToArmenianANSI(), "Speedometer final value", new NumericPositiveFieldType(13, 0), false, 0, true, order: 2);
-            Schema.AddColumn(nameof(DataRow.Quantity), nameof(DataRow.Quantity), "Քանակ".ToArmenianANSI(), "Quantity", new NumericPositiveFieldType(11, 3), false, 0, true, order: 2);
-            Schema.AddColumn(nameof(DataRow.Summ), "RecSum", "Գումար".ToArmenianANSI(), "Sum", new SummaFieldType(), required: false, showIndex: 0, visible: true, order: 2);
-            Schema.AddColumn(nameof(DataRow.IsPlanned), nameof(DataRow.IsPlanned), "Պլանավորված".ToArmenianANSI(), "Planned", new BooleanFieldType(), false, 0, true, order: 2);
-            Schema.AddColumn(nameof(DataRow.AutoNumber), nameof(DataRow.AutoNumber), "Ավտոմեքենայի պետհամարանիշ".ToArmenianANSI(), "Registration number", new StringFieldType(10), false, 0, true, order: 2);
-            Schema.AddColumn(nameof(DataRow.AutoName), nameof(DataRow.AutoName), "Ավտոմեքենայի անվանում".ToArmenianANSI(), "Vehicle name", new StringFieldType(50), false, 0, true, order: 2);
-            Schema.AddColumn(nameof(DataRow.Driver), nameof(DataRow.Driver), "Վարորդ".ToArmenianANSI(), "Driver", new StringFieldType(12), false, 0, true, order: 2);
-            Schema.AddColumn(nameof(DataRow.DriverName), nameof(DataRow.DriverName), "Վարորդի անուն".ToArmenianANSI(), "Driver name", new StringFieldType(50), false, 0, true, order: 2);
-            Schema.AddColumn(nameof(DataRow.ExpType), nameof(DataRow.ExpType), "Ծախսի տեսակ".ToArmenianANSI(), "Expense type", new StringFieldType(32), false, 0, true, order: 2);
-            Schema.AddColumn(nameof(DataRow.ExpCode), "ObjCode", "Ծախսի կոդ".ToArmenianANSI(), "Expense code", new StringFieldType(12), false, 0, true, order: 2);
-            Schema.AddColumn(nameof(DataRow.ExpName), "ObjName", "Ծախսի անուն".ToArmenianANSI(), "Expense name", new StringFieldType(50), false, 0, true, order: 2);
-            Schema.AddColumn(nameof(DataRow.DocTypeName), nameof(DataRow.DocTypeName), "Փաստաթղթի տեսակ".ToArmenianANSI(), "Document type", new StringFieldType(32), false, 0, true, order: 2);
-            Schema.AddColumn(nameof(DataRow.CreationDate), nameof(DataRow.CreationDate), "Ստեղծման ամսաթիվ".ToArmenianANSI(), "Creation date", new StringFieldType(23), false, 0, true, order: 2);
+            Schema.AddColumn(nameof(DataRow.SpdometerE), "SpeedometerE", "Վազքաչափի վերջնական ցուցիչ".ToArmenianANSI(), "Speedometer final value", new NumericPositiveFieldType(13, 0), false, 0, true);
+            Schema.AddColumn(nameof(DataRow.Quantity), nameof(DataRow.Quantity), "Քանակ".ToArmenianANSI(), "Quantity", new NumericPositiveFieldType(11, 3), false, 0, true);
+            Schema.AddColumn(nameof(DataRow.Summ), "RecSum", "Գումար".ToArmenianANSI(), "Sum", new SummaFieldType(), IsPermanent: false, start: 0);
+            Schema.AddColumn(nameof(DataRow.IsPlanned), nameof(DataRow.IsPlanned), "Պլանավորված".ToArmenianANSI(), "Planned", new BooleanFieldType(), false, 0, true);
+            Schema.AddColumn(nameof(DataRow.AutoNumber), nameof(DataRow.AutoNumber), "Ավտոմեքենայի պետհամարանիշ".ToArmenianANSI(), "Registration number", new StringFieldType(10), false, 0, true);
+            Schema.AddColumn(nameof(DataRow.AutoName), nameof(DataRow.AutoName), "Ավտոմեքենայի անվանում".ToArmenianANSI(), "Vehicle name", new StringFieldType(50), false, 0, true);
+            Schema.AddColumn(nameof(DataRow.Driver), nameof(DataRow.Driver), "Վարորդ".ToArmenianANSI(), "Driver", new StringFieldType(12), false, 0, true);
+            Schema.AddColumn(nameof(DataRow.DriverName), nameof(DataRow.DriverName), "Վարորդի անուն".ToArmenianANSI(), "Driver name", new StringFieldType(50), false, 0, true);
+            Schema.AddColumn(nameof(DataRow.ExpType), nameof(DataRow.ExpType), "Ծախսի տեսակ".ToArmenianANSI(), "Expense type", new StringFieldType(32), false, 0, true);
+            Schema.AddColumn(nameof(DataRow.ExpCode), "ObjCode", "Ծախսի կոդ".ToArmenianANSI(), "Expense code", new StringFieldType(12), false, 0, true);
+            Schema.AddColumn(nameof(DataRow.ExpName), "ObjName", "Ծախսի անուն".ToArmenianANSI(), "Expense name", new StringFieldType(50), false, 0, true);
+            Schema.AddColumn(nameof(DataRow.DocTypeName), nameof(DataRow.DocTypeName), "Փաստաթղթի տեսակ".ToArmenianANSI(), "Document type", new StringFieldType(32), false, 0, true);
+            Schema.AddColumn(nameof(DataRow.CreationDate), nameof(DataRow.CreationDate), "Ստեղծման ամսաթիվ".ToArmenianANSI(), "Creation date", new StringFieldType(23), false, 0, true);
             // The document ISN is the only required column. Updates look rows up by it.
-            Schema.AddColumn(nameof(DataRow.fISN), nameof(DataRow.fISN), "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10, 0, false), true, 0, true, order: 2);
+            Schema.AddColumn(nameof(DataRow.fISN), nameof(DataRow.fISN), "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10, 0, false), true, 0, true);
 
             Schema.AddParam(nameof(Param.StartDate), "Սկզբի ամսաթիվ".ToArmenianANSI(), new DateFieldType());
             Schema.AddParam(nameof(Param.EndDate), "Վերջի ամսաթիվ".ToArmenianANSI(), new DateFieldType());

@@ -248,63 +248,50 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.AutoPark.Reports.AutoReports
                             ("Փաստաթղթի մասնաճյուղ").ToArmenianANSI(),
                             "Document branch",
                             new StringFieldType(3),
-                            isKey: false,
-                            sortOrder: 0,
-                            canSortAscending: true,
-                            visible: true);
+                            IsPermanent: false,
+                            start: 0);
             Schema.AddColumn("Division",
                              "DocDivision",
                             ("Փաստաթղթի մասնաճ-ն ստորաբաժանում").ToArmenianANSI(),
                             "Document division",
                             new StringFieldType(3),
-                            isKey: false,
-                            sortOrder: 0,
-                            canSortAscending: true,
-                            visible: true);
+                            IsPermanent: false,
+                            start: 0);
             Schema.AddColumn("Date",
                              "DocDate",
                             ("Ամսաթիվ").ToArmenianANSI(),
                             "Date",
                             new DateFieldType(),
-                            isKey: false,
-                            sortOrder: 0,
-                            canSortAscending: true);
+                            IsPermanent: false,
+                            start: 0);
             Schema.AddColumn("DOCNUM",
                              "DocNUm",
                             ("Փաստաթղթի N").ToArmenianANSI(),
                             "Document N",
                             new StringFieldType(12),
-                            isKey: false,
-                            sortOrder: 0,
-                            canSortAscending: true,
-                            visible: true);
+                            IsPermanent: false,
+                            start: 0);
             Schema.AddColumn("AutoNumber",
                             "AutoNumber",
                             ("Ավտոմեքենայի պետհամարանիշ").ToArmenianANSI(),
                             "Registration number",
                             new StringFieldType(10),
-                            isKey: false,
-                            sortOrder: 0,
-                            canSortAscending: true,
-                            visible: true);
+                            IsPermanent: false,
+                            start: 0);
             Schema.AddColumn("AutoName",
                             "AutoName",
                             ("Ավտոմեքենայի անվանում").ToArmenianANSI(),
                             "Vehicle name",
                             new StringFieldType(50),
-                            isKey: false,
-                            sortOrder: 0,
-                            canSortAscending: true,
-                            visible: true);
+                            IsPermanent: false,
+                            start: 0);
             Schema.AddColumn("NormType",
                             "NormType",
                             ("Նորմայի տեսակ").ToArmenianANSI(),
                             "Norm type",
                             new StringFieldType(3),
-                            isKey: false,
-                            sortOrder: 0,
-                            canSortAscending: true,
-                            visible: true);
+                            IsPermanent: false,
+                            start: 0);
             // The norm type name column uses width 150, plus a separate 50-wide field type passed
             // in a later argument of AddColumn.
             Schema.AddColumn("NrTypName",
@@ -312,49 +299,40 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.AutoPark.Reports.AutoReports
                             ("Նորմայի տեսակի անվանումը").ToArmenianANSI(),
                             "Norm type name",
                             new StringFieldType(150),
-                            isKey: false,
-                            sortOrder: 0,
-                            canSortAscending: true,
+                            IsPermanent: false,
+                            start: 0,
+                            autoProcess: true,
                             null,
                             null,
-                            new StringFieldType(50),
-                            visible: true);
+                            new StringFieldType(50));
             Schema.AddColumn("FuelCode",
                             "FuelCode",
                             ("Վառելիքի կոդ").ToArmenianANSI(),
                             "Fuel code",
                             new StringFieldType(12),
-                            isKey: false,
-                            sortOrder: 0,
-                            canSortAscending: true,
-                            visible: true);
+                            IsPermanent: false,
+                            start: 0);
             Schema.AddColumn("FuelName",
                             "FuelName",
                             ("Վառելիքի անվանում").ToArmenianANSI(),
                             "Fuel name",
                             new StringFieldType(50),
-                            isKey: false,
-                            sortOrder: 0,
-                            canSortAscending: true,
-                            visible: true);
+                            IsPermanent: false,
+                            start: 0);
             Schema.AddColumn("Driver",
                             "Driver",
                             ("Վարորդ").ToArmenianANSI(),
                             "Driver",
                             new StringFieldType(12),
-                            isKey: false,
-                            sortOrder: 0,
-                            canSortAscending: true,
-                            visible: true);
+                            IsPermanent: false,
+                            start: 0);
             Schema.AddColumn("DriverName",
                             "DriverName",
                             ("Վարորդի անուն").ToArmenianANSI(),
                             "Driver name",
                             new StringFieldType(50),
-                            isKey: false,
-                            sortOrder: 0,
-                            canSortAscending: true,
-                            visible: true);
+                            IsPermanent: false,
+                            start: 0);
             // Odometer readings are read as 13-character slices, {6},{7} and {8},{9}, which
             // matches NumericPositiveFieldType(13). The distance comes from hau.fCURSUM cast to
             // int rather than from the difference between the two readings.
@@ -362,26 +340,23 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.AutoPark.Reports.AutoReports
                             "SpeedometerS",
                             ("Վազքաչափի նախնական ցուցիչ").ToArmenianANSI(),
                             "Speedometer initial value",
-                            new NumericPositiveFieldType(13),
-                            isKey: false,
-                            sortOrder: 1,
-                            canSortAscending: true);
+                            new NumericPositiveFieldType(13, 0),
+                            IsPermanent: false,
+                            start: 1);
             Schema.AddColumn("Distance",
                             "Distance",
                             ("Փաստացի կատարված վազք (կմ)").ToArmenianANSI(),
                             "Actual distance (km)",
-                            new NumericPositiveFieldType(13),
-                            isKey: false,
-                            sortOrder: 0,
-                            canSortAscending: true);
+                            new NumericPositiveFieldType(13, 0),
+                            IsPermanent: false,
+                            start: 0);
             Schema.AddColumn("SpdometerE",
                             "SpeedometerE",
                             ("Վազքաչափի վերջնական ցուցիչ").ToArmenianANSI(),
                             "Speedometer final value",
-                            new NumericPositiveFieldType(13),
-                            isKey: false,
-                            sortOrder: 1,
-                            canSortAscending: true);
+                            new NumericPositiveFieldType(13, 0),
+                            IsPermanent: false,
+                            start: 1);
             // Fuel quantities are 11-character slices with 3 decimals, for example 38,11 for the
             // initial balance. They must fit NumericPositiveFieldType(11, 3).
             Schema.AddColumn("FLQntInitial",
@@ -389,41 +364,36 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.AutoPark.Reports.AutoReports
                             ("Վառելիքի նախնական մնացորդ").ToArmenianANSI(),
                             "Initial quantity of fuel",
                             new NumericPositiveFieldType(11, 3),
-                            isKey: false,
-                            sortOrder: 1,
-                            canSortAscending: true);
+                            IsPermanent: false,
+                            start: 1);
             Schema.AddColumn("FLQntReal",
                             "FLQntReal",
                             ("Վառելիքի փաստացի ստացված քանակ").ToArmenianANSI(),
                             "Actually received quantity of fuel",
                             new NumericPositiveFieldType(11, 3),
-                            isKey: false,
-                            sortOrder: 1,
-                            canSortAscending: true);
+                            IsPermanent: false,
+                            start: 1);
             Schema.AddColumn("FLQntByNorm",
                             "FLQntByNorm",
                             ("Նորմայով ծախսված քանակ").ToArmenianANSI(),
                             "Consumed quantity by norm",
                             new NumericPositiveFieldType(11, 3),
-                            isKey: false,
-                            sortOrder: 0,
-                            canSortAscending: true);
+                            IsPermanent: false,
+                            start: 0);
             Schema.AddColumn("FLQntExpFact",
                             "FLQntEXPFact",
                             ("Վառելիքի փաստացի ծախս").ToArmenianANSI(),
                             "Fuel real expense",
                             new NumericPositiveFieldType(11, 3),
-                            isKey: false,
-                            sortOrder: 1,
-                            canSortAscending: true);
+                            IsPermanent: false,
+                            start: 1);
             Schema.AddColumn("FLQntFinal",
                             "FLQntFinal",
                             ("Վառելիքի մնացորդ վերադարձի պահին").ToArmenianANSI(),
                             "The final quantity of fuel",
                             new NumericPositiveFieldType(11, 3),
-                            isKey: false,
-                            sortOrder: 1,
-                            canSortAscending: true);
+                            IsPermanent: false,
+                            start: 1);
             // Over-use or saving is the only fuel column that uses a plain NumericFieldType,
             // because negative values (savings) must be allowed. The other quantity columns are
             // positive-only.
@@ -432,9 +402,8 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.AutoPark.Reports.AutoReports
                             ("Գերածախս(+)/Խնայողություն(-)").ToArmenianANSI(),
                             "Surcharge(+)/Savings(-)",
                             new NumericFieldType(11, 3),
-                            isKey: false,
-                            sortOrder: 1,
-                            canSortAscending: true);
+                            IsPermanent: false,
+                            start: 1);
             // FLMinutes is marked as a key column and is a 5-character slice, {20},{21} = 93,5,
             // with no decimals.
             Schema.AddColumn("FLMinutes",
@@ -442,36 +411,29 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.AutoPark.Reports.AutoReports
                             ("Ստացիոնար աշխատանքի ժամանակ (րոպե)").ToArmenianANSI(),
                             "Stationery work time (minutes)",
                             new NumericPositiveFieldType(5, 0, false),
-                            isKey: true,
-                            sortOrder: 1,
-                            canSortAscending: true);
+                            IsPermanent: true,
+                            start: 1);
             Schema.AddColumn("Comment",
                             "Comment",
                             ("Մեկնաբանություն").ToArmenianANSI(),
                             "Comment",
                             new StringFieldType(50),
-                            isKey: false,
-                            sortOrder: 0,
-                            canSortAscending: true,
-                            visible: true);
+                            IsPermanent: false,
+                            start: 0);
             Schema.AddColumn("DocTypeName",
                             "DocTypeName",
                             ("Փաստաթղթի տեսակ").ToArmenianANSI(),
                             "Document type",
                             new StringFieldType(32),
-                            isKey: false,
-                            sortOrder: 0,
-                            canSortAscending: true,
-                            visible: true);
+                            IsPermanent: false,
+                            start: 0);
             Schema.AddColumn("CreationDate",
                             "CreationDate",
                             ("Ստեղծման ամսաթիվ").ToArmenianANSI(),
                             "Creation date",
                             new StringFieldType(23),
-                            isKey: false,
-                            sortOrder: 0,
-                            canSortAscending: true,
-                            visible: false);
+                            IsPermanent: false,
+                            start: 0);
             // fISN is a key column and carries ham.fBASE, the same value that the IsUpdate branch
             // filters on.
             Schema.AddColumn("fISN",
@@ -479,10 +441,8 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.AutoPark.Reports.AutoReports
                             ("Փաստաթղթի ISN").ToArmenianANSI(),
                             "Document ISN",
                             new NumericPositiveFieldType(10, 0, false),
-                            isKey: true,
-                            sortOrder: 0,
-                            canSortAscending: true,
-                            visible: true);
+                            IsPermanent: true,
+                            start: 0);
             Schema.AddParam("StartDate",
                             ("Սկզբի ամսաթիվ").ToArmenianANSI(),
                             new DateFieldType());
