@@ -106,7 +106,7 @@ namespace QuataVik.EVVOVEX.Core
             string dbServer = string.Empty;
             string dbName;
             bool noDocs = false;
-            // The value is either "server]database" or just "database"; ".dbo" is appended so
+            // The value is either "server]database" or just "database"; ".dbo." is appended so
             // callers can prefix table names directly.
             string docServer = ParametersService.DOCSATTACHSERVERDB.Trim();
             int pos = docServer.IndexOf("]");
@@ -115,14 +115,14 @@ namespace QuataVik.EVVOVEX.Core
             if (pos > 0)
             {
                 dbServer = docServer.Substring(0, pos);
-                dbName = docServer.Substring(pos + 1) + ".dbo";
+                dbName = docServer.Substring(pos + 1) + ".dbo.";
                 if (string.IsNullOrWhiteSpace(docServer))
                     noDocs = true;
                 else
                     noDocs = false;
             }
             else if (!string.IsNullOrWhiteSpace(docServer))
-                dbName = docServer + ".dbo";
+                dbName = docServer + ".dbo.";
             else
                 dbName = docServer;
             return (DBServer: dbServer, DBName: dbName, HasDocsOnFile: noDocs);

@@ -72,7 +72,7 @@ namespace QuataVik.EVVOVEX.Core.Document
                 }
                 else
                     sql += "DOCSG";
-                sql += " where fISN=@ISN and fGRID=@GRID ORDER BY fCOL";
+                sql += " where fISN=@ISN and fGRID=@GRID ORDER BY fROW, fCOL";
                 using (var cmd = connection.CreateCommand())
                 {
                     cmd.CommandText = sql;
@@ -84,9 +84,9 @@ namespace QuataVik.EVVOVEX.Core.Document
                         {
                             T row;
                             short r = reader.GetInt16(0);
-                            // Rows are created as row numbers appear, so this expects numbers
-                            // counting up from 0; a number past the end adds only one new row, not
-                            // the gap.
+                            // Rows are created as row numbers appear (ordered by fROW), so this
+                            // expects numbers counting up from 0; a number past the end adds only
+                            // one new row, not the gap.
                             if (r >= result.Count)
                             {
                                 row = CreateRow();

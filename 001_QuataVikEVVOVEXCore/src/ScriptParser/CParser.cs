@@ -94,11 +94,7 @@ namespace QuataVik.EVVOVEX.Core.ScriptParser
 		private int LineNum;
 		private int ColNum;
 		private bool bQuotedValue;
-		/// <summary>
-		/// Static, so all instances share one read position; parsing on two threads at once mixes
-		/// their positions.
-		/// </summary>
-		static int iPos;
+		int iPos;
 		int lBeginSec;
 
 		public CParser()

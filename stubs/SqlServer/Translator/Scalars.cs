@@ -1,0 +1,330 @@
+// Stand-in for SQL Server: scalar and boolean T-SQL expressions -> PostgreSQL, with SQL Server's implicit conversions. Not part of the product.
+using System.Globalization;
+using System.Text;
+using Microsoft.SqlServer.TransactSql.ScriptDom;
+
+namespace SqlServerStandIn.Translator;
+
+internal sealed partial class Tx
+{
+    static readonly CultureInfo Inv = CultureInfo.InvariantCulture;
+
+    // ---------------------------------------------------------------- scalar expressions
+    public E X(ScalarExpression e, Scope scope)
+    {
+        switch (e)
+        {
+            case NullLiteral: return new E("NULL", null, null, true);
+            case StringLiteral s: return new E(Str(s.Value), new TT(s.IsNational ? "nvarchar" : "varchar", Math.Max(1, s.Value.Length)), s.Value);
+            case IntegerLiteral i:
+                return long.TryParse(i.Value, out var l) && l is >= int.MinValue and <= int.MaxValue ? new E(i.Value, TT.Int, (decimal)l) : new E(i.Value, new TT("decimal", i.Value.Length, 0), decimal.Parse(i.Value, Inv));
+            case NumericLiteral n:
+            {
+                var dot = n.Value.IndexOf('.');
+                var scale = dot < 0 ? 0 : n.Value.Length - dot - 1;
+                return n.Value.Contains('e', StringComparison.OrdinalIgnoreCase) ? new E(n.Value, new TT("float")) : new E(n.Value, new TT("decimal", Math.Max(n.Value.Length - 1, 1), scale), decimal.Parse(n.Value, Inv));
+            }
+            case MoneyLiteral m: return new E(m.Value.TrimStart('$'), TT.Money, decimal.Parse(m.Value.TrimStart('$'), Inv));
+            case BinaryLiteral b: return new E($"'\\x{b.Value[2..]}'::bytea", new TT("varbinary", (b.Value.Length - 2) / 2));
+            case DefaultLiteral: return new E("DEFAULT", null);
+            case VariableReference v:
+            {
+                if (!vars.TryGetValue(v.Name, out var t)) throw new TranslationException($"Must declare the scalar variable \"{v.Name}\".");
+                if (t == null || t.Precedence < 0) return new E(v.Name, t);
+                return new E(t.B == "bit" ? $"{v.Name}::integer::smallint" : $"{v.Name}::{t.Pg}", t);
+            }
+            case GlobalVariableExpression g:
+                return g.Name.ToUpperInvariant() switch
+                {
+                    "@@ROWCOUNT" => new E("@__rowcount::integer", TT.Int),
+                    "@@TRANCOUNT" => new E("@__trancount::integer", TT.Int),
+                    "@@ERROR" => new E("0", TT.Int, 0m),
+                    "@@SERVERNAME" => new E("'STANDIN'", new TT("nvarchar", 128), "STANDIN"),
+                    "@@SPID" => new E("pg_backend_pid()", TT.SmallInt),
+                    _ => throw Fail(g, g.Name),
+                };
+            case ColumnReferenceExpression c: return Column(c, scope);
+            case ParenthesisExpression p: { var x = X(p.Expression, scope); return x with { Sql = "(" + x.Sql + ")" }; }
+            case UnaryExpression u:
+            {
+                var x = X(u.Expression, scope);
+                if (x.T?.IsStr == true) x = new E(StrToNum(x, new TT("decimal")), new TT("decimal"));
+                return u.UnaryExpressionType switch
+                {
+                    UnaryExpressionType.Negative => new E("-" + x.Sql, x.T, x.Lit is decimal d ? -d : null),
+                    UnaryExpressionType.Positive => x,
+                    _ => new E("~" + x.Sql, x.T),
+                };
+            }
+            case BinaryExpression be: return Arith(be, scope);
+            case CastCall cc: return Cast(X(cc.Parameter, scope), TT.From(cc.DataType, true), null);
+            case ConvertCall cv: return Cast(X(cv.Parameter, scope), TT.From(cv.DataType, true), cv.Style == null ? null : int.Parse(X(cv.Style, scope).Sql));
+            case TryCastCall tc: return Cast(X(tc.Parameter, scope), TT.From(tc.DataType, true), null);
+            case TryConvertCall tv: return Cast(X(tv.Parameter, scope), TT.From(tv.DataType, true), null);
+            case LeftFunctionCall lf: return StrFunc("left", lf.Parameters, scope);
+            case RightFunctionCall rf: return StrFunc("right", rf.Parameters, scope);
+            case FunctionCall f: return Function(f, scope);
+            case SearchedCaseExpression sc:
+            {
+                var thens = sc.WhenClauses.Select(w => (B(w.WhenExpression, scope), X(w.ThenExpression, scope))).ToList();
+                var els = sc.ElseExpression == null ? null : X(sc.ElseExpression, scope);
+                return Case(thens, els);
+            }
+            case SimpleCaseExpression sc:
+            {
+                var input = X(sc.InputExpression, scope);
+                var thens = sc.WhenClauses.Select(w => { var (a, b) = Cmp(input, X(w.WhenExpression, scope)); return ($"{a} = {b}", X(w.ThenExpression, scope)); }).ToList();
+                var els = sc.ElseExpression == null ? null : X(sc.ElseExpression, scope);
+                return Case(thens, els);
+            }
+            case IIfCall ii: return Case([(B(ii.Predicate, scope), X(ii.ThenExpression, scope))], X(ii.ElseExpression, scope));
+            case CoalesceExpression co:
+            {
+                var xs = co.Expressions.Select(x => X(x, scope)).ToList();
+                var t = xs.Aggregate((TT?)null, (a, x) => x.Null ? a : TT.Higher(a, x.T));
+                return new E("COALESCE(" + string.Join(", ", xs.Select(x => Unify(x, t))) + ")", t);
+            }
+            case NullIfExpression ni:
+            {
+                var (a, b) = Cmp(X(ni.FirstExpression, scope), X(ni.SecondExpression, scope));
+                return new E($"NULLIF({a}, {b})", X(ni.FirstExpression, scope).T);
+            }
+            case ScalarSubquery sq:
+            {
+                var r = Query(sq.QueryExpression, scope, false);
+                return new E("(" + r.Sql + ")", r.Cols is { Count: > 0 } ? r.Cols[0].T : null);
+            }
+            default: throw Fail(e, e.GetType().Name);
+        }
+    }
+
+    E Column(ColumnReferenceExpression c, Scope scope)
+    {
+        if (c.ColumnType == ColumnType.Wildcard) return new E("*", null);
+        var parts = c.MultiPartIdentifier.Identifiers;
+        var col = parts[^1].Value;
+        var qual = parts.Count > 1 ? parts[^2].Value : null;
+        TT? t = null;
+        for (var s = scope; s != null && t == null; s = s.Parent)
+            foreach (var src in s.Srcs)
+                if ((qual == null || src.Alias.Equals(qual, StringComparison.OrdinalIgnoreCase)) && src.Cols != null)
+                {
+                    var hit = src.Cols.FindIndex(x => x.Name.Equals(col, StringComparison.OrdinalIgnoreCase));
+                    if (hit >= 0) { t = src.Cols[hit].T; break; }
+                }
+        return new E((qual != null ? Q(qual) + "." : "") + Q(col), t);
+    }
+
+    E Case(List<(string When, E Then)> thens, E? els)
+    {
+        var t = thens.Select(x => x.Then).Append(els).Aggregate((TT?)null, (a, x) => x == null || x.Null ? a : TT.Higher(a, x.T));
+        var sb = new StringBuilder("CASE");
+        foreach (var (w, th) in thens) sb.Append(" WHEN ").Append(w).Append(" THEN ").Append(Branch(th, t));
+        if (els != null) sb.Append(" ELSE ").Append(Branch(els, t));
+        sb.Append(" END");
+        var sql = sb.ToString();
+        // PG would widen e.g. smallint/int branches to int: keep SQL Server's result type
+        if (t != null && !t.IsStr && !t.IsBin && t.B != "decimal") sql = $"CAST({sql} AS {t.Pg})";
+        return new E(sql, t);
+    }
+
+    static string Branch(E e, TT? t) => t == null ? e.Sql : e.Null ? "NULL" : Imp(e, t);
+
+    // ---------------------------------------------------------------- conversions
+    // SQL Server's implicit conversion of e to t (comparison, assignment, UNION/CASE branch).
+    internal static string Imp(E e, TT? t)
+    {
+        if (t == null || e.T == null) return e.Null && t != null ? $"CAST(NULL AS {t.Pg})" : e.Sql;
+        if (e.T.IsStr && t.IsNum) return StrToNum(e, t);
+        if (e.T.IsStr && t.IsDate) return StrToDate(e, t);
+        if (e.T.IsChar && t.IsStr && !t.IsChar) return Pad(e);
+        if (e.T.IsDate && t.IsDate && e.T.Pg != t.Pg) return $"CAST({e.Sql} AS {t.Pg})";
+        return e.Sql;
+    }
+
+    static string StrToNum(E e, TT t)
+    {
+        if (e.Lit is string s)
+        {
+            var v = s.Trim();
+            if (v == "") return t.IsInt ? "0" : $"CAST(0 AS {t.Pg})";
+            if (decimal.TryParse(v, NumberStyles.Float, Inv, out var d))
+                return t.IsInt && d == decimal.Truncate(d) ? d.ToString(Inv) : t.IsInt ? $"CAST({Str(v)} AS integer)" : $"CAST({d.ToString(Inv)} AS {t.Pg})";
+            return $"CAST({Str(s)} AS {t.Pg})"; // fails in PG as it would in SQL Server
+        }
+        return t.B switch
+        {
+            "bit" => $"tsql_to_bit({e.Sql})",
+            "tinyint" or "smallint" => $"tsql_to_int({e.Sql})::smallint",
+            "int" => $"tsql_to_int({e.Sql})",
+            "bigint" => $"tsql_to_int({e.Sql})::bigint",
+            _ => $"tsql_to_num({e.Sql})::{t.Pg}",
+        };
+    }
+
+    static string StrToDate(E e, TT t)
+    {
+        if (e.Lit is string s) return $"CAST({Str(s.Trim() == "" ? "1900-01-01" : s)} AS {t.Pg})";
+        return t.B == "datetime" ? $"tsql_to_datetime({e.Sql})" : $"tsql_to_datetime({e.Sql})::{t.Pg}";
+    }
+
+    // char(n) as text keeping its trailing blanks (PG's bpchar -> text drops them).
+    static string Pad(E e) => e.T is { IsChar: true, P: > 0 } && e.Lit == null && !e.Null ? $"rpad({e.Sql}, {e.T.P})" : e.Sql;
+
+    // Any expression as T-SQL varchar text (implicit conversion to string, e.g. SUBSTRING of a number).
+    E AsText(E e) => e.T == null || e.T.IsStr || e.Null ? e with { Sql = Pad(e) } : Cast(e, TT.Varchar(30), null);
+
+    // CAST / CONVERT
+    E Cast(E e, TT t, int? style)
+    {
+        var s = e.T;
+        string sql;
+        if (e.Null) sql = $"CAST(NULL AS {t.Pg})";
+        else if (s == null) sql = t.B == "bit" ? $"tsql_to_bit({e.Sql})" : $"CAST({e.Sql} AS {t.Pg})";
+        else if (t.IsStr)
+        {
+            if (s.IsDate) sql = $"CAST(tsql_datetime_text({e.Sql}, {style ?? 0}) AS {t.Pg})";
+            else if (s.B is "money" or "smallmoney") sql = $"CAST(round({e.Sql}, 2) AS {t.Pg})";
+            else if (s.B is "float" or "real") sql = $"CAST(tsql_float_text({e.Sql}::double precision) AS {t.Pg})";
+            else if (s.IsBin) sql = $"CAST({(t.B is "nvarchar" or "nchar" or "ntext" ? "tsql_bin_nvarchar" : "tsql_bin_varchar")}({e.Sql}) AS {t.Pg})";
+            else if (s.IsStr) sql = e.Lit != null && t.Pg == "text" ? e.Sql + "::text" : $"CAST({Pad(e)} AS {t.Pg})";
+            else sql = $"CAST({e.Sql} AS {t.Pg})";
+        }
+        else if (t.B == "bit") sql = s.IsStr || s.IsNum ? (s.IsStr ? StrToNum(e, t) : $"tsql_to_bit({e.Sql})") : $"CAST({e.Sql} AS smallint)";
+        else if (t.IsInt)
+            sql = s.IsStr ? StrToNum(e, t) : s.IsBin ? $"tsql_bin_int({e.Sql})::{t.Pg}" : s.IsExact && !s.IsInt || s.B is "float" or "real" ? $"trunc({e.Sql})::{t.Pg}" : $"CAST({e.Sql} AS {t.Pg})";
+        else if (t.IsNum) sql = s.IsStr ? StrToNum(e, t) : $"CAST({e.Sql} AS {t.Pg})";
+        else if (t.IsDate) sql = s.IsStr ? StrToDate(e, t) : $"CAST({e.Sql} AS {t.Pg})";
+        else sql = $"CAST({e.Sql} AS {t.Pg})";
+        return new E(sql, t);
+    }
+
+    // ---------------------------------------------------------------- operators
+    E Arith(BinaryExpression be, Scope scope)
+    {
+        var a = X(be.FirstExpression, scope);
+        var b = X(be.SecondExpression, scope);
+        var op = be.BinaryExpressionType switch
+        {
+            BinaryExpressionType.Add => "+", BinaryExpressionType.Subtract => "-", BinaryExpressionType.Multiply => "*", BinaryExpressionType.Divide => "/",
+            BinaryExpressionType.Modulo => "%", BinaryExpressionType.BitwiseAnd => "&", BinaryExpressionType.BitwiseOr => "|", _ => "#",
+        };
+        bool Strish(E x) => x.T?.IsStr == true || x.Null || x.T == null && x.Lit == null;
+        if (op == "+" && (a.T?.IsStr == true || b.T?.IsStr == true) && Strish(a) && Strish(b))
+        {
+            // T-SQL '+' on strings: NULL if either side is NULL (PG '||' too), char(n) padding kept
+            string Part(E x) => x.Null ? "CAST(NULL AS text)" : x.Lit != null ? x.Sql + "::text" : Pad(x);
+            var len = (a.T?.P ?? 0) < 0 || (b.T?.P ?? 0) < 0 ? -1 : (a.T?.P ?? 0) + (b.T?.P ?? 0);
+            return new E($"({Part(a)} || {Part(b)})", TT.Varchar(len == 0 ? 8000 : Math.Min(len, 8000)));
+        }
+        if (a.T?.IsDate == true && b.T?.IsNum == true && op is "+" or "-") return new E($"({a.Sql} {op} ({b.Sql}) * interval '1 day')", a.T);
+        var t = TT.Higher(a.T?.IsStr == true ? null : a.T, b.T?.IsStr == true ? null : b.T) ?? new TT("decimal");
+        if (a.T?.IsStr == true) a = new E(StrToNum(a, t), t);
+        if (b.T?.IsStr == true) b = new E(StrToNum(b, t), t);
+        if (t.B == "decimal" || (a.T?.B == "decimal") != (b.T?.B == "decimal")) t = t.B is "float" or "real" ? t : new TT("decimal");
+        if (t.IsInt && op is "&" or "|" or "#" && t.B is "bit" or "tinyint") t = t with { B = a.T?.B == b.T?.B ? t.B : "int" };
+        return new E($"({a.Sql} {op} {b.Sql})", t);
+    }
+
+    // Both sides of a comparison, converted as SQL Server does.
+    internal (string, string) Cmp(E a, E b)
+    {
+        var ta = a.T; var tb = b.T;
+        if (ta == null || tb == null) return (a.Sql, b.Sql);
+        if (ta.IsStr && (tb.IsNum || tb.IsDate)) return (Imp(a, tb), b.Sql);
+        if (tb.IsStr && (ta.IsNum || ta.IsDate)) return (a.Sql, Imp(b, ta));
+        if (ta.IsStr && tb.IsStr && (ta.IsChar || tb.IsChar) && !(ta.IsChar && tb.IsChar))
+            return (ta.IsChar || a.Lit != null ? a.Sql : $"CAST({a.Sql} AS bpchar)", tb.IsChar || b.Lit != null ? b.Sql : $"CAST({b.Sql} AS bpchar)");
+        return (a.Sql, b.Sql);
+    }
+
+    // ---------------------------------------------------------------- boolean expressions
+    public string B(BooleanExpression b, Scope scope)
+    {
+        switch (b)
+        {
+            case BooleanComparisonExpression c:
+            {
+                var (x, y) = Cmp(X(c.FirstExpression, scope), X(c.SecondExpression, scope));
+                var op = c.ComparisonType switch
+                {
+                    BooleanComparisonType.Equals => "=", BooleanComparisonType.NotEqualToBrackets or BooleanComparisonType.NotEqualToExclamation => "<>",
+                    BooleanComparisonType.GreaterThan => ">", BooleanComparisonType.LessThan => "<", BooleanComparisonType.GreaterThanOrEqualTo => ">=",
+                    BooleanComparisonType.LessThanOrEqualTo => "<=", BooleanComparisonType.NotLessThan => ">=", BooleanComparisonType.NotGreaterThan => "<=",
+                    _ => throw Fail(c, c.ComparisonType.ToString()),
+                };
+                return $"{x} {op} {y}";
+            }
+            case BooleanBinaryExpression bb: return $"{B(bb.FirstExpression, scope)} {(bb.BinaryExpressionType == BooleanBinaryExpressionType.And ? "AND" : "OR")} {B(bb.SecondExpression, scope)}";
+            case BooleanNotExpression n: return "NOT " + B(n.Expression, scope);
+            case BooleanParenthesisExpression p: return "(" + B(p.Expression, scope) + ")";
+            case BooleanIsNullExpression isn: return X(isn.Expression, scope).Sql + (isn.IsNot ? " IS NOT NULL" : " IS NULL");
+            case ExistsPredicate ex: return "EXISTS (" + Query(ex.Subquery.QueryExpression, scope, false).Sql + ")";
+            case BooleanTernaryExpression t:
+            {
+                var v = X(t.FirstExpression, scope);
+                var (x, lo) = Cmp(v, X(t.SecondExpression, scope));
+                var (_, hi) = Cmp(v, X(t.ThirdExpression, scope));
+                return $"{x} {(t.TernaryExpressionType == BooleanTernaryExpressionType.NotBetween ? "NOT BETWEEN" : "BETWEEN")} {lo} AND {hi}";
+            }
+            case InPredicate ip:
+            {
+                var v = X(ip.Expression, scope);
+                var not = ip.NotDefined ? " NOT IN " : " IN ";
+                if (ip.Subquery != null)
+                {
+                    var r = Query(ip.Subquery.QueryExpression, scope, false);
+                    var st = r.Cols is { Count: 1 } ? r.Cols[0].T : null;
+                    if (st != null && v.T != null && (st.IsStr != v.T.IsStr))
+                    {
+                        var (lhs, rhs) = Cmp(v, new E("\"_in\".\"c\"", st));
+                        return $"{lhs}{not}(SELECT {rhs} FROM ({r.Sql}) AS \"_in\"(\"c\"))";
+                    }
+                    return $"{(v.T?.IsChar == true && st?.IsStr == true && !st.IsChar ? $"CAST({v.Sql} AS text)" : v.Sql)}{not}({r.Sql})";
+                }
+                var vals = ip.Values.Select(x => X(x, scope)).ToList();
+                var left = v.Sql;
+                var items = vals.Select(x => { var (l, r) = Cmp(v, x); left = l; return r; }).ToList();
+                return $"{left}{not}({string.Join(", ", items)})";
+            }
+            case LikePredicate lp:
+            {
+                if (lp.EscapeExpression != null) throw Fail(lp, "LIKE ... ESCAPE");
+                var v = AsText(X(lp.FirstExpression, scope));
+                var p = X(lp.SecondExpression, scope);
+                string sql;
+                if (p.Lit is string pat)
+                    sql = pat.Contains('[') ? $"{v.Sql} ~* {Str(LikeToRegex(pat))}" : $"{v.Sql} ILIKE {Str(pat)} ESCAPE ''";
+                else sql = $"{v.Sql} ~* tsql_like_re({AsText(p).Sql})";
+                return lp.NotDefined ? $"NOT ({sql})" : sql;
+            }
+            default: throw Fail(b, b.GetType().Name);
+        }
+    }
+
+    // T-SQL LIKE pattern -> anchored PG regex (%, _, [..], [^..]; backslash is an ordinary character). Same as tsql_like_re in builtins.sql.
+    internal static string LikeToRegex(string pattern)
+    {
+        var sb = new StringBuilder("^");
+        for (var i = 0; i < pattern.Length; i++)
+        {
+            var ch = pattern[i];
+            if (ch == '%') sb.Append(".*");
+            else if (ch == '_') sb.Append('.');
+            else if (ch == '[' && pattern.IndexOf(']', i + 1) is var close && close > i)
+            {
+                var body = pattern[(i + 1)..close];
+                sb.Append('[');
+                for (var k = 0; k < body.Length; k++)
+                    if (body[k] == '^' && k == 0 || body[k] == '-' && k > 0 && k < body.Length - 1) sb.Append(body[k]);
+                    else if (body[k] is '\\' or '[' or ']' or '^' or '-') sb.Append('\\').Append(body[k]);
+                    else sb.Append(body[k]);
+                sb.Append(']');
+                i = close;
+            }
+            else if ("\\.^$|?*+()[]{}".Contains(ch)) sb.Append('\\').Append(ch);
+            else sb.Append(ch);
+        }
+        return sb.Append('$').ToString();
+    }
+}

@@ -1,0 +1,102 @@
+// Stand-in for SQL Server: T-SQL data types, their precedence and their PostgreSQL counterparts. Not part of the product.
+using Microsoft.SqlServer.TransactSql.ScriptDom;
+
+namespace SqlServerStandIn.Translator;
+
+// B: T-SQL base type name (lower case); P: length or precision (-1 = max, 0 = unspecified); S: scale.
+internal sealed record TT(string B, int P = 0, int S = 0)
+{
+    // SQL Server data type precedence, lowest first.
+    static readonly string[] Order = ["binary", "varbinary", "char", "varchar", "nchar", "nvarchar", "uniqueidentifier", "timestamp", "image", "text", "ntext",
+        "bit", "tinyint", "smallint", "int", "bigint", "smallmoney", "money", "decimal", "real", "float", "time", "date", "smalldatetime", "datetime", "datetime2"];
+    public int Precedence => Array.IndexOf(Order, B);
+    public bool IsStr => B is "char" or "varchar" or "nchar" or "nvarchar" or "text" or "ntext";
+    public bool IsChar => B is "char" or "nchar";
+    public bool IsInt => B is "bit" or "tinyint" or "smallint" or "int" or "bigint";
+    public bool IsNum => IsInt || B is "smallmoney" or "money" or "decimal" or "real" or "float";
+    public bool IsExact => IsInt || B is "smallmoney" or "money" or "decimal";
+    public bool IsDate => B is "time" or "date" or "smalldatetime" or "datetime" or "datetime2";
+    public bool IsBin => B is "binary" or "varbinary" or "image" or "timestamp";
+
+    public static readonly TT Int = new("int"), BigInt = new("bigint"), DateTime = new("datetime"), Money = new("money"), Bit = new("bit"), SmallInt = new("smallint");
+    public static TT Varchar(int n) => new("varchar", n);
+
+    public string Pg => B switch
+    {
+        "bit" or "tinyint" or "smallint" => "smallint",
+        "int" => "integer",
+        "bigint" => "bigint",
+        "money" => "numeric(19,4)",
+        "smallmoney" => "numeric(10,4)",
+        "decimal" => P > 0 ? $"numeric({P},{S})" : "numeric",
+        "float" => "double precision",
+        "real" => "real",
+        "datetime" => "timestamp(3)",
+        "smalldatetime" => "timestamp(0)",
+        "datetime2" => "timestamp",
+        "date" => "date",
+        "time" => "time",
+        "char" or "nchar" => P > 0 ? $"char({P})" : "char(1)",
+        "varchar" or "nvarchar" => P > 0 ? $"varchar({P})" : P < 0 ? "text" : "varchar",
+        "text" or "ntext" => "text",
+        "binary" or "varbinary" or "image" or "timestamp" => "bytea",
+        "uniqueidentifier" => "uuid",
+        _ => "text",
+    };
+
+    public override string ToString() => B switch
+    {
+        "char" or "nchar" or "varchar" or "nvarchar" => P < 0 ? "text" : $"{B}({Math.Max(P, 1)})",
+        "binary" or "varbinary" => P < 0 ? "varbinary(max)" : $"{B}({(P > 0 ? P : 8000)})",
+        "timestamp" => "varbinary(8)",
+        "decimal" => P > 0 ? $"decimal({P},{S})" : "decimal(18,0)",
+        "ntext" => "text",
+        _ => B,
+    };
+
+    static string Normal(string b) => b.ToLowerInvariant() switch
+    {
+        "integer" => "int", "numeric" => "decimal", "rowversion" => "timestamp", "sysname" => "nvarchar", "double precision" => "float",
+        "character" => "char", var x => x,
+    };
+
+    // "varchar(30)", "decimal(12, 2)", "nvarchar(max)", "dbo.splited_table READONLY", "int output"
+    public static TT? Parse(string? type)
+    {
+        if (string.IsNullOrWhiteSpace(type)) return null;
+        var t = type.Trim();
+        var paren = t.IndexOf('(');
+        var name = (paren >= 0 ? t[..paren] : t.Split(' ')[0]).Trim().Replace("[", "").Replace("]", "");
+        if (name.Contains('.')) name = name[(name.LastIndexOf('.') + 1)..];
+        name = Normal(name);
+        int p = 0, s = 0;
+        if (paren >= 0)
+        {
+            var args = t[(paren + 1)..t.IndexOf(')')].Split(',');
+            p = args[0].Trim().Equals("max", StringComparison.OrdinalIgnoreCase) ? -1 : int.Parse(args[0]);
+            if (args.Length > 1) s = int.Parse(args[1]);
+        }
+        if (name == "sysname") p = 128;
+        return new TT(name, p, s);
+    }
+
+    // inCast: CAST/CONVERT, where char/varchar without a length mean 30 (in DDL and declarations: 1).
+    public static TT From(DataTypeReference d, bool inCast)
+    {
+        var name = d.Name.BaseIdentifier.Value;
+        int p = 0, s = 0;
+        if (d is ParameterizedDataTypeReference pd && pd.Parameters.Count > 0)
+        {
+            p = pd.Parameters[0] is MaxLiteral ? -1 : int.Parse(pd.Parameters[0].Value);
+            if (pd.Parameters.Count > 1) s = int.Parse(pd.Parameters[1].Value);
+        }
+        var t = new TT(Normal(name), name.Equals("sysname", StringComparison.OrdinalIgnoreCase) ? 128 : p, s);
+        if (t.P == 0 && (t.IsStr && t.B is not ("text" or "ntext") || t.B is "binary" or "varbinary")) t = t with { P = inCast ? 30 : 1 };
+        if (t.B == "decimal" && t.P == 0) t = t with { P = 18 };
+        return t;
+    }
+
+    // The type SQL Server gives two operands of a comparison, arithmetic, UNION or CASE.
+    public static TT? Higher(TT? a, TT? b) => a == null ? b : b == null ? a : a.Precedence != b.Precedence ? (a.Precedence > b.Precedence ? a : b)
+        : a.IsStr || a.IsBin ? a with { P = a.P < 0 || b.P < 0 ? -1 : Math.Max(a.P, b.P) } : a.B == "decimal" ? a with { P = Math.Max(a.P, b.P), S = Math.Max(a.S, b.S) } : a;
+}
