@@ -455,6 +455,14 @@ CREATE VIEW dbo.V_SACCS AS
     WHERE SA.fFOLDERID = 'SA.'
 GO
 
+-- Settlement accounts as the Wages module reads them from the Enterprise database through ENTERPRISESERVERNAME/DBNAME:
+-- folder 'SA.' (fSPEC: closed 1, bank 2-6, currency 7-9, synthetic account 11-22), branch fDCBRANCH
+CREATE VIEW dbo.VSETTLACC AS
+    SELECT fKEY AS SETTLCODE, substring(fSPEC, 2, 5) AS BANKCODE, fDCBRANCH AS FILIAL, substring(fSPEC, 11, 12) AS SINTACC,
+           substring(fSPEC, 7, 3) AS CURCODE, substring(fSPEC, 1, 1) AS ISCLOSED, fCOM AS SETTLNAME, isnull(fECOM, '') AS SETTLENAME
+    FROM dbo.FOLDERS WHERE fFOLDERID = 'SA.'
+GO
+
 -- Fixed assets under construction: folder 'FACreate'
 CREATE VIEW dbo.V_FACREATE AS
     SELECT fKEY AS fCODE, fCOM AS fNAME, isnull(fECOM, '') AS fENAME FROM dbo.FOLDERS WHERE fFOLDERID = 'FACreate'
@@ -648,7 +656,7 @@ GO
 -- Number series of documents and their lines (fBASE: the defining document)
 CREATE TABLE dbo.NSERIES (
     fBASE int NOT NULL,
-    fCODE varchar(20) NOT NULL PRIMARY KEY,
+    fCODE char(20) NOT NULL PRIMARY KEY,
     fDOCTYPE char(8) NOT NULL,
     fFILIAL char(3) NOT NULL DEFAULT '',
     fDIVISION char(3) NOT NULL DEFAULT ''
@@ -657,7 +665,7 @@ GO
 
 CREATE TABLE dbo.NSERIESLINE (
     fBASE int NOT NULL,
-    fSERIESCODE varchar(20) NOT NULL,
+    fSERIESCODE char(20) NOT NULL,
     fSTARTINGDATE datetime NOT NULL,
     fSTARTINGNMB varchar(12) NOT NULL,
     fENDINGNMB varchar(12) NOT NULL DEFAULT '',

@@ -118,7 +118,7 @@ namespace QuataVik.EVVOVEX.Wages
 			string whereText = "", whereText2 = "", strFilial = "", strStructSection = "", strDprtTree = "", strDprtList = "", strNot = "";
 
 			if (!(string.IsNullOrWhiteSpace(filial)))
-				strFilial = $" {treeDprt}fTBRANCH like '{filial}%' ";
+				strFilial = $" {treeDprt}fTRBRANCH like '{filial}%' ";
 
 			if (!(string.IsNullOrWhiteSpace(strucSection)))
 				strStructSection = $" {treeDprt}fCODE in ( " +

@@ -269,3 +269,14 @@ LANGUAGE sql STABLE AS $$
        AND (rtrim(material) = '' OR substring(f.fkey, 1, 12) = rtrim(material))
        AND (rtrim(supplier) = '' OR rtrim(substring(f.fkey, 13, 8)) = rtrim(supplier))
 $$;
+
+-- ==== Enterprise reports and document lists ====
+-- dbo.asfe_CurValue(cur, date): the exchange rate of a currency in force on the date, as HIPAR keeps it
+-- ('.cur.<code>': rate in 1-11, unit count in 12-22), the count written from position 12 on as CurOpAud reads it;
+-- the dram ('000') is '1' per '1'; NULL when no rate is known.
+CREATE OR REPLACE FUNCTION asfe_curvalue(cur text, date timestamp) RETURNS varchar LANGUAGE sql STABLE AS $$
+    SELECT CASE WHEN rtrim(cur) = '000' THEN lpad('1.0000', 11) || rpad('1', 11)
+                ELSE (SELECT left(h.fvalue, 11) || rpad(btrim(substring(h.fvalue, 12, 11)), 11) FROM hipar h
+                       WHERE upper(h.fparid) = upper('.cur.' || rtrim(cur)) AND h.fdate <= asfe_curvalue.date
+                       ORDER BY h.fdate DESC, h.fcreationdate DESC LIMIT 1) END::varchar
+$$;

@@ -5,7 +5,7 @@
 // T-SQL output name ("Alias" as written). bit is smallint. char(n) operands keep their padding (rpad) where T-SQL keeps it
 // ('+', SUBSTRING, LEFT, conversion to varchar). SQL Server's CI collation: LIKE becomes ILIKE / case-insensitive regex (~*);
 // '=' stays case-sensitive (the code compares upper-case codes and passes the values it read), trailing blanks are ignored
-// by comparing char against other strings as bpchar.
+// by comparing strings (char, varchar, a slice of a packed string) as bpchar.
 using System.Text;
 using Microsoft.SqlServer.TransactSql.ScriptDom;
 

@@ -233,7 +233,7 @@ internal sealed partial class Tx
         if (ta == null || tb == null) return (a.Sql, b.Sql);
         if (ta.IsStr && (tb.IsNum || tb.IsDate)) return (Imp(a, tb), b.Sql);
         if (tb.IsStr && (ta.IsNum || ta.IsDate)) return (a.Sql, Imp(b, ta));
-        if (ta.IsStr && tb.IsStr && (ta.IsChar || tb.IsChar) && !(ta.IsChar && tb.IsChar))
+        if (ta.IsStr && tb.IsStr && !(ta.IsChar && tb.IsChar) && (a.Lit == null || b.Lit == null))
             return (ta.IsChar || a.Lit != null ? a.Sql : $"CAST({a.Sql} AS bpchar)", tb.IsChar || b.Lit != null ? b.Sql : $"CAST({b.Sql} AS bpchar)");
         return (a.Sql, b.Sql);
     }
@@ -275,7 +275,8 @@ internal sealed partial class Tx
                 {
                     var r = Query(ip.Subquery.QueryExpression, scope, false);
                     var st = r.Cols is { Count: 1 } ? r.Cols[0].T : null;
-                    if (st != null && v.T != null && (st.IsStr != v.T.IsStr))
+                    // strings of different kinds compare as bpchar (trailing blanks ignored), as '=' does
+                    if (st != null && v.T != null && (st.IsStr != v.T.IsStr || (st.IsStr && !(st.IsChar && v.T.IsChar))))
                     {
                         var (lhs, rhs) = Cmp(v, new E("\"_in\".\"c\"", st));
                         return $"{lhs}{not}(SELECT {rhs} FROM ({r.Sql}) AS \"_in\"(\"c\"))";

@@ -36,11 +36,11 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.Retail
             // Style 121 yields 'yyyy-mm-dd hh:mi:ss.mmm', exactly 23 characters, which matches the
             // string length declared for this column.
             Schema.AddColumn("CreationDate", "CreationDate", "Ստեղծման ամսաթիվ".ToArmenianANSI(), "Acquisition date", new StringFieldType(23));
-            Schema.AddColumn("Date", "Date", "Ամսաթիվ".ToArmenianANSI(), "Date", new DateFieldType(), false , 1);
-            Schema.AddColumn("State", "State", "Վիճակ".ToArmenianANSI(), "State", new BooleanFieldType(), true, 1);
+            Schema.AddColumn("Date", "Date", "Ամսաթիվ".ToArmenianANSI(), "Date", new DateFieldType(), false , 0);
+            Schema.AddColumn("State", "State", "Վիճակ".ToArmenianANSI(), "State", new BooleanFieldType(), true, 0);
             Schema.AddColumn("DocNum", "DocNum", "Փաստաթղթի N".ToArmenianANSI(), "Document N", new StringFieldType(12));
-            Schema.AddColumn("Summa", "AllSum", "Գումար".ToArmenianANSI(), "Sum", new SummaFieldType(), false, 1);
-            Schema.AddColumn("SumAMD", "AllSumAMD", "Գումար դրամով".ToArmenianANSI(), "Sum in AMD", new SummaFieldType(), false, 1);
+            Schema.AddColumn("Summa", "AllSum", "Գումար".ToArmenianANSI(), "Sum", new SummaFieldType(), false, 0);
+            Schema.AddColumn("SumAMD", "AllSumAMD", "Գումար դրամով".ToArmenianANSI(), "Sum in AMD", new SummaFieldType(), false, 0);
             Schema.AddColumn("Comment", "Comment", "Մեկնաբանություն".ToArmenianANSI(), "Comment", new StringFieldType(50));
             Schema.AddColumn("CashRg", "CashRgCode", "Հսկիչ դրամարկղային մեքենա".ToArmenianANSI(), "Cash register", new StringFieldType(8));
             Schema.AddColumn("CashRgN", "CashRgName", "Անվանում".ToArmenianANSI(), "Name", new StringFieldType(100), false, 0, true, null, null, new StringFieldType(32));

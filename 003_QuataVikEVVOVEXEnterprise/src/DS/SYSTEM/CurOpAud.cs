@@ -253,12 +253,12 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.SYSTEM
             }
             if (!string.IsNullOrWhiteSpace(args.Parameters.AccDb))
             {
-                sb.AppendLine(" and ACC = @AccDb ");
+                sb.AppendLine(" and accDb.fACC = @AccDb ");
                 sqlCommand.Parameters.Add("@AccDb", SqlDbType.Char).Value = args.Parameters.AccDb;
             }
             if (!string.IsNullOrWhiteSpace(args.Parameters.AccCr))
             {
-                sb.AppendLine(" and CORACC = @AccCr ");
+                sb.AppendLine(" and accCr.fACC = @AccCr ");
                 sqlCommand.Parameters.Add("@AccCr", SqlDbType.Char).Value = args.Parameters.AccCr;
             }
             // This closes the inner query. The SumDiff expression in the outer select can only

@@ -44,12 +44,12 @@ namespace QuataVik.EVVOVEX.Wages.DS.HR
             Schema.AddColumn("RecruitDate", "fRECRUITDATE", "Ընդունման ամսաթիվ".ToArmenianANSI(), "Recruitment date", columnType: new DateFieldType());
             Schema.AddColumn("DismissDate", "fDISMISSDATE", "Ազատման ամսաթիվ".ToArmenianANSI(), "Dismissal date", columnType: new DateFieldType());
             Schema.AddColumn("ContrNum", "fCONTRNUM", "Պայմանագրի N".ToArmenianANSI(), "Contract N", columnType: new StringFieldType(12));
-            Schema.AddColumn("ContrDate", "fCONTRDATE", "Պայմանագրի ամսաթիվ".ToArmenianANSI(), "Agreement date", columnType: new DateFieldType());
+            Schema.AddColumn("ContrDate", "fCONTRDATE", "Պայմանագրի ամսաթիվ".ToArmenianANSI(), "Agreement date", columnType: new DateFieldType(), start: 1);
             Schema.AddColumn("ContrType", "fCONTRTYPE", "Պայմանագրի տեսակ".ToArmenianANSI(), "Contract type", columnType: new StringFieldType(2));
             Schema.AddColumn("NotAprInRegF", "fNOTAPRINREGF", "Չարտացոլել գրանցման հայտում".ToArmenianANSI(), "Don't appear in registration request", columnType: new BooleanFieldType());
             Schema.AddColumn("ContrGroup", "fCONTRGROUP", "Պայմանագրի խումբ".ToArmenianANSI(), "Contract's group", columnType: new StringFieldType(12));
-            Schema.AddColumn("ContrStart", "fCONTRSTART", "Պայմանագրի սկզբի ամսաթիվ".ToArmenianANSI(), "Start date of agreement", columnType: new DateFieldType());
-            Schema.AddColumn("ContrEnd", "fCONTREND", "Պայմանագրի վերջի ամսաթիվը".ToArmenianANSI(), "End date of agreement", columnType: new DateFieldType());
+            Schema.AddColumn("ContrStart", "fCONTRSTART", "Պայմանագրի սկզբի ամսաթիվ".ToArmenianANSI(), "Start date of agreement", columnType: new DateFieldType(), start: 1);
+            Schema.AddColumn("ContrEnd", "fCONTREND", "Պայմանագրի վերջի ամսաթիվը".ToArmenianANSI(), "End date of agreement", columnType: new DateFieldType(), start: 1);
             Schema.AddColumn("CivilCntrct", "fCIVILCNTRCT", "Քաղաքացիաիրավական պայմանագիր".ToArmenianANSI(), "Civil agreement", columnType: new BooleanFieldType());
             Schema.AddColumn("Department", "fDEPARTMENT", "Պայմանագրի ստորաբաժանում".ToArmenianANSI(), "Contract department", columnType: new StringFieldType(3));
             Schema.AddColumn("DepartmentNm", "fDEPARTMENTNM", "Ստորաբաժանման անվանում".ToArmenianANSI(), "Department name", columnType: new StringFieldType(50), showType: new StringFieldType(32));

@@ -249,7 +249,7 @@ namespace QuataVik.EVVOVEX.Wages.DS.HR {
 
             //-------------------
             if (args.IsUpdate) {
-                sb.AppendLine("where unaccepted.fISN = ?ISN");
+                sb.AppendLine("where unaccepted.fISN = @ISN");
                 // args.ISN must be a decimal integer string. int.Parse throws on null, empty or
                 // non-numeric input and on values outside the int range.
                 cmd.Parameters.AddWithValue("@ISN", int.Parse(args.ISN));

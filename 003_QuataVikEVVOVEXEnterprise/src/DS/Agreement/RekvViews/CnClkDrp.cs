@@ -247,8 +247,8 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.Agreement.RekvViews
                     // When no branch is given, only contracts in the branches allowed by the
                     // parameters service are returned. The allowed list is split on commas and
                     // passed as a dbo.splited_table table-valued parameter, and the SQL reads its
-                    // Value column.
-                    cmd.CommandText += " and c.fBRANCH in (select Value from @Filials)";
+                    // fCODE column.
+                    cmd.CommandText += " and c.fBRANCH in (select fCODE from @Filials)";
                     SqlParameter parameter = cmd.Parameters.AddWithValue("@Filials", (await ParametersService.AllowedFilialsAsync()).ToSplitedTable(','));
                     parameter.SqlDbType = SqlDbType.Structured;
                     parameter.TypeName = "dbo.splited_table";
@@ -265,7 +265,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.Agreement.RekvViews
                     // passed as a table-valued parameter of type dbo.splited_table. This branch
                     // uses the name @Division for the table, which is the same name the other
                     // branch uses for a plain string.
-                    cmd.CommandText += " and c.fDEPART in (select Value from @Division)";
+                    cmd.CommandText += " and c.fDEPART in (select fCODE from @Division)";
                     SqlParameter parameter = cmd.Parameters.AddWithValue("@Division", (await ParametersService.AllowedDivisionsAsync()).ToSplitedTable(','));
                     parameter.SqlDbType = SqlDbType.Structured;
                     parameter.TypeName = "dbo.splited_table";

@@ -114,7 +114,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.Agreement.Reports
             // into the text; no user input reaches these fragments.
             cmd.CommandText = "select CON.fCODE, CON.fALTCODE, CON.fPARTNER, CON.fCUR, CON.fGROUP, CON.fPROJECT, CON.fOTHERGROUP, CON.fCONTRTYPE, \r\n" +
                               "       CON.fBRANCH, CON.fDEPART, CON.fCLOSED, CON.fDATECLOSED as DateClosed,\r\n" +
-                              "       CHI.fDATE, CHI.fWORKNAME, CHI.fCOMMENT, F10.CHILDISN As fISN, CHI.fCONTRSUM, CHI.fINSERTDATE, \r\n" +
+                              "       CHI.fDATE, CHI.fWORKNAME, CHI.fCOMMENT, F10.CHILDISN As fISN, CHI.fCONTRSUM, convert(char(23), CHI.fINSERTDATE, 121) as fINSERTDATE, \r\n" +
                               "       p.fPARTTYPE as PARTNERTYPE, CHI.fDOCNUM, CON.fCURRENTSTATUS, CON.fCONTRSUM as AgreeSum,\r\n" +
                               "       Case          \r\n" +
                               "           When fDBCR = 'D' Or fOP = 'REM' Then 0 \r\n" +

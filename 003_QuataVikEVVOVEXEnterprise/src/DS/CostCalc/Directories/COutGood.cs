@@ -38,7 +38,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.CostCalc.Directories
             Schema.AddColumn("WorkShop", "fWORKSHOP", "Արտադրամաս".ToArmenianANSI(), "Workshop",
                 new StringFieldType(3), start: 1);
             Schema.AddColumn("SelPrAMD", "fSALEPRICEAMD", "Վաճառքի գին դրամով".ToArmenianANSI(), "Selling price in AMD",
-                new NumericPositiveFieldType(15, 2), start: 1);
+                new NumericPositiveFieldType(15, 2), start: 0);
             Schema.AddColumn("Descr", "fDESCR", "Բնութագիր".ToArmenianANSI(), "Description",
                 new StringFieldType(50), start: 1);
             Schema.AddColumn("fISN", "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN",

@@ -34,7 +34,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.CostCalc.Directories
 
             Schema.AddColumn("Product",       "Product",      "Արտադրատեսակի կոդ".ToArmenianANSI(),                   "Product code", new Core.FieldTypes.StringFieldType(12), true, 0, true);
             Schema.AddColumn("ProcessNum",    "ProcessNum",   "Արտադրատեսակի ստացման պրոցես".ToArmenianANSI(),        "Product making process", new Core.FieldTypes.StringFieldType(4), true, 0, true);
-            Schema.AddColumn("PrQuantity",    "PrQuantity",   "Արտադրատեսակի քանակ".ToArmenianANSI(),                 "Production quantity", new Core.FieldTypes.NumericPositiveFieldType(11, 0), true, 0, true);
+            Schema.AddColumn("PrQuantity",    "PrQuantity",   "Արտադրատեսակի քանակ".ToArmenianANSI(),                 "Production quantity", new Core.FieldTypes.NumericPositiveFieldType(11, 0), true, 1, true);
             Schema.AddColumn("DocNum",        "DocNum",       "Փաստաթղթի N".ToArmenianANSI(),                         "Document N", new Core.FieldTypes.StringFieldType(12), false, 0, true);  
             Schema.AddColumn("Comment",       "Comment",      "Մեկնաբանություն".ToArmenianANSI(),                      "Comment", new Core.FieldTypes.StringFieldType(50), false, 0, true, showType: new Core.FieldTypes.StringFieldType(32));
 

@@ -77,6 +77,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.GeneralLedger.Directories
                 armenianCaption: "Փակված".ToArmenianANSI(),
                 englishCaption: "Closed", 
                 columnType: new BooleanFieldType(),
+                start: 1,
                 width: 1);
 
             Schema.AddParam(

@@ -164,12 +164,12 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.Materials.Directories
             var commandText = string.Format(@"select m.fCODE as fMTCODE,u.fQNTUNITCODE,u.fCOEFFICIENT,u.fSALECURCODE,u.fSALEPRICE,u.fSALEPRICEAMD
                                        , u.fEXCISECODE,u.fISN,u.fCLOSED 
                                        , fISBASEUNIT = Case u.fQNTUNITCODE 
-                                                        when  m.fQNTUNITCODE Then 1 
-                                                        else  0 
+                                                        when  m.fQNTUNITCODE Then cast(1 as bit) 
+                                                        else  cast(0 as bit) 
                                                     end, 
                                     fISDEFAULTUNIT = Case u.fQNTUNITCODE 
-                                                        when  m.fDEFAULTQNTUNITCODE Then 1
-                                                        else  0 
+                                                        when  m.fDEFAULTQNTUNITCODE Then cast(1 as bit)
+                                                        else  cast(0 as bit) 
                                                     end,
                                    fMTNAME = {0}
                                     , fQNTUNITBRIEF = substring(f.fSPEC, {1} , {2})

@@ -128,7 +128,6 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.SCM.MinMax
                   , null
                   , new StringFieldType(32)
                   );
-            // The 1 following false is the extra argument passed for LeadTime.
             Schema.AddColumn(
                     "LeadTime"
                   , "LeadTime"
@@ -136,7 +135,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.SCM.MinMax
                   , "Lead time (in days)"
                   , new NumericPositiveFieldType(3, 0)
                   , false
-                  , 1
+                  , 0
                   );
             Schema.AddParam(
                     "Storage"

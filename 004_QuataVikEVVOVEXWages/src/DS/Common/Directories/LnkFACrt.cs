@@ -107,7 +107,7 @@ namespace QuataVik.EVVOVEX.Wages.DS.Common.Directories
 
             if (!string.IsNullOrWhiteSpace(args.Parameters.Code))
             {
-                commandText.AppendWhereOrAnd(@"fCODE = @Code", ref noWhere);
+                commandText.AppendWhereOrAnd(@"fCODE = @Code ", ref noWhere);
                 // Typed as varchar(8), matching the schema width of the Code column; longer input
                 // is sent cut to that size by SqlClient.
                 command.Parameters.Add(@"@Code", SqlDbType.VarChar, 8).Value = args.Parameters.Code;

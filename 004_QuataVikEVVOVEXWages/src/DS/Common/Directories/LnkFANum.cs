@@ -164,13 +164,13 @@ namespace QuataVik.EVVOVEX.Wages.DS.Common.Directories
 
             if (!string.IsNullOrWhiteSpace(args.Parameters.NumCode))
             {
-                commandText.AppendWhereOrAnd(@"fNUMCODE = @NumCode", ref noWhere);
+                commandText.AppendWhereOrAnd(@"fNUMCODE = @NumCode ", ref noWhere);
                 command.Parameters.Add(@"@NumCode", SqlDbType.NVarChar, 12).Value = args.Parameters.NumCode;
             }
 
             if (!string.IsNullOrWhiteSpace(args.Parameters.FAType))
             {
-                commandText.AppendWhereOrAnd(@"fFATYPE = @FAType", ref noWhere);
+                commandText.AppendWhereOrAnd(@"fFATYPE = @FAType ", ref noWhere);
                 command.Parameters.Add(@"@FAType", SqlDbType.NVarChar, 6).Value = args.Parameters.FAType;
             }
 

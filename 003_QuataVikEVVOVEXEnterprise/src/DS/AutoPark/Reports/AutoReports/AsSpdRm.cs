@@ -70,7 +70,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.AutoPark.Reports.AutoReports
 			StringBuilder sqlText = new StringBuilder($@"
 				select autos.fNUMBER as AutoNumber
                      , autos.{(LanguageService.IsArmenian ? "fNAME" : "fENAME")}  as AutoName
-                     , isnull(cast(ltrim(substring(DateSpeed, 9, 13)) as integer), 0) as SPEEDOMETERE
+                     , isnull(cast(cast(ltrim(substring(DateSpeed, 9, 13)) as money) as integer), 0) as SPEEDOMETERE
 				from AUTOS autos with (nolock) 
 					left join (select substring(fSPEC, {RequisiteMap.Automaker.StateNumber.Start}, {RequisiteMap.Automaker.StateNumber.Length}) as AutoNumber
 									, max(convert(char(8), fDATE, 112) + convert(char(16), fCURSUM)) as DateSpeed

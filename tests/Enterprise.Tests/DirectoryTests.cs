@@ -1,0 +1,114 @@
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Text;
+using System.Text.Json;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace QuataVik.EVVOVEX.Tests
+{
+    /// <summary>The Enterprise directories and lists (issue 7), each run through POST api/DS/{name} on the sample data.</summary>
+    public class DirectoryTests : IClassFixture<ServiceFixture>
+    {
+        private readonly ServiceFixture Service;
+
+        public DirectoryTests(ServiceFixture service) => Service = service;
+
+        /// <summary>Runs the data source with the parameters (and extender); the answer must carry no error.</summary>
+        private async Task<JsonElement[]> RowsAsync(string name, string parameters, string extender = null)
+        {
+            var request = parameters == "{}" ? "{}" : "{\"parameters\":" + parameters + (extender == null ? "" : ",\"extender\":" + extender) + "}";
+            var client = await Service.UserClientAsync();
+            var answer = await client.PostAsync("api/DS/" + name, new StringContent(request, Encoding.UTF8, "application/json"));
+            var text = await answer.Content.ReadAsStringAsync();
+            Assert.True(answer.StatusCode == HttpStatusCode.OK, name + ": " + text);
+            var result = JsonDocument.Parse(text).RootElement;
+            Assert.False(result.TryGetProperty("error", out var error), name + ": " + error);
+            return result.GetProperty("rows").EnumerateArray().ToArray();
+        }
+
+        /// <summary>Each directory answers, for the parameters given, a row whose column holds the expected value
+        /// (strings compared without their trailing blanks, other values as JSON text).</summary>
+        [Theory]
+        [InlineData("FAOper", "{}", "Name", "Commissioning")]
+        [InlineData("FAComClk", "{\"DocType\":\"FAComDoc\"}", "Chief", "Petrosyan A.")]
+        [InlineData("FACommis", "{}", "DocName", "FA commissioning")]
+        [InlineData("MTExNrms", "{\"AutoNumber\":\"35OS123\"}", "MTQntByNorm", "4.0000")]
+        [InlineData("Driver", "{\"Driver\":\"DRV000000002\"}", "LicenceNum", "DL654321")]
+        [InlineData("HourNrms", "{\"AutoNumber\":\"35OS123\"}", "MinutesByNrm", "60")]
+        [InlineData("AutDrvrs", "{\"AutoNumber\":\"35OS123\",\"ShowAlsoClosed\":true}", "DriverName", "Sargsyan Aram")]
+        [InlineData("FuelNrms", "{\"FuelCode\":\"FUEL00000002\"}", "AutoName", "Director car")]
+        [InlineData("AutoFuel", "{\"FuelCode\":\"FUEL00000001\"}", "MTName", "Petrol AI-95")]
+        [InlineData("Autos", "{\"AutoNumber\":\"01AA777\"}", "Mark", "Toyota")]
+        [InlineData("COutGood", "{}", "SelPrAMD", "24000.0000")]
+        [InlineData("CPrProc", "{\"Product\":\"000000000501\",\"ExceptProcess\":\"P001\"}", "PrQuantity", "40")]
+        [InlineData("CDisCoef", "{\"Date\":\"2025-01-01T00:00:00\",\"Code\":\"P002\"}", "Value", "0.75")]
+        [InlineData("CostItem", "{}", "Code", "11")]
+        [InlineData("Projects", "{}", "Name", "New warehouse")]
+        [InlineData("AccByFA", "{\"FACreate\":\"FC0000000002\"}", "FilialName", "Gyumri branch")]
+        [InlineData("FACreate", "{\"Code\":\"FC0000000002\"}", "Count", "2")]
+        [InlineData("AllowPrd", "{}", "fPAR", "OPE")]
+        [InlineData("IBCfClDr", "{}", "Code", "22000")]
+        [InlineData("IBClkDrp", "{}", "Cur", "001")]
+        [InlineData("RegCodes", "{\"ShowOnlyActives\":true}", "TypeName", "Tax authority")]
+        [InlineData("BanksBIC", "{}", "BIC", "DEMOAM22")]
+        [InlineData("SAcc", "{\"ShowOnlyActives\":true}", "Cur", "000")]
+        [InlineData("Partners", "{\"Partner\":\"00000052\"}", "LocName", "Gyumri")]
+        [InlineData("PrtStAcc", "{\"PartCode\":\"00000052\"}", "BankCode", "24800")]
+        [InlineData("AddrsOt", "{\"PartCode\":\"00000052\"}", "Address", "Gyumri, Rizhkov 2")]
+        [InlineData("SHCashRg", "{\"ShowAlsoClosed\":\"1\"}", "AccBal", "2512")]
+        [InlineData("MTRpData", "{\"Storage\":\"002\"}", "LeadTime", "10")]
+        [InlineData("RPersons", "{\"Code\":\"RP02\"}", "UserName", "disabled")]
+        [InlineData("Courses", "{\"Currency\":\"002\",\"StartDate\":\"2025-02-01T00:00:00\"}", "Value", "415.2500")]
+        [InlineData("Currency", "{}", "ISOCode", "AMD")]
+        [InlineData("BEClDr", "{}", "ExpSum", "50.00")]
+        [InlineData("BusTExp", "{}", "BusPlace", "Moscow")]
+        [InlineData("AStorage", "{\"InAccess\":\"0\",\"OutAccess\":\"0\",\"RemAccess\":\"0\",\"InMoveAccess\":\"1\"}", "RespPers", "Petrosyan Armen")]
+        [InlineData("Customs", "{}", "CustomsFee", "15000.00")]
+        [InlineData("QntUnit", "{}", "EBrief", "pcs")]
+        [InlineData("SLBook", "{}", "Address", "Yerevan, Abovyan 5")]
+        [InlineData("MTList", "{\"MTGroup\":\"02\",\"IsPack\":true}", "BarCode", "4850001000015")]
+        [InlineData("MTListSlow", "{\"MTCode\":\"000000000502\"}", "Name", "Office chair")]
+        [InlineData("MTDepLst", "{\"ShowOnlyActives\":\"1\"}", "StorageName", "Main storage")]
+        [InlineData("MaterGrp", "{}", "NAME", "Metals")]
+        [InlineData("MTMakers", "{}", "Name", "Local maker")]
+        [InlineData("MNormCst", "{\"MtCode\":\"000000000502\"}", "NormCost", "12000.00")]
+        [InlineData("MTDepart", "{\"MatResp\":\"000002\"}", "RespPers", "Hakobyan Anna")]
+        [InlineData("MTUnits", "{\"MtCode\":\"000000000601\",\"QntUnit\":\"002\"}", "Coefficient", "1.350")]
+        [InlineData("MTPack", "{\"MTCodes\":\"000000000502\",\"OnlyActives\":true}", "PackedQnt", "4.000")]
+        [InlineData("NSeries", "{\"Filial\":\"02\"}", "NSCode", "SO-BR")]
+        [InlineData("NSeriesL", "{\"NSCode\":\"SO-MAIN%\"}", "LastNmbUsed", "SO-0001")]
+        [InlineData("CnProjs", "{\"ShowClosed\":true}", "Name", "Warehouse project")]
+        [InlineData("CnCont", "{\"Partner\":\"00000051\"}", "CPlanedWork", "800000.0000")]
+        [InlineData("CnOthGrp", "{}", "Name", "Local")]
+        [InlineData("CnAgrGrp", "{}", "Name", "Supply contracts")]
+        [InlineData("CnClkDrp", "{\"StartDate\":\"2024-01-01T00:00:00\",\"EndDate\":\"2079-01-01T00:00:00\",\"ShowAlsoNotApproved\":true,\"Cur\":\"000,001\",\"Partner\":\"00000052\"}", "Code", "CN-S-0002")]
+        [InlineData("CnOldNew", "{\"CnType\":\"S\",\"Cur\":\"001\"}", "Code", "OLD-OUT-01")]
+        [InlineData("AccCur", "{\"Filial\":\"02\"}", "EAMDRemC", "3900.0000")]
+        [InlineData("AccessAn", "{\"Acc\":\"5211\"}", "isClosed", "true")]
+        [InlineData("Accs", "{\"ShowOnlyActives\":\"1\"}", "Name", "Receivables from buyers")]
+        [InlineData("OldPrice", "{\"Codes\":\"PL02\"}", "Name", "Wholesale 2024")]
+        [InlineData("DCourses", "{\"StartDate\":\"2025-01-01T00:00:00\",\"EndDate\":\"2025-12-31T00:00:00\"}", "Value2", "391.0000")]
+        [InlineData("SHPrLsTp", "{\"SaleAccess\":\"1\",\"DefineAccess\":\"0\",\"ViewAccess\":\"0\"}", "Name", "Retail prices")]
+        [InlineData("AccIdent", "{}", "HeadFldr", "ACCANALYTS1")]
+        [InlineData("Services", "{\"ShowOnlyActives\":true}", "CPATypeName", "Services")]
+        [InlineData("MTList", "{\"MTCode\":\"000000000501\"}", "Extend.SelPrAMD", "24100.0000", "{\"name\":\"Addition\",\"parameters\":{\"Addition\":100}}")]
+        public async Task DirectoryAnswersItsRows(string name, string parameters, string column, string expected, string extender = null)
+        {
+            var rows = await RowsAsync(name, parameters, extender);
+            Assert.Contains(expected, rows.Select(row => column.Split('.').Aggregate(row, (value, part) => value.GetProperty(part)))
+                .Select(value => value.ValueKind == JsonValueKind.String ? value.GetString().TrimEnd() : value.GetRawText()));
+        }
+
+        /// <summary>A date range given backwards, or a currency that does not exist, is answered with no rows.</summary>
+        [Theory]
+        [InlineData("CnClkDrp", "{\"StartDate\":\"2025-12-31T00:00:00\",\"EndDate\":\"2025-01-01T00:00:00\"}")]
+        [InlineData("DCourses", "{\"StartDate\":\"2025-12-31T00:00:00\",\"EndDate\":\"2025-01-01T00:00:00\"}")]
+        [InlineData("Courses", "{\"Currency\":\"999\"}")]
+        public async Task HarmlessMistakeAnswersNoRows(string name, string parameters)
+        {
+            Assert.Empty(await RowsAsync(name, parameters));
+        }
+    }
+}
