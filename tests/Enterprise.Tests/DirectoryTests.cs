@@ -1,7 +1,4 @@
 using System.Linq;
-using System.Net;
-using System.Net.Http;
-using System.Text;
 using System.Text.Json;
 using System.Threading.Tasks;
 using Xunit;
@@ -14,19 +11,6 @@ namespace QuataVik.EVVOVEX.Tests
         private readonly ServiceFixture Service;
 
         public DirectoryTests(ServiceFixture service) => Service = service;
-
-        /// <summary>Runs the data source with the parameters (and extender); the answer must carry no error.</summary>
-        private async Task<JsonElement[]> RowsAsync(string name, string parameters, string extender = null)
-        {
-            var request = parameters == "{}" ? "{}" : "{\"parameters\":" + parameters + (extender == null ? "" : ",\"extender\":" + extender) + "}";
-            var client = await Service.UserClientAsync();
-            var answer = await client.PostAsync("api/DS/" + name, new StringContent(request, Encoding.UTF8, "application/json"));
-            var text = await answer.Content.ReadAsStringAsync();
-            Assert.True(answer.StatusCode == HttpStatusCode.OK, name + ": " + text);
-            var result = JsonDocument.Parse(text).RootElement;
-            Assert.False(result.TryGetProperty("error", out var error), name + ": " + error);
-            return result.GetProperty("rows").EnumerateArray().ToArray();
-        }
 
         /// <summary>Each directory answers, for the parameters given, a row whose column holds the expected value
         /// (strings compared without their trailing blanks, other values as JSON text).</summary>
@@ -96,9 +80,9 @@ namespace QuataVik.EVVOVEX.Tests
         [InlineData("MTList", "{\"MTCode\":\"000000000501\"}", "Extend.SelPrAMD", "24100.0000", "{\"name\":\"Addition\",\"parameters\":{\"Addition\":100}}")]
         public async Task DirectoryAnswersItsRows(string name, string parameters, string column, string expected, string extender = null)
         {
-            var rows = await RowsAsync(name, parameters, extender);
+            var rows = await Service.RowsAsync(name, parameters, extender);
             Assert.Contains(expected, rows.Select(row => column.Split('.').Aggregate(row, (value, part) => value.GetProperty(part)))
-                .Select(value => value.ValueKind == JsonValueKind.String ? value.GetString().TrimEnd() : value.GetRawText()));
+                .Select(ServiceFixture.Text));
         }
 
         /// <summary>A date range given backwards, or a currency that does not exist, is answered with no rows.</summary>
@@ -108,7 +92,7 @@ namespace QuataVik.EVVOVEX.Tests
         [InlineData("Courses", "{\"Currency\":\"999\"}")]
         public async Task HarmlessMistakeAnswersNoRows(string name, string parameters)
         {
-            Assert.Empty(await RowsAsync(name, parameters));
+            Assert.Empty(await Service.RowsAsync(name, parameters));
         }
     }
 }

@@ -1,6 +1,4 @@
 using System.Globalization;
-using System.Net.Http;
-using System.Text;
 using System.Text.Json;
 using System.Threading.Tasks;
 using Xunit;
@@ -16,14 +14,9 @@ namespace QuataVik.EVVOVEX.Tests
 
         private async Task<JsonElement> FirstRowAsync(string name, string parameters)
         {
-            var client = await Service.UserClientAsync();
-            var body = parameters == null ? "{}" : "{\"parameters\":" + parameters + "}";
-            var answer = await client.PostAsync("api/DS/" + name, new StringContent(body, Encoding.UTF8, "application/json"));
-            var text = await answer.Content.ReadAsStringAsync();
-            var result = JsonDocument.Parse(text).RootElement;
-            Assert.True(answer.IsSuccessStatusCode && !result.TryGetProperty("error", out _), name + ": " + text);
-            Assert.True(result.GetProperty("rows").GetArrayLength() > 0, name + ": no rows");
-            return result.GetProperty("rows")[0];
+            var rows = await Service.RowsAsync(name, parameters);
+            Assert.True(rows.Length > 0, name + ": no rows");
+            return rows[0];
         }
 
         private static void AssertValue(string expected, JsonElement value)

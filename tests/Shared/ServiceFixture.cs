@@ -1,10 +1,14 @@
+using System.Linq;
+using System.Net;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Net.Http.Json;
+using System.Text;
 using System.Text.Json;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Mvc.Testing;
+using Xunit;
 
 namespace QuataVik.EVVOVEX.Tests
 {
@@ -31,5 +35,28 @@ namespace QuataVik.EVVOVEX.Tests
             client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
             return client;
         }
+
+        /// <summary>POST of a JSON body as the sample user; the answer's status and text.</summary>
+        public async Task<(HttpStatusCode Status, string Text)> PostAsync(string url, string body)
+        {
+            var answer = await (await UserClientAsync()).PostAsync(url, new StringContent(body, Encoding.UTF8, "application/json"));
+            return (answer.StatusCode, await answer.Content.ReadAsStringAsync());
+        }
+
+        /// <summary>POST api/DS/{name} with the parameters (none for null or "{}") and extender; the rows of an answer
+        /// that must carry no error.</summary>
+        public async Task<JsonElement[]> RowsAsync(string name, string parameters, string extender = null)
+        {
+            var body = parameters == null || parameters == "{}" ? "{}"
+                : "{\"parameters\":" + parameters + (extender == null ? "" : ",\"extender\":" + extender) + "}";
+            var (status, text) = await PostAsync("api/DS/" + name, body);
+            Assert.True(status == HttpStatusCode.OK, name + ": " + text);
+            var result = JsonDocument.Parse(text).RootElement;
+            Assert.False(result.TryGetProperty("error", out var error) && error.ValueKind == JsonValueKind.String, name + ": " + text);
+            return result.GetProperty("rows").EnumerateArray().ToArray();
+        }
+
+        /// <summary>A value as the tests compare it: strings without their trailing blanks, others as JSON text.</summary>
+        public static string Text(JsonElement value) => value.ValueKind == JsonValueKind.String ? value.GetString().TrimEnd() : value.GetRawText();
     }
 }

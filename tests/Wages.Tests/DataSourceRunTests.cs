@@ -1,7 +1,4 @@
 using System.Linq;
-using System.Net.Http;
-using System.Text;
-using System.Text.Json;
 using System.Threading.Tasks;
 using Xunit;
 
@@ -16,14 +13,6 @@ namespace QuataVik.EVVOVEX.Tests
         private readonly ServiceFixture Service;
 
         public DataSourceRunTests(ServiceFixture service) => Service = service;
-
-        private async Task<(System.Net.HttpStatusCode Status, string Text)> RunAsync(string name, string parameters)
-        {
-            var client = await Service.UserClientAsync();
-            var body = parameters == null ? "{}" : "{\"parameters\":" + parameters + "}";
-            var answer = await client.PostAsync("api/DS/" + name, new StringContent(body, Encoding.UTF8, "application/json"));
-            return (answer.StatusCode, await answer.Content.ReadAsStringAsync());
-        }
 
         /// <summary>The source answers without error, and one of its rows holds the expected value in the column.</summary>
         [Theory]
@@ -82,12 +71,7 @@ namespace QuataVik.EVVOVEX.Tests
         [InlineData("CfDismis", "{\"Filial\":\"\",\"StructSec\":\"\",\"DprtmT\":\"\",\"DprtmF\":\"\",\"DisStDate\":\"\",\"DisEdDate\":\"\",\"OrdStDate\":\"20260101\",\"OrdEdDate\":\"\"}", "OrdNumber", "D-002")]
         public async Task DataSourceAnswersSampleRows(string name, string parameters, string column, string expected)
         {
-            var (status, text) = await RunAsync(name, parameters);
-            Assert.True(status == System.Net.HttpStatusCode.OK, text);
-            var result = JsonDocument.Parse(text).RootElement;
-            Assert.False(result.TryGetProperty("error", out var error) && error.ValueKind == JsonValueKind.String, text);
-            var values = result.GetProperty("rows").EnumerateArray().Select(row => row.GetProperty(column))
-                .Select(value => value.ValueKind == JsonValueKind.String ? value.GetString().TrimEnd() : value.GetRawText());
+            var values = (await Service.RowsAsync(name, parameters)).Select(row => ServiceFixture.Text(row.GetProperty(column)));
             Assert.Contains(expected, values);
         }
 
@@ -100,7 +84,7 @@ namespace QuataVik.EVVOVEX.Tests
         [InlineData("TempData", "{\"Area\":\"Unknown\"}", "WG_CS_Main/2")]
         public async Task DataSourceAnswersAMistake(string name, string parameters, string expected)
         {
-            var (_, text) = await RunAsync(name, parameters);
+            var (_, text) = await Service.PostAsync("api/DS/" + name, "{\"parameters\":" + parameters + "}");
             Assert.Contains(expected, text);
         }
     }
