@@ -123,7 +123,7 @@ namespace QuataVik.EVVOVEX.Enterprise
                      , dbo.asf_RekvValue(d.fBODY, 'CUR') as CUR, substring(f.fSPEC, 38, 16) as SUMCUR
                      , dbo.asf_RekvValue(d.fBODY, 'BANKRECEIVER') as BANKRECEIVER, dbo.asf_RekvValue(d.fBODY, 'BANKNMRCVR') as BANKNMRCVR
                      , dbo.asf_RekvValue(d.fBODY, 'ACCRECEIVER') as ACCRECEIVER
-                     , case when dbo.asf_RekvValue(d.fBODY, 'CDATE') = '' then '00000000' else dbo.asf_RekvValue(d.fBODY, 'CDATE') end as CDATE
+                     , dbo.asf_RekvValue(d.fBODY, 'CDATE') as CDATE
                      , dbo.asf_RekvValue(d.fBODY, 'ACCCR') as ACCCR, dbo.asf_RekvValue(d.fBODY, 'COLOR') as COLOR
                      , cast(d.fCREATORSUID as char(4)) as fUSER, u.fFULLNAME as fUSERNAME
                      , convert(char(23), d.fCREATIONDATE, 121) as CreateDate, f.fDCBRANCH, f.fDCDEPART
@@ -138,12 +138,8 @@ namespace QuataVik.EVVOVEX.Enterprise
             cmd.Parameters.Add("@StartDate", SqlDbType.Char, 8).Value = args.Parameters.StartDate.FormatYYYYMMDD();
             cmd.Parameters.Add("@EndDate", SqlDbType.Char, 8).Value = args.Parameters.EndDate.FormatYYYYMMDD();
 
-            // OperInGL '1' keeps the orders recorded in the ledger (with a recording date), '0' the others.
-            if (args.Parameters.OperInGL?.Trim() == "1")
-                sb.AppendLine(" and dbo.asf_RekvValue(d.fBODY, 'CDATE') <> ''");
-            else if (args.Parameters.OperInGL?.Trim() == "0")
-                sb.AppendLine(" and dbo.asf_RekvValue(d.fBODY, 'CDATE') = ''");
-            foreach (var (value, filter) in new[] {
+            // OperInGL is compared with the state at fSPEC position 1 (shown as STATE), as in SHCashIn and AllDocs.
+            foreach (var (value, filter) in new[] { (args.Parameters.OperInGL, "substring(f.fSPEC, 1, 1) = @OperInGL"),
                 (args.Parameters.Currency, "dbo.asf_RekvValue(d.fBODY, 'CUR') = @Currency"), (args.Parameters.Receiver, "substring(f.fSPEC, 54, 8) = @Receiver"),
                 (args.Parameters.SettlAcc, "dbo.asf_RekvValue(d.fBODY, 'ACCSENDER') = @SettlAcc"), (args.Parameters.Filial, "f.fDCBRANCH = @Filial"),
                 (args.Parameters.Division, "f.fDCDEPART = @Division"), (args.Parameters.User, "cast(d.fCREATORSUID as char(4)) = @User"),

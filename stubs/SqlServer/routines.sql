@@ -272,7 +272,7 @@ $$;
 
 -- ==== Enterprise reports and document lists ====
 -- dbo.asfe_CurValue(cur, date): the exchange rate of a currency in force on the date, as HIPAR keeps it
--- ('.cur.<code>': rate in 1-11, unit count in 12-22), the count written from position 12 on as CurOpAud reads it;
+-- ('.cur.<code>': rate in 1-11, unit count right-aligned in 12-16), the count written from position 12 on (11 wide) as CurOpAud reads it;
 -- the dram ('000') is '1' per '1'; NULL when no rate is known.
 CREATE OR REPLACE FUNCTION asfe_curvalue(cur text, date timestamp) RETURNS varchar LANGUAGE sql STABLE AS $$
     SELECT CASE WHEN rtrim(cur) = '000' THEN lpad('1.0000', 11) || rpad('1', 11)

@@ -435,11 +435,11 @@ INSERT INTO access (fisn, faccessid, fvalue) VALUES
     (100005, 1, '\xff'), (100005, 2, '\xff'),
     (100006, 1, '\xff'), (100006, 2, '\xff');
 
--- Exchange rates (.cur.<code>: rate in positions 1-11, unit count in 12-22)
+-- Exchange rates (.cur.<code>: rate in positions 1-11, unit count right-aligned in 12-16; Courses cuts 5 characters at 12)
 INSERT INTO hipar (fisn, fparid, fdate, fvalue, fcreationdate) VALUES
-    (300001, '.cur.001', '2025-01-01', '   390.0000          1', '2025-01-01 09:00:00'),
-    (300002, '.cur.001', '2025-03-01', '   386.5000          1', '2025-03-01 09:00:00'),
-    (300003, '.cur.003', '2025-03-01', '     4.0200          1', '2025-03-01 09:00:00');
+    (300001, '.cur.001', '2025-01-01', '   390.0000    1', '2025-01-01 09:00:00'),
+    (300002, '.cur.001', '2025-03-01', '   386.5000    1', '2025-03-01 09:00:00'),
+    (300003, '.cur.003', '2025-03-01', '     4.0200    1', '2025-03-01 09:00:00');
 
 -- ==== Wages ====
 -- Wages/HR sample: directories (trees and folders), two employees (000001 Petrosyan, in HR and payroll; 000002 Hakobyan,
@@ -569,9 +569,9 @@ INSERT INTO folders (ffolderid, fkey, fisn, fname, fcom, fecom, fspec, fdcbranch
     -- Enterprise settlement accounts (V_SACCS, VSETTLACC): closed 1, bank 2-6, currency 7-9, synthetic account 11-22
     ('SA.', '1150000000400136', 400136, 'SA', 'Main settlement account', 'Main settlement account', pg_temp.spec('1:0', '2:11500', '7:000', '11:5271'), '01'),
     ('SA.', '2480000000400137', 400137, 'SA', 'Closed settlement account', 'Closed settlement account', pg_temp.spec('1:1', '2:24800', '7:000', '11:5272'), '01'),
-    -- Enterprise fixed assets under construction (V_FACREATE)
-    ('FACreate', 'W4000138', 400138, 'FACreate', 'New workshop building', 'New workshop building', '', ''),
-    ('FACreate', 'W4000139', 400139, 'FACreate', 'Office renovation', 'Office renovation', '', '')
+    -- Enterprise fixed assets under construction (V_FACREATE; data source FACreate: unit 1-6, count 7-9, FA type 10-15, closed 16)
+    ('FACreate', 'W4000138', 400138, 'FACreate', 'New workshop building', 'New workshop building', pg_temp.spec('1:pcs', '7:  1', '10:BLD001', '16:0'), ''),
+    ('FACreate', 'W4000139', 400139, 'FACreate', 'Office renovation', 'Office renovation', pg_temp.spec('1:pcs', '7:  1', '10:BLD001', '16:0'), '')
 ON CONFLICT DO NOTHING;
 
 -- The position documents (WgPosit) whose bodies WgPosit reads
@@ -949,8 +949,9 @@ INSERT INTO folders (ffolderid, fkey, fisn, fname, fcom, fecom, fspec, fstatus, 
     ('FACreate', 'FC0000000001', 220018, 'FACreate', 'Warehouse building', 'Warehouse building', 'pcs     1BLD0010PR0001UG01        ', 0, '', '', NULL),
     ('FACreate', 'FC0000000002', 220019, 'FACreate', 'Delivery van', 'Delivery van', 'pcs     2VEH0010PR0002UG02        ', 0, '', '', NULL),
     ('FACreate', 'FC0000000003', 220020, 'FACreate', 'Old shed', 'Old shed', 'pcs     1BLD0011      UG01        ', 0, '', '', NULL),
-    ('FASetRem', 'FC0000000001    240001', 220021, 'FASetRem', 'Warehouse account', 'Warehouse account', '                                                                                0', 0, '01', '', NULL),
-    ('FASetRem', 'FC0000000002    240002', 220022, 'FASetRem', 'Van account', 'Van account', '                                                                                0', 0, '02', '', NULL),
+    -- FASetRem: fKEY asset 1-12 + account object 13-22; fSPEC account object 28-37, asset ISN 38-47, closed 80, sent 81
+    ('FASetRem', 'FC0000000001    240001', 220021, 'FASetRem', 'Warehouse account', 'Warehouse account', '                           240001    220018                                     0', 0, '01', '', NULL),
+    ('FASetRem', 'FC0000000002    240002', 220022, 'FASetRem', 'Van account', 'Van account', '                           240002    220019                                     0', 0, '02', '', NULL),
     ('SA.', '2200012345678901', 220023, 'SA', 'Main AMD account', 'Main AMD account', '0220000001', 0, '', '', NULL),
     ('SA.', '2200012345678902', 220024, 'SA', 'USD account', 'USD account', '0220000010', 0, '', '', NULL),
     ('Banks', '22000', 220025, 'Banks', 'Demo bank', 'Demo bank', '10300220000      DEMOAM22   ', 0, '', '', NULL),
@@ -1331,12 +1332,12 @@ INSERT INTO folders (ffolderid, fkey, fisn, fname, fcom, fecom, fspec) VALUES
     ('AutoFuel', 'RDIESEL', 300156, 'AutoFuel', 'Diesel', 'Diesel', ''),
     ('AutoDrive', '35-OS-0001R00000000021', 300157, 'AutoDrv', '', '', ''),
     ('AutoDrive', '36-AB-0002R00000000022', 300158, 'AutoDrv', '', '', ''),
-    ('Services', 'RSRV01', 300159, 'Services', 'Engine repair', 'Engine repair', pg_temp.rspec('1:hour')),
+    ('Services', 'RSRV01', 300159, 'Services', 'Engine repair', 'Engine repair', pg_temp.rspec('1:hour', '7:3000.00', '46:000', '49:3000.00', '64:0')),
     ('Currency', '000', 300160, 'Currency', 'Armenian dram', 'Armenian dram', ''),
     ('Currency', '001', 300161, 'Currency', 'US dollar', 'US dollar', ''),
     ('Filial', '01', 300162, 'Filial', 'Head office', 'Head office', ''),
     ('Filial', '02', 300163, 'Filial', 'Gyumri branch', 'Gyumri branch', ''),
-    ('FACreate', 'RFC000000001', 300164, 'FACreate', 'New warehouse', 'New warehouse', ''),
+    ('FACreate', 'RFC000000001', 300164, 'FACreate', 'New warehouse', 'New warehouse', pg_temp.rspec('1:pcs', '7:  1', '10:BLD001', '16:0')),
     ('MTDepart', 'RDEP0001', 300165, 'MTDepart', 'Repair shop', 'Repair shop', ''),
     ('ResponsiblePerson', 'R0000000000000000031', 300166, 'RPerson', 'Ani Grigoryan', 'Ani Grigoryan', ''),
     ('PurchReq', 'PR-0001', 300167, 'PurchReq', 'Request for chairs', 'Request for chairs', '')

@@ -43,6 +43,7 @@ namespace QuataVik.EVVOVEX.Tests
         [InlineData("SOWorkS", "{\"Supplier\":\"R0000001\",\"Filial\":\"01\"}", "NotSupQty", "6")]
         [InlineData("CnOper", "{\"StartDate\":\"2025-01-01\",\"EndDate\":\"2025-12-31\",\"Partner\":\"R0000001\",\"PlanActual\":\"F\"}", "CreationDate", "2025-03-06 11:00:00.000")]
         [InlineData("POrdCG", "{\"StartDate\":\"2025-04-01\",\"EndDate\":\"2025-04-30\",\"Currency\":\"001\"}", "SUMCUR", "100")]
+        [InlineData("POrdCG", "{\"StartDate\":\"2025-01-01\",\"EndDate\":\"2025-12-31\",\"OperInGL\":\"0\"}", "DOCNUM", "BO-0001")]
         [InlineData("FAGrAmt", "{\"StartDate\":\"2025-06-01\",\"EndDate\":\"2025-06-30\",\"Filial\":\"02\"}", "DocNum", "GA-0002")]
         [InlineData("FAAbsorp", "{\"StartDate\":\"2025-01-01\",\"EndDate\":\"2025-12-31\",\"FANum\":\"RFA000000002\"}", "DocNum", "FB-0002")]
         [InlineData("AutRecs", "{\"StartDate\":\"2025-01-01\",\"EndDate\":\"2025-12-31\",\"ExpType\":\"2\",\"ExpCode\":\"RSRV01\"}", "ExpName", "Engine repair")]

@@ -72,7 +72,7 @@ namespace QuataVik.EVVOVEX.Core.Document
                 }
                 else
                     sql += "DOCSG";
-                sql += " where fISN=@ISN and fGRID=@GRID ORDER BY fROW, fCOL";
+                sql += " where fISN=@ISN and fGRID=@GRID ORDER BY fCOL";
                 using (var cmd = connection.CreateCommand())
                 {
                     cmd.CommandText = sql;
@@ -84,16 +84,11 @@ namespace QuataVik.EVVOVEX.Core.Document
                         {
                             T row;
                             short r = reader.GetInt16(0);
-                            // Rows are created as row numbers appear (ordered by fROW), so this
-                            // expects numbers counting up from 0; a number past the end adds only
-                            // one new row, not the gap.
-                            if (r >= result.Count)
-                            {
-                                row = CreateRow();
-                                result.Add(row);
-                            }
-                            else
-                                row = result[r];
+                            // Rows are created up to each row number as it appears, so every cell
+                            // lands in its own row whatever order the rows come in.
+                            while (r >= result.Count)
+                                result.Add(CreateRow());
+                            row = result[r];
                             string key = reader.GetString(1);
                             string value = reader.GetString(2);
                             // Stored column names are matched case-sensitively against the
