@@ -1248,8 +1248,6 @@ BEGIN
 END $$;
 
 INSERT INTO trees (ftreeid, fcode, fname, fename, fcodx, fleaf, fparent, fdoctype, fisn, ftrbranch, ftrdepart) VALUES
-    ('Filial', '01', '¶ÉË³Ù³ë³ÛÇÝ ·ñ³ë»ÝÛ³Ï', 'Head office', '01', '1', '', '', 300101, '01', ''),
-    ('Filial', '02', '¶ÛáõÙñáõ Ù³ëÝ³×ÛáõÕ', 'Gyumri branch', '02', '1', '', '', 300102, '02', ''),
     ('Division', '01', 'ì³ñã³Ï³½Ù', 'Administration', '01', '1', '', '', 300103, '01', '01'),
     ('Division', '02', '²ñï³¹ñáõÃÛáõÝ', 'Production', '02', '0', '', '', 300104, '01', '02'),
     ('Division', '021', '²ñï³¹ñ³Ù³ë', 'Workshop', '02\021', '1', '02', '', 300105, '02', '021'),
@@ -1259,8 +1257,6 @@ INSERT INTO trees (ftreeid, fcode, fname, fename, fcodx, fleaf, fparent, fdoctyp
     ('QntUnit', '002', 'hour', 'hour', '002', '1', '', '', 300109, '', ''),
     ('SHServMt', '1', 'Materials', 'Materials', '1', '1', '', '', 300110, '', ''),
     ('SHServMt', '2', 'Services', 'Services', '2', '1', '', '', 300111, '', ''),
-    ('NormType', '001', 'Summer norm', 'Summer norm', '001', '1', '', '', 300112, '', ''),
-    ('NormType', '002', 'Winter norm', 'Winter norm', '002', '1', '', '', 300113, '', ''),
     ('CnType', '1', 'Sale contracts', 'Sale contracts', '1', '1', '', '', 300114, '', ''),
     ('CnType', '2', 'Purchase contracts', 'Purchase contracts', '2', '1', '', '', 300115, '', ''),
     ('CnOpType', 'W', 'Works', 'Works', 'W', '1', '', '', 300116, '', ''),
@@ -1333,10 +1329,6 @@ INSERT INTO folders (ffolderid, fkey, fisn, fname, fcom, fecom, fspec) VALUES
     ('AutoDrive', '35-OS-0001R00000000021', 300157, 'AutoDrv', '', '', ''),
     ('AutoDrive', '36-AB-0002R00000000022', 300158, 'AutoDrv', '', '', ''),
     ('Services', 'RSRV01', 300159, 'Services', 'Engine repair', 'Engine repair', pg_temp.rspec('1:hour', '7:3000.00', '46:000', '49:3000.00', '64:0')),
-    ('Currency', '000', 300160, 'Currency', 'Armenian dram', 'Armenian dram', ''),
-    ('Currency', '001', 300161, 'Currency', 'US dollar', 'US dollar', ''),
-    ('Filial', '01', 300162, 'Filial', 'Head office', 'Head office', ''),
-    ('Filial', '02', 300163, 'Filial', 'Gyumri branch', 'Gyumri branch', ''),
     ('FACreate', 'RFC000000001', 300164, 'FACreate', 'New warehouse', 'New warehouse', pg_temp.rspec('1:pcs', '7:  1', '10:BLD001', '16:0')),
     ('MTDepart', 'RDEP0001', 300165, 'MTDepart', 'Repair shop', 'Repair shop', ''),
     ('ResponsiblePerson', 'R0000000000000000031', 300166, 'RPerson', 'Ani Grigoryan', 'Ani Grigoryan', ''),
