@@ -154,7 +154,7 @@ namespace QuataVik.EVVOVEX.Core.DS
                 // still gets full post-processing. Only a cancellation that arrives during
                 // post-processing stops the loop.
                 var isCancellationRequestedBeforePostProcessing = stoppingToken.IsCancellationRequested;
-                if (!args.SuppressPostProcessing && AfterDataReaderCloseMode != CallMode.None)
+                if (!args.SuppressPostProcessing && (AfterDataReaderCloseMode == CallMode.EachRowCall || AfterDataReaderCloseMode == CallMode.SingleCall))
                 {
                     row = null;
                     Progress.Add(300, resources.RowsProcessed.ToArmenianANSI());

@@ -17,10 +17,10 @@ namespace QuataVik.EVVOVEX.Core.DS
         None,
         SingleCall,
         EachRowCall,
-        OnlyOnceWhenDataReaderClose,
-        AsynсParallel,
-        NoThread,
-        AfterDataReaderClose
+        OnlyOnceWhenDataReaderClose = EachRowCall,
+        AsynсParallel = EachRowCall,
+        NoThread = EachRowCall,
+        AfterDataReaderClose = EachRowCall
     }
 
     /// <summary>

@@ -68,7 +68,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.AutoPark.Directories
             Schema.AddColumn("Speedometer", "SpeedometerByNorm", "Վազքաչափ (կմ) ըստ նորմայի".ToArmenianANSI(), "Speedometer (km) by norm", new NumericPositiveFieldType(13, 0, true), start: 1, IsPermanent: true);
             // Width 3 fits the slice at 14 to 16 and the short property.
             Schema.AddColumn("MonthPeriod", "MonthPeriod", "Ծառայության ժամկետ (ամիս)".ToArmenianANSI(), "Periods of service(month)", new NumericPositiveFieldType(3, 0), start: 1, IsPermanent: true);
-            // This is the only value column in group 0. The others are in group 1.
+            // This is the only value column with start 0. The others have start 1.
             Schema.AddColumn("MTQntByNorm", "MTQntByNorm", "Նյութածախսի քանակ ըստ նորմայի".ToArmenianANSI(), "Material expence quantity by norm", new NumericPositiveFieldType(11, 3, true), start: 0, IsPermanent: true);
             // The date is kept as 8 characters at positions 28 to 35.
             Schema.AddColumn("LastRecDate", "LastRecDate", "Վերջին նորոգման ամսաթիվ".ToArmenianANSI(), "Last repair date", new DateFieldType(), start: 1, IsPermanent: true);

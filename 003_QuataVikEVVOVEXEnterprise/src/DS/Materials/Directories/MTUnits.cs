@@ -112,8 +112,8 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.Materials.Directories
                              , new BooleanFieldType()
                              , armenianDescription : "Աշխատանքային չափման միավոր".ToArmenianANSI()
                              );
-            // forSQLUpdateIndex 1 is passed only for this column; its meaning lies in the
-            // framework's schema handling.
+            // Start 1 is passed only for this column; the query cuts it from the fSPEC text
+            // (Left(f.fSPEC,1)).
             Schema.AddColumn(nameof(DataRow.HasFraction)
                              , "fHASFRACTION"
                              , "Կոտորակային մաս".ToArmenianANSI()
