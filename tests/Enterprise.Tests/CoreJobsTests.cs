@@ -45,6 +45,14 @@ namespace QuataVik.EVVOVEX.Tests
         }
 
         [Fact]
+        public async Task IsnOnAnUpdatableSourceAnswersThatRowAgain()
+        {
+            var (status, json) = await PostAsync("api/DS/FACommis", @"{""isn"":""220008""}");
+            Assert.Equal(HttpStatusCode.OK, status);
+            Assert.Equal(220008, Assert.Single(json.GetProperty("rows").EnumerateArray()).GetProperty("fISN").GetInt32());
+        }
+
+        [Fact]
         public async Task DocCapAtListsTheDocumentTypesWithAttachments()
         {
             var (_, json) = await PostAsync("api/DS/DocCapAt", "{}");
