@@ -116,14 +116,11 @@ CREATE OR REPLACE FUNCTION asp_getdoc(isn integer, lock integer DEFAULT 0,
 LANGUAGE plpgsql AS $$
 BEGIN
     IF asp_getdoc.lock = 1 THEN
-        SELECT d.fname, d.fstate, d.fnexttrans, d.fts, d.fcreationdate, d.fcreatorsuid, d.fbody
-          INTO name, state, nexttrans, ts, creationdate, creatorsuid, body
-          FROM docs d WHERE d.fisn = asp_getdoc.isn FOR UPDATE;
-    ELSE
-        SELECT d.fname, d.fstate, d.fnexttrans, d.fts, d.fcreationdate, d.fcreatorsuid, d.fbody
-          INTO name, state, nexttrans, ts, creationdate, creatorsuid, body
-          FROM docs d WHERE d.fisn = asp_getdoc.isn;
+        PERFORM 1 FROM docs d WHERE d.fisn = asp_getdoc.isn FOR UPDATE;
     END IF;
+    SELECT d.fname, d.fstate, d.fnexttrans, d.fts, d.fcreationdate, d.fcreatorsuid, d.fbody
+      INTO name, state, nexttrans, ts, creationdate, creatorsuid, body
+      FROM docs d WHERE d.fisn = asp_getdoc.isn;
     fromarc := CASE WHEN FOUND THEN 0 END;
 END $$;
 
@@ -135,14 +132,11 @@ CREATE OR REPLACE FUNCTION asp_getdocarc(isn integer, lock integer DEFAULT 0,
 LANGUAGE plpgsql AS $$
 BEGIN
     IF asp_getdocarc.lock = 1 THEN
-        SELECT d.fname, d.fstate, d.fnexttrans, d.fts, d.fcreationdate, d.fcreatorsuid, d.fbody
-          INTO name, state, nexttrans, ts, creationdate, creatorsuid, body
-          FROM docsarc d WHERE d.fisn = asp_getdocarc.isn FOR UPDATE;
-    ELSE
-        SELECT d.fname, d.fstate, d.fnexttrans, d.fts, d.fcreationdate, d.fcreatorsuid, d.fbody
-          INTO name, state, nexttrans, ts, creationdate, creatorsuid, body
-          FROM docsarc d WHERE d.fisn = asp_getdocarc.isn;
+        PERFORM 1 FROM docsarc d WHERE d.fisn = asp_getdocarc.isn FOR UPDATE;
     END IF;
+    SELECT d.fname, d.fstate, d.fnexttrans, d.fts, d.fcreationdate, d.fcreatorsuid, d.fbody
+      INTO name, state, nexttrans, ts, creationdate, creatorsuid, body
+      FROM docsarc d WHERE d.fisn = asp_getdocarc.isn;
     fromarc := CASE WHEN FOUND THEN 2 END;
 END $$;
 
