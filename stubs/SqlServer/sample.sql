@@ -9,6 +9,18 @@ CREATE FUNCTION pg_temp.crlf(s text) RETURNS text LANGUAGE sql AS $$ SELECT repl
 -- Memo values are stored as UTF-16LE bytes (the code keeps the low byte of each pair).
 CREATE FUNCTION pg_temp.memo(s text) RETURNS bytea LANGUAGE sql AS
     $$ SELECT decode(regexp_replace(encode(convert_to(s, 'LATIN1'), 'hex'), '(..)', '\100', 'g'), 'hex') $$;
+-- Packed fKEY/fSPEC values: pg_temp.spec('pos:value', ...) writes each value at its 1-based position.
+CREATE FUNCTION pg_temp.spec(VARIADIC parts text[]) RETURNS text LANGUAGE plpgsql AS $$
+DECLARE s text := ''; p text; pos int; v text;
+BEGIN
+    FOREACH p IN ARRAY parts LOOP
+        pos := split_part(p, ':', 1)::int;
+        v := substr(p, strpos(p, ':') + 1);
+        IF length(s) < pos - 1 + length(v) THEN s := rpad(s, pos - 1 + length(v)); END IF;
+        s := overlay(s PLACING v FROM pos FOR length(v));
+    END LOOP;
+    RETURN s;
+END $$;
 
 INSERT INTO standin_logins (name, password) VALUES
     ('evvovex', 'Evvovex#2026'),
@@ -445,18 +457,6 @@ INSERT INTO hipar (fisn, fparid, fdate, fvalue, fcreationdate) VALUES
 -- Wages/HR sample: directories (trees and folders), two employees (000001 Petrosyan, in HR and payroll; 000002 Hakobyan,
 -- dismissed), their payroll cards' grids, HR documents (orders, contracts, applications...), payroll transactions and
 -- the Enterprise objects the Wages module reads through its V_* views. ISNs 400000-499999.
--- Packed fSPEC values are built with pg_temp.spec('pos:value', ...): each value is written at its 1-based position.
-CREATE FUNCTION pg_temp.spec(VARIADIC parts text[]) RETURNS text LANGUAGE plpgsql AS $$
-DECLARE s text := ''; p text; pos int; v text;
-BEGIN
-    FOREACH p IN ARRAY parts LOOP
-        pos := split_part(p, ':', 1)::int;
-        v := substr(p, strpos(p, ':') + 1);
-        IF length(s) < pos - 1 + length(v) THEN s := rpad(s, pos - 1 + length(v)); END IF;
-        s := overlay(s PLACING v FROM pos FOR length(v));
-    END LOOP;
-    RETURN s;
-END $$;
 
 -- Trees of the Wages directories (fCODX: path of codes from the root)
 INSERT INTO trees (ftreeid, fcode, fname, fename, fcodx, fleaf, fparent, fdoctype, fisn, ftrbranch, ftrdepart) VALUES
@@ -1234,18 +1234,6 @@ ON CONFLICT DO NOTHING;
 -- Enterprise reports, journals and document lists: reference entries (trees, folders, partners, materials, accounts,
 -- cars), two documents of each listed kind (folder entries with their packed fKEY/fSPEC, DOCS rows, history rows) and
 -- the order, contract, auto park and accounting history the reports read. ISNs 300100-399999.
--- Packed values are built with pg_temp.rspec('pos:value', ...): each value is written at its 1-based position.
-CREATE FUNCTION pg_temp.rspec(VARIADIC parts text[]) RETURNS text LANGUAGE plpgsql AS $$
-DECLARE s text := ''; p text; pos int; v text;
-BEGIN
-    FOREACH p IN ARRAY parts LOOP
-        pos := split_part(p, ':', 1)::int;
-        v := substr(p, strpos(p, ':') + 1);
-        IF length(s) < pos - 1 + length(v) THEN s := rpad(s, pos - 1 + length(v)); END IF;
-        s := overlay(s PLACING v FROM pos FOR length(v));
-    END LOOP;
-    RETURN s;
-END $$;
 
 INSERT INTO trees (ftreeid, fcode, fname, fename, fcodx, fleaf, fparent, fdoctype, fisn, ftrbranch, ftrdepart) VALUES
     ('Division', '01', 'ì³ñã³Ï³½Ù', 'Administration', '01', '1', '', '', 300103, '01', '01'),
@@ -1328,8 +1316,8 @@ INSERT INTO folders (ffolderid, fkey, fisn, fname, fcom, fecom, fspec) VALUES
     ('AutoFuel', 'RDIESEL', 300156, 'AutoFuel', 'Diesel', 'Diesel', ''),
     ('AutoDrive', '35-OS-0001R00000000021', 300157, 'AutoDrv', '', '', ''),
     ('AutoDrive', '36-AB-0002R00000000022', 300158, 'AutoDrv', '', '', ''),
-    ('Services', 'RSRV01', 300159, 'Services', 'Engine repair', 'Engine repair', pg_temp.rspec('1:hour', '7:3000.00', '46:000', '49:3000.00', '64:0')),
-    ('FACreate', 'RFC000000001', 300164, 'FACreate', 'New warehouse', 'New warehouse', pg_temp.rspec('1:pcs', '7:  1', '10:BLD001', '16:0')),
+    ('Services', 'RSRV01', 300159, 'Services', 'Engine repair', 'Engine repair', pg_temp.spec('1:hour', '7:3000.00', '46:000', '49:3000.00', '64:0')),
+    ('FACreate', 'RFC000000001', 300164, 'FACreate', 'New warehouse', 'New warehouse', pg_temp.spec('1:pcs', '7:  1', '10:BLD001', '16:0')),
     ('MTDepart', 'RDEP0001', 300165, 'MTDepart', 'Repair shop', 'Repair shop', ''),
     ('ResponsiblePerson', 'R0000000000000000031', 300166, 'RPerson', 'Ani Grigoryan', 'Ani Grigoryan', ''),
     ('PurchReq', 'PR-0001', 300167, 'PurchReq', 'Request for chairs', 'Request for chairs', '')
@@ -1391,90 +1379,90 @@ ON CONFLICT DO NOTHING;
 -- ... and their folder entries (fSPEC/fKEY laid out as the lists slice them)
 INSERT INTO folders (ffolderid, fkey, fisn, fname, fcom, fecom, fspec, fdcbranch, fdcdepart, fdcdate) VALUES
     -- SOFacts: fKEY number; date 1-8, order 9-20
-    ('SOFacts', 'SF-0001', 300201, 'SOFacts', 'First delivery', 'First delivery', pg_temp.rspec('1:20250315', '9:PO2025000001'), '01', '01', '2025-03-15 10:00:00'),
-    ('SOFacts', 'SF-0002', 300202, 'SOFacts', 'Second delivery', 'Second delivery', pg_temp.rspec('1:20250420', '9:PO2025000002'), '01', '01', '2025-04-20 10:00:00'),
+    ('SOFacts', 'SF-0001', 300201, 'SOFacts', 'First delivery', 'First delivery', pg_temp.spec('1:20250315', '9:PO2025000001'), '01', '01', '2025-03-15 10:00:00'),
+    ('SOFacts', 'SF-0002', 300202, 'SOFacts', 'Second delivery', 'Second delivery', pg_temp.spec('1:20250420', '9:PO2025000002'), '01', '01', '2025-04-20 10:00:00'),
     -- BusCert: number 1-12, position 13-62, aim 63-112, order 113-124, order date 125-132, partner 133-140, name 141-190, employee ISN 191-200
-    ('BusCert', 'BC-0001', 300211, 'BusCert', '', '', pg_temp.rspec('1:BC-0001', '13:Engineer', '63:Equipment installation', '113:ORD-11', '125:20250210', '133:R0000001', '141:Aram Sargsyan', '191:400001'), '01', '01', '2025-02-10 10:00:00'),
-    ('BusCert', 'BC-0002', 300212, 'BusCert', '', '', pg_temp.rspec('1:BC-0002', '13:Accountant', '63:Audit', '113:ORD-12', '125:20250512', '133:R0000002', '141:Hasmik Petrosyan', '191:400002'), '01', '01', '2025-05-12 10:00:00'),
+    ('BusCert', 'BC-0001', 300211, 'BusCert', '', '', pg_temp.spec('1:BC-0001', '13:Engineer', '63:Equipment installation', '113:ORD-11', '125:20250210', '133:R0000001', '141:Aram Sargsyan', '191:400001'), '01', '01', '2025-02-10 10:00:00'),
+    ('BusCert', 'BC-0002', 300212, 'BusCert', '', '', pg_temp.spec('1:BC-0002', '13:Accountant', '63:Audit', '113:ORD-12', '125:20250512', '133:R0000002', '141:Hasmik Petrosyan', '191:400002'), '01', '01', '2025-05-12 10:00:00'),
     -- PriceLists: date 1-8, type 9-10, useful date 11, group 12, materials/services 13, currency 14-16, number 17-28, expiry 29-36
-    ('PriceLists', 'PL-0001', 300221, 'PriceLst', 'Spring prices', 'Spring prices', pg_temp.rspec('1:20250201', '9:01', '11:1', '12:0', '13:1', '14:000', '17:PL-0001', '29:20251231'), '01', '01', '2025-02-01 10:00:00'),
-    ('PriceLists', 'PL-0002', 300222, 'PriceLst', 'Service prices', 'Service prices', pg_temp.rspec('1:20250601', '9:02', '11:0', '12:1', '13:2', '14:001', '17:PL-0002', '29:20260630'), '01', '01', '2025-06-01 10:00:00'),
+    ('PriceLists', 'PL-0001', 300221, 'PriceLst', 'Spring prices', 'Spring prices', pg_temp.spec('1:20250201', '9:01', '11:1', '12:0', '13:1', '14:000', '17:PL-0001', '29:20251231'), '01', '01', '2025-02-01 10:00:00'),
+    ('PriceLists', 'PL-0002', 300222, 'PriceLst', 'Service prices', 'Service prices', pg_temp.spec('1:20250601', '9:02', '11:0', '12:1', '13:2', '14:001', '17:PL-0002', '29:20260630'), '01', '01', '2025-06-01 10:00:00'),
     -- MtDiscs: number 1-12, date 13-20, valid until 21-28, closing 29
-    ('MtDiscs', 'MD-0001', 300231, 'MtDiscs', 'Spring discounts', 'Spring discounts', pg_temp.rspec('1:MD-0001', '13:20250301', '21:20250531', '29:0'), '01', '01', '2025-03-01 10:00:00'),
-    ('MtDiscs', 'MD-0002', 300232, 'MtDiscs', 'Closing the discounts', 'Closing the discounts', pg_temp.rspec('1:MD-0002', '13:20250701', '21:20250701', '29:1'), '01', '01', '2025-07-01 10:00:00'),
+    ('MtDiscs', 'MD-0001', 300231, 'MtDiscs', 'Spring discounts', 'Spring discounts', pg_temp.spec('1:MD-0001', '13:20250301', '21:20250531', '29:0'), '01', '01', '2025-03-01 10:00:00'),
+    ('MtDiscs', 'MD-0002', 300232, 'MtDiscs', 'Closing the discounts', 'Closing the discounts', pg_temp.spec('1:MD-0002', '13:20250701', '21:20250701', '29:1'), '01', '01', '2025-07-01 10:00:00'),
     -- IOPurReq: date 1-8, currency 9-11, checked 12, approval status 13
-    ('IOPurReq', 'IP-0001', 300241, 'IOPurReq', 'More desks', 'More desks', pg_temp.rspec('1:20250303', '9:000', '12:1', '13:2'), '01', '01', '2025-03-03 10:00:00'),
-    ('IOPurReq', 'IP-0002', 300242, 'IOPurReq', 'More paper', 'More paper', pg_temp.rspec('1:20250804', '9:001', '12:0', '13:1'), '01', '01', '2025-08-04 10:00:00'),
+    ('IOPurReq', 'IP-0001', 300241, 'IOPurReq', 'More desks', 'More desks', pg_temp.spec('1:20250303', '9:000', '12:1', '13:2'), '01', '01', '2025-03-03 10:00:00'),
+    ('IOPurReq', 'IP-0002', 300242, 'IOPurReq', 'More paper', 'More paper', pg_temp.spec('1:20250804', '9:001', '12:0', '13:1'), '01', '01', '2025-08-04 10:00:00'),
     -- SODDtRvs: fKEY date 1-8 + order 9-20; number 1-12
-    ('SODDtRvs', '20250320PO2025000001', 300251, 'SODDtRvs', 'Delivery delayed', 'Delivery delayed', pg_temp.rspec('1:DR-0001'), '01', '01', '2025-03-20 10:00:00'),
-    ('SODDtRvs', '20250425PO2025000002', 300252, 'SODDtRvs', 'New due date', 'New due date', pg_temp.rspec('1:DR-0002'), '01', '01', '2025-04-25 10:00:00'),
+    ('SODDtRvs', '20250320PO2025000001', 300251, 'SODDtRvs', 'Delivery delayed', 'Delivery delayed', pg_temp.spec('1:DR-0001'), '01', '01', '2025-03-20 10:00:00'),
+    ('SODDtRvs', '20250425PO2025000002', 300252, 'SODDtRvs', 'New due date', 'New due date', pg_temp.spec('1:DR-0002'), '01', '01', '2025-04-25 10:00:00'),
     -- PriceReq: fKEY number; date 1-8
-    ('PriceReq', 'RQ-0001', 300261, 'PriceReq', 'Chairs quotation', 'Chairs quotation', pg_temp.rspec('1:20250305'), '01', '01', '2025-03-05 10:00:00'),
-    ('PriceReq', 'RQ-0002', 300262, 'PriceReq', 'Paper quotation', 'Paper quotation', pg_temp.rspec('1:20250610'), '01', '01', '2025-06-10 10:00:00'),
+    ('PriceReq', 'RQ-0001', 300261, 'PriceReq', 'Chairs quotation', 'Chairs quotation', pg_temp.spec('1:20250305'), '01', '01', '2025-03-05 10:00:00'),
+    ('PriceReq', 'RQ-0002', 300262, 'PriceReq', 'Paper quotation', 'Paper quotation', pg_temp.spec('1:20250610'), '01', '01', '2025-06-10 10:00:00'),
     -- ExpRep: date 17-24, number 25-36, person 37-44, remainder in 95-110, overpaid 161-176, comment 177-326, sums 327-342, 343-358
-    ('ExpRep', 'ER-0001', 300271, 'ExpRep', 'Aram Sargsyan', 'Aram Sargsyan', pg_temp.rspec('17:20250307', '25:ER-0001', '37:R0000011', '95:       1000.00', '161:        500.00', '177:Trip to Gyumri', '327:      20000.00', '343:      15000.00'), '01', '01', '2025-03-07 10:00:00'),
-    ('ExpRep', 'ER-0002', 300272, 'ExpRep', 'Hasmik Petrosyan', 'Hasmik Petrosyan', pg_temp.rspec('17:20250908', '25:ER-0002', '37:R0000012', '95:          0.00', '161:          0.00', '177:Office supplies', '327:       8000.00', '343:       8000.00'), '01', '01', '2025-09-08 10:00:00'),
+    ('ExpRep', 'ER-0001', 300271, 'ExpRep', 'Aram Sargsyan', 'Aram Sargsyan', pg_temp.spec('17:20250307', '25:ER-0001', '37:R0000011', '95:       1000.00', '161:        500.00', '177:Trip to Gyumri', '327:      20000.00', '343:      15000.00'), '01', '01', '2025-03-07 10:00:00'),
+    ('ExpRep', 'ER-0002', 300272, 'ExpRep', 'Hasmik Petrosyan', 'Hasmik Petrosyan', pg_temp.spec('17:20250908', '25:ER-0002', '37:R0000012', '95:          0.00', '161:          0.00', '177:Office supplies', '327:       8000.00', '343:       8000.00'), '01', '01', '2025-09-08 10:00:00'),
     -- SHCashIn: fKEY number 8-19; state 1, date 2-9, sum 10-25, cash register 26-33, its name 34-133, sum in AMD 134-149
-    ('SHCashIn', '2025R01SC-000000001', 300281, 'SHCashIn', 'Day takings', 'Day takings', pg_temp.rspec('1:1', '2:20250312', '10:      125000.00', '26:KASSA001', '34:Main cash register', '134:      125000.00'), '01', '01', '2025-03-12 18:00:00'),
-    ('SHCashIn', '2025R02SC-000000002', 300282, 'SHCashIn', 'Day takings', 'Day takings', pg_temp.rspec('1:0', '2:20250414', '10:       64000.00', '26:KASSA002', '34:Gyumri cash register', '134:       64000.00'), '02', '021', '2025-04-14 18:00:00'),
+    ('SHCashIn', '2025R01SC-000000001', 300281, 'SHCashIn', 'Day takings', 'Day takings', pg_temp.spec('1:1', '2:20250312', '10:      125000.00', '26:KASSA001', '34:Main cash register', '134:      125000.00'), '01', '01', '2025-03-12 18:00:00'),
+    ('SHCashIn', '2025R02SC-000000002', 300282, 'SHCashIn', 'Day takings', 'Day takings', pg_temp.spec('1:0', '2:20250414', '10:       64000.00', '26:KASSA002', '34:Gyumri cash register', '134:       64000.00'), '02', '021', '2025-04-14 18:00:00'),
     -- FACrtOff: fKEY number 8-19; state 2, credit account 11-22, comment 26-75, sum 92-107, date 108-115, note 116-118
-    ('FACrtOff', '2025R01FO-000000001', 300291, 'FACrtOff', '', '', pg_temp.rspec('2:1', '11:1211', '26:Write-off of design costs', '92:      300000.00', '108:20250321', '116:001'), '01', '01', '2025-03-21 10:00:00'),
-    ('FACrtOff', '2025R02FO-000000002', 300292, 'FACrtOff', '', '', pg_temp.rspec('2:0', '11:1211', '26:Write-off of equipment', '92:       45000.00', '108:20250522', '116:002'), '02', '021', '2025-05-22 10:00:00'),
+    ('FACrtOff', '2025R01FO-000000001', 300291, 'FACrtOff', '', '', pg_temp.spec('2:1', '11:1211', '26:Write-off of design costs', '92:      300000.00', '108:20250321', '116:001'), '01', '01', '2025-03-21 10:00:00'),
+    ('FACrtOff', '2025R02FO-000000002', 300292, 'FACrtOff', '', '', pg_temp.spec('2:0', '11:1211', '26:Write-off of equipment', '92:       45000.00', '108:20250522', '116:002'), '02', '021', '2025-05-22 10:00:00'),
     -- FACrtChr: as FACrtOff, with the partner 3-10
-    ('FACrtChr', '2025R01FH-000000001', 300301, 'FACrtChr', '', '', pg_temp.rspec('2:1', '3:R0000001', '11:5211', '26:Builder services', '92:      800000.00', '108:20250311', '116:001'), '01', '01', '2025-03-11 10:00:00'),
-    ('FACrtChr', '2025R02FH-000000002', 300302, 'FACrtChr', '', '', pg_temp.rspec('2:0', '3:R0000002', '11:5211', '26:Project papers', '92:       12000.00', '108:20250513', '116:002'), '02', '021', '2025-05-13 10:00:00'),
+    ('FACrtChr', '2025R01FH-000000001', 300301, 'FACrtChr', '', '', pg_temp.spec('2:1', '3:R0000001', '11:5211', '26:Builder services', '92:      800000.00', '108:20250311', '116:001'), '01', '01', '2025-03-11 10:00:00'),
+    ('FACrtChr', '2025R02FH-000000002', 300302, 'FACrtChr', '', '', pg_temp.spec('2:0', '3:R0000002', '11:5211', '26:Project papers', '92:       12000.00', '108:20250513', '116:002'), '02', '021', '2025-05-13 10:00:00'),
     -- FACrtREC: state 1, comment 2-51, sum 52-67, date 68-75, note 76-78
-    ('FACrtREC', '2025R01FR-000000001', 300311, 'FACrtREC', '', '', pg_temp.rspec('1:1', '2:Added to the warehouse', '52:      150000.00', '68:20250314', '76:001'), '01', '01', '2025-03-14 10:00:00'),
-    ('FACrtREC', '2025R02FR-000000002', 300312, 'FACrtREC', '', '', pg_temp.rspec('1:0', '2:Added to the crane', '52:       70000.00', '68:20250616', '76:002'), '02', '021', '2025-06-16 10:00:00'),
+    ('FACrtREC', '2025R01FR-000000001', 300311, 'FACrtREC', '', '', pg_temp.spec('1:1', '2:Added to the warehouse', '52:      150000.00', '68:20250314', '76:001'), '01', '01', '2025-03-14 10:00:00'),
+    ('FACrtREC', '2025R02FR-000000002', 300312, 'FACrtREC', '', '', pg_temp.spec('1:0', '2:Added to the crane', '52:       70000.00', '68:20250616', '76:002'), '02', '021', '2025-06-16 10:00:00'),
     -- FACrtMov: state 1, construction 2-13, debit account 14-25, comment 29-78, sum 95-110, date 111-118, note 119-121
-    ('FACrtMov', '2025R01FM-000000001', 300321, 'FACrtMov', '', '', pg_temp.rspec('1:1', '2:RFC000000001', '14:7131', '29:Moved to the project', '95:       90000.00', '111:20250317', '119:001'), '01', '01', '2025-03-17 10:00:00'),
-    ('FACrtMov', '2025R02FM-000000002', 300322, 'FACrtMov', '', '', pg_temp.rspec('1:0', '2:RFC000000001', '14:7132', '29:Moved to leasing', '95:       33000.00', '111:20250618', '119:002'), '02', '021', '2025-06-18 10:00:00'),
+    ('FACrtMov', '2025R01FM-000000001', 300321, 'FACrtMov', '', '', pg_temp.spec('1:1', '2:RFC000000001', '14:7131', '29:Moved to the project', '95:       90000.00', '111:20250317', '119:001'), '01', '01', '2025-03-17 10:00:00'),
+    ('FACrtMov', '2025R02FM-000000002', 300322, 'FACrtMov', '', '', pg_temp.spec('1:0', '2:RFC000000001', '14:7132', '29:Moved to leasing', '95:       33000.00', '111:20250618', '119:002'), '02', '021', '2025-06-18 10:00:00'),
     -- FACrtPIO: state 1, date 2-9, department 10-12, responsible 13-24, debit account 25-36, sum 37-52, comment 53-102, note 103-105
-    ('FACrtPIO', '2025R01FP-000000001', 300331, 'FACrtPIO', '', '', pg_temp.rspec('1:1', '2:20250324', '10:01', '13:R00000000011', '25:1211', '37:      210000.00', '53:Filed as equipment', '103:001'), '01', '01', '2025-03-24 10:00:00'),
-    ('FACrtPIO', '2025R02FP-000000002', 300332, 'FACrtPIO', '', '', pg_temp.rspec('1:0', '2:20250625', '10:021', '13:R00000000012', '25:1211', '37:       18000.00', '53:Filed as tools', '103:002'), '02', '021', '2025-06-25 10:00:00'),
+    ('FACrtPIO', '2025R01FP-000000001', 300331, 'FACrtPIO', '', '', pg_temp.spec('1:1', '2:20250324', '10:01', '13:R00000000011', '25:1211', '37:      210000.00', '53:Filed as equipment', '103:001'), '01', '01', '2025-03-24 10:00:00'),
+    ('FACrtPIO', '2025R02FP-000000002', 300332, 'FACrtPIO', '', '', pg_temp.spec('1:0', '2:20250625', '10:021', '13:R00000000012', '25:1211', '37:       18000.00', '53:Filed as tools', '103:002'), '02', '021', '2025-06-25 10:00:00'),
     -- FAAbsorp: state 1, date 2-9, number 10-21, absorbing asset 22-33
-    ('FAAbsorp', 'FB-0001', 300341, 'FAAbsorp', 'Crane into the warehouse', 'Crane into the warehouse', pg_temp.rspec('1:1', '2:20250326', '10:FB-0001', '22:RFA000000001'), '01', '01', '2025-03-26 10:00:00'),
-    ('FAAbsorp', 'FB-0002', 300342, 'FAAbsorp', 'Shelves into the shop', 'Shelves into the shop', pg_temp.rspec('1:0', '2:20250627', '10:FB-0002', '22:RFA000000002'), '02', '021', '2025-06-27 10:00:00'),
+    ('FAAbsorp', 'FB-0001', 300341, 'FAAbsorp', 'Crane into the warehouse', 'Crane into the warehouse', pg_temp.spec('1:1', '2:20250326', '10:FB-0001', '22:RFA000000001'), '01', '01', '2025-03-26 10:00:00'),
+    ('FAAbsorp', 'FB-0002', 300342, 'FAAbsorp', 'Shelves into the shop', 'Shelves into the shop', pg_temp.spec('1:0', '2:20250627', '10:FB-0002', '22:RFA000000002'), '02', '021', '2025-06-27 10:00:00'),
     -- MTInc: fKEY storage 5-7, number 8-19; state 1, who 2, date 3-10, currency 11-13, partner 26-33, its name 34-83,
     -- invoice 84-95, sum in currency 108-123, sum in AMD 124-139, account identifier 140-142
-    ('MTInc', '2025R01MI-000000001', 300361, 'MTInc', 'Desks received', 'Desks received', pg_temp.rspec('1:1', '2:1', '3:20250310', '11:000', '26:R0000001', '34:Furniture Ltd', '84:INV-77', '108:      240000.00', '124:      240000.00', '140:210'), '01', '01', '2025-03-10 11:00:00'),
-    ('MTInc', '2025R02MI-000000002', 300362, 'SOMTIncC', 'Paper received', 'Paper received', pg_temp.rspec('1:0', '2:2', '3:20250418', '11:001', '26:R0000002', '34:Paper Company', '84:INV-78', '108:         100.00', '124:       38650.00', '140:210'), '02', '021', '2025-04-18 11:00:00'),
+    ('MTInc', '2025R01MI-000000001', 300361, 'MTInc', 'Desks received', 'Desks received', pg_temp.spec('1:1', '2:1', '3:20250310', '11:000', '26:R0000001', '34:Furniture Ltd', '84:INV-77', '108:      240000.00', '124:      240000.00', '140:210'), '01', '01', '2025-03-10 11:00:00'),
+    ('MTInc', '2025R02MI-000000002', 300362, 'SOMTIncC', 'Paper received', 'Paper received', pg_temp.spec('1:0', '2:2', '3:20250418', '11:001', '26:R0000002', '34:Paper Company', '84:INV-78', '108:         100.00', '124:       38650.00', '140:210'), '02', '021', '2025-04-18 11:00:00'),
     -- MTExp: fKEY storage 5-7, number 8-19; state 1, date 3-10, sum 124-139, expense center 143-150
-    ('MTExp', '2025R01ME-000000001', 300371, 'MTExp', 'Oil for the cars', 'Oil for the cars', pg_temp.rspec('1:1', '3:20250318', '124:       18000.00', '143:RDEP0001'), '01', '01', '2025-03-18 11:00:00'),
-    ('MTExp', '2025R02ME-000000002', 300372, 'MTExp', 'Desks to the office', 'Desks to the office', pg_temp.rspec('1:0', '3:20250519', '124:       60000.00', '143:RDEP0002'), '02', '021', '2025-05-19 11:00:00'),
+    ('MTExp', '2025R01ME-000000001', 300371, 'MTExp', 'Oil for the cars', 'Oil for the cars', pg_temp.spec('1:1', '3:20250318', '124:       18000.00', '143:RDEP0001'), '01', '01', '2025-03-18 11:00:00'),
+    ('MTExp', '2025R02ME-000000002', 300372, 'MTExp', 'Desks to the office', 'Desks to the office', pg_temp.spec('1:0', '3:20250519', '124:       60000.00', '143:RDEP0002'), '02', '021', '2025-05-19 11:00:00'),
     -- MTSMove: fKEY storage out 5-7, number 8-19; state 1, date 2-9, storage in 10-12, sum 13-28
-    ('MTSMove', '2025R01MM-000000001', 300381, 'MTSMove', 'Desks to Gyumri', 'Desks to Gyumri', pg_temp.rspec('1:1', '2:20250319', '10:R02', '13:      120000.00'), '01', '01', '2025-03-19 11:00:00'),
-    ('MTSMove', '2025R02MM-000000002', 300382, 'MTSMove', 'Oil back', 'Oil back', pg_temp.rspec('1:0', '2:20250520', '10:R01', '13:        4000.00'), '02', '021', '2025-05-20 11:00:00'),
+    ('MTSMove', '2025R01MM-000000001', 300381, 'MTSMove', 'Desks to Gyumri', 'Desks to Gyumri', pg_temp.spec('1:1', '2:20250319', '10:R02', '13:      120000.00'), '01', '01', '2025-03-19 11:00:00'),
+    ('MTSMove', '2025R02MM-000000002', 300382, 'MTSMove', 'Oil back', 'Oil back', pg_temp.spec('1:0', '2:20250520', '10:R01', '13:        4000.00'), '02', '021', '2025-05-20 11:00:00'),
     -- COOrder: state 1, date 2-9, buyer 10-17, acceptor 18-29, dealer 30-41, due date 42-49, currency 50-52, priority 53,
     -- contact 54-103, accepted 105, materials closed 106, services closed 107, sums 108-123, VAT 124-139, services 156-171, VAT 172-187
-    ('COOrder', 'CO-0001', 300391, 'COOrder', 'Desks for a school', 'Desks for a school', pg_temp.rspec('1:0', '2:20250304', '10:R0000001', '18:R00000000011', '30:R00000000012', '42:20250404', '50:000', '53:1', '54:Director', '105:1', '106:0', '107:0', '108:      100000.00', '124:       20000.00', '156:       10000.00', '172:        2000.00'), '01', '01', '2025-03-04 11:00:00'),
-    ('COOrder', 'CO-0002', 300392, 'COOrder', 'Paper for the office', 'Paper for the office', pg_temp.rspec('1:1', '2:20250605', '10:R0000002', '18:R00000000012', '30:R00000000011', '42:20250705', '50:001', '53:2', '54:Buyer', '105:0', '106:1', '107:1', '108:         500.00', '124:         100.00', '156:           0.00', '172:           0.00'), '02', '021', '2025-06-05 11:00:00'),
+    ('COOrder', 'CO-0001', 300391, 'COOrder', 'Desks for a school', 'Desks for a school', pg_temp.spec('1:0', '2:20250304', '10:R0000001', '18:R00000000011', '30:R00000000012', '42:20250404', '50:000', '53:1', '54:Director', '105:1', '106:0', '107:0', '108:      100000.00', '124:       20000.00', '156:       10000.00', '172:        2000.00'), '01', '01', '2025-03-04 11:00:00'),
+    ('COOrder', 'CO-0002', 300392, 'COOrder', 'Paper for the office', 'Paper for the office', pg_temp.spec('1:1', '2:20250605', '10:R0000002', '18:R00000000012', '30:R00000000011', '42:20250705', '50:001', '53:2', '54:Buyer', '105:0', '106:1', '107:1', '108:         500.00', '124:         100.00', '156:           0.00', '172:           0.00'), '02', '021', '2025-06-05 11:00:00'),
     -- SOAccept: fKEY number; date 1-8, supplier 9-16, currency 17-19, sum 20-35, checked 36, approval status 37
-    ('SOAccept', 'SA-0001', 300401, 'SOAccept', 'Installation accepted', 'Installation accepted', pg_temp.rspec('1:20250328', '9:R0000001', '17:000', '20:       30000.00', '36:1', '37:2'), '01', '01', '2025-03-28 11:00:00'),
-    ('SOAccept', 'SA-0002', 300402, 'SOAccept', 'Delivery accepted', 'Delivery accepted', pg_temp.rspec('1:20250629', '9:R0000002', '17:001', '20:         200.00', '36:0', '37:1'), '02', '021', '2025-06-29 11:00:00'),
+    ('SOAccept', 'SA-0001', 300401, 'SOAccept', 'Installation accepted', 'Installation accepted', pg_temp.spec('1:20250328', '9:R0000001', '17:000', '20:       30000.00', '36:1', '37:2'), '01', '01', '2025-03-28 11:00:00'),
+    ('SOAccept', 'SA-0002', 300402, 'SOAccept', 'Delivery accepted', 'Delivery accepted', pg_temp.spec('1:20250629', '9:R0000002', '17:001', '20:         200.00', '36:0', '37:1'), '02', '021', '2025-06-29 11:00:00'),
     -- SOOrder (purchase orders): closed 1, date 2-9, supplier 10-17, shipment 18, currency 19-21, incoterms 22-24,
     -- approval status 25, materials closed 26, services closed 27, sums 29-44, 45-60 (VAT), 61-76, 77-92 (VAT), checked 93,
     -- responsible 94-113, storage 114-116
-    ('SOOrder', 'PO2025000001', 300411, 'SOOrder', 'Desks and installation', 'Desks and installation', pg_temp.rspec('1:0', '2:20250302', '10:R0000001', '18:1', '19:000', '22:DAP', '25:2', '26:0', '27:0', '29:      150000.00', '45:       25000.00', '61:       30000.00', '77:        5000.00', '93:1', '94:R0000000000000000031', '114:R01'), '01', '01', '2025-03-02 11:00:00'),
-    ('SOOrder', 'PO2025000002', 300412, 'SOOrder', 'Paper', 'Paper', pg_temp.rspec('1:1', '2:20250402', '10:R0000002', '18:2', '19:001', '22:EXW', '25:1', '26:1', '27:1', '29:         400.00', '45:          80.00', '61:           0.00', '77:           0.00', '93:0', '94:R0000000000000000031', '114:R02'), '02', '021', '2025-04-02 11:00:00'),
+    ('SOOrder', 'PO2025000001', 300411, 'SOOrder', 'Desks and installation', 'Desks and installation', pg_temp.spec('1:0', '2:20250302', '10:R0000001', '18:1', '19:000', '22:DAP', '25:2', '26:0', '27:0', '29:      150000.00', '45:       25000.00', '61:       30000.00', '77:        5000.00', '93:1', '94:R0000000000000000031', '114:R01'), '01', '01', '2025-03-02 11:00:00'),
+    ('SOOrder', 'PO2025000002', 300412, 'SOOrder', 'Paper', 'Paper', pg_temp.spec('1:1', '2:20250402', '10:R0000002', '18:2', '19:001', '22:EXW', '25:1', '26:1', '27:1', '29:         400.00', '45:          80.00', '61:           0.00', '77:           0.00', '93:0', '94:R0000000000000000031', '114:R02'), '02', '021', '2025-04-02 11:00:00'),
     -- SOBase (base orders): date 4-11, requesting department ISN 12-21, currency 42-44, materials closed 47, services closed 48
-    ('SOBase', 'BO-0001', 300421, 'SOBase', '', '', pg_temp.rspec('4:20250220', '12:300165', '42:000', '47:0', '48:0'), '01', '01', '2025-02-20 11:00:00'),
-    ('SOBase', 'BO-0002', 300422, 'SOBase', '', '', pg_temp.rspec('4:20250421', '12:300165', '42:001', '47:0', '48:0'), '01', '01', '2025-04-21 11:00:00'),
+    ('SOBase', 'BO-0001', 300421, 'SOBase', '', '', pg_temp.spec('4:20250220', '12:300165', '42:000', '47:0', '48:0'), '01', '01', '2025-02-20 11:00:00'),
+    ('SOBase', 'BO-0002', 300422, 'SOBase', '', '', pg_temp.spec('4:20250421', '12:300165', '42:001', '47:0', '48:0'), '01', '01', '2025-04-21 11:00:00'),
     -- InvOut: fKEY number 5-16; date 2-9, partner 25-32, contract 129-140, own contract flag 233
-    ('InvOut', '2025IV-000000001', 300441, 'InvOut', 'Desks sold', 'Desks sold', pg_temp.rspec('2:20250309', '25:R0000001', '113:CN-R-0001', '129:CN-R-0001', '221:0', '233:0'), '01', '01', '2025-03-09 11:00:00'),
+    ('InvOut', '2025IV-000000001', 300441, 'InvOut', 'Desks sold', 'Desks sold', pg_temp.spec('2:20250309', '25:R0000001', '113:CN-R-0001', '129:CN-R-0001', '221:0', '233:0'), '01', '01', '2025-03-09 11:00:00'),
     -- Waybill: number 148-159, comment 160-209
-    ('Waybill', 'WB-0001', 300461, 'Waybill', '', '', pg_temp.rspec('148:WB-0001', '160:Trip to the suppliers'), '01', '01', '2025-03-13 12:00:00'),
-    ('Waybill', 'WB-0002', 300462, 'Waybill', '', '', pg_temp.rspec('148:WB-0002', '160:Trip to Gyumri'), '02', '021', '2025-05-13 12:00:00'),
+    ('Waybill', 'WB-0001', 300461, 'Waybill', '', '', pg_temp.spec('148:WB-0001', '160:Trip to the suppliers'), '01', '01', '2025-03-13 12:00:00'),
+    ('Waybill', 'WB-0002', 300462, 'Waybill', '', '', pg_temp.spec('148:WB-0002', '160:Trip to Gyumri'), '02', '021', '2025-05-13 12:00:00'),
     -- FASetRem (remainders of construction objects): fKEY object 1-12 + account object 13-22;
     -- account object 28-37, fixed-asset ISN 38-47, closed 80
-    ('FASetRem', 'RFC000000001300138', 300491, 'FASetRem', '', '', pg_temp.rspec('28:300138', '38:300164', '80:0'), '01', '', NULL),
+    ('FASetRem', 'RFC000000001300138', 300491, 'FASetRem', '', '', pg_temp.spec('28:300138', '38:300164', '80:0'), '01', '', NULL),
     -- Remainders of partners per account (DCSetRemAE): fKEY account object right-aligned in 1-10 + partner object left-aligned in 11-20
     ('DCSetRemAE', '    300135300131    ', 300492, 'DCSetRem', '', '', '', '01', '', NULL),
     ('DCSetRemAE', '    300136300131    ', 300493, 'DCSetRem', '', '', '', '01', '', NULL),
     -- All documents by date (Doc.yyyymmdd): state 1, number 2-13, sum 14-29, currency 30-32, sum in currency 33-48
-    ('Doc.20250310', '300361', 300361, 'MTInc', 'Desks received', 'Desks received', pg_temp.rspec('1:1', '2:MI-000000001', '14:      240000.00', '30:000', '33:      240000.00'), '01', '01', '2025-03-10 11:00:00'),
-    ('Doc.20250312', '300281', 300281, 'SHCashIn', 'Day takings', 'Day takings', pg_temp.rspec('1:1', '2:SC-000000001', '14:      125000.00', '30:000', '33:      125000.00'), '01', '01', '2025-03-12 18:00:00'),
-    ('Doc.20250418', '300362', 300362, 'SOMTIncC', 'Paper received', 'Paper received', pg_temp.rspec('1:0', '2:MI-000000002', '14:       38650.00', '30:001', '33:         100.00'), '02', '021', '2025-04-18 11:00:00')
+    ('Doc.20250310', '300361', 300361, 'MTInc', 'Desks received', 'Desks received', pg_temp.spec('1:1', '2:MI-000000001', '14:      240000.00', '30:000', '33:      240000.00'), '01', '01', '2025-03-10 11:00:00'),
+    ('Doc.20250312', '300281', 300281, 'SHCashIn', 'Day takings', 'Day takings', pg_temp.spec('1:1', '2:SC-000000001', '14:      125000.00', '30:000', '33:      125000.00'), '01', '01', '2025-03-12 18:00:00'),
+    ('Doc.20250418', '300362', 300362, 'SOMTIncC', 'Paper received', 'Paper received', pg_temp.spec('1:0', '2:MI-000000002', '14:       38650.00', '30:001', '33:         100.00'), '02', '021', '2025-04-18 11:00:00')
 ON CONFLICT DO NOTHING;
 
 INSERT INTO doclog (fisn, fdate, fop, fsuid, fcompname, fcom) VALUES
@@ -1555,25 +1543,25 @@ INSERT INTO contracthi (fobject, ftype, fdate, finsertdate, fbase, fop, fdbcr, f
 
 -- Accounting history: currency exchanges (HI type '01'), car speedometers ('AS'), car usage ('AU')
 INSERT INTO hi (ftype, fobject, fdate, fop, fbase, fspec, fsum, fcursum, fdbcr, facr, fadb, fbasebranch, fbasedepart, ftrans, fsuid, fisn) VALUES
-    ('01', 300137, '2025-03-05', 'CEX', 300451, pg_temp.rspec('3:CE-0001', '15:Dollars bought'), 390000, 1000, 'D', NULL, NULL, '01', '01', 1, 1, 300801),
-    ('01', 300135, '2025-03-05', 'CEX', 300451, pg_temp.rspec('3:CE-0001', '15:Dollars bought', '285:R0000001', '293:R0000002'), 391000, 1000, 'C', NULL, NULL, '01', '01', 1, 1, 300802),
-    ('01', 300137, '2025-04-05', 'CEX', 300452, pg_temp.rspec('3:CE-0002', '15:Dollars bought again'), 193000, 500, 'D', NULL, NULL, '01', '01', 1, 1, 300803),
-    ('01', 300135, '2025-04-05', 'CEX', 300452, pg_temp.rspec('3:CE-0002', '15:Dollars bought again'), 193500, 500, 'C', NULL, NULL, '01', '01', 1, 1, 300804),
+    ('01', 300137, '2025-03-05', 'CEX', 300451, pg_temp.spec('3:CE-0001', '15:Dollars bought'), 390000, 1000, 'D', NULL, NULL, '01', '01', 1, 1, 300801),
+    ('01', 300135, '2025-03-05', 'CEX', 300451, pg_temp.spec('3:CE-0001', '15:Dollars bought', '285:R0000001', '293:R0000002'), 391000, 1000, 'C', NULL, NULL, '01', '01', 1, 1, 300802),
+    ('01', 300137, '2025-04-05', 'CEX', 300452, pg_temp.spec('3:CE-0002', '15:Dollars bought again'), 193000, 500, 'D', NULL, NULL, '01', '01', 1, 1, 300803),
+    ('01', 300135, '2025-04-05', 'CEX', 300452, pg_temp.spec('3:CE-0002', '15:Dollars bought again'), 193500, 500, 'C', NULL, NULL, '01', '01', 1, 1, 300804),
     -- AS: number 1-12, note 13-62, car number 63-72; fCURSUM the speedometer
-    ('AS', 300139, '2025-03-03', 'SPD', 300471, pg_temp.rspec('1:AS-0001', '13:Monthly check', '63:35-OS-0001'), 0, 15230, 'D', NULL, 300153, '01', '01', 1, 1, 300805),
-    ('AS', 300140, '2025-05-03', 'SPD', 300472, pg_temp.rspec('1:AS-0002', '13:Monthly check', '63:36-AB-0002'), 0, 80100, 'D', NULL, 300154, '02', '021', 1, 1, 300806),
+    ('AS', 300139, '2025-03-03', 'SPD', 300471, pg_temp.spec('1:AS-0001', '13:Monthly check', '63:35-OS-0001'), 0, 15230, 'D', NULL, 300153, '01', '01', 1, 1, 300805),
+    ('AS', 300140, '2025-05-03', 'SPD', 300472, pg_temp.spec('1:AS-0002', '13:Monthly check', '63:36-AB-0002'), 0, 80100, 'D', NULL, 300154, '02', '021', 1, 1, 300806),
     -- AU: number 1-12, comment 13-62, speedometer at start 63-75, at end 76-88; fCURSUM the distance, fACR the fuel
-    ('AU', 300139, '2025-03-13', 'USE', 300461, pg_temp.rspec('1:WB-0001', '13:Trip to the suppliers', '63:        15230', '76:        15480'), 0, 250, 'D', 300155, 300153, '01', '01', 1, 1, 300807),
-    ('AU', 300140, '2025-05-13', 'USE', 300462, pg_temp.rspec('1:WB-0002', '13:Trip to Gyumri', '63:        80100', '76:        80340'), 0, 240, 'D', 300156, 300154, '02', '021', 1, 1, 300808);
+    ('AU', 300139, '2025-03-13', 'USE', 300461, pg_temp.spec('1:WB-0001', '13:Trip to the suppliers', '63:        15230', '76:        15480'), 0, 250, 'D', 300155, 300153, '01', '01', 1, 1, 300807),
+    ('AU', 300140, '2025-05-13', 'USE', 300462, pg_temp.spec('1:WB-0002', '13:Trip to Gyumri', '63:        80100', '76:        80340'), 0, 240, 'D', 300156, 300154, '02', '021', 1, 1, 300808);
 
 -- Accounting history of the second kind: fuel by norms ('AM'), car repairs ('AP'), invoices ('51'), construction ('82')
 INSERT INTO hi2 (ftype, fobject, fglacc, fdate, fop, fbase, fspec, fsum, fcursum, fdbcr, fadb, fbasebranch, fbasedepart) VALUES
     -- AM: norm type 35-37, fuel at start 38-48, received 49-59, at end 60-70, saving 71-81, spent 82-92, minutes 93-97
-    ('AM', 300155, 300157, '2025-03-13', 'NRM', 300461, pg_temp.rspec('35:001', '38:     10.000', '49:     30.000', '60:     12.500', '71:      1.500', '82:     27.500', '93:  240'), 0, 29, 'D', 300153, '01', '01'),
-    ('AM', 300156, 300158, '2025-05-13', 'NRM', 300462, pg_temp.rspec('35:002', '38:      5.000', '49:     25.000', '60:      4.000', '71:     -2.000', '82:     26.000', '93:  300'), 0, 24, 'D', 300154, '02', '021'),
+    ('AM', 300155, 300157, '2025-03-13', 'NRM', 300461, pg_temp.spec('35:001', '38:     10.000', '49:     30.000', '60:     12.500', '71:      1.500', '82:     27.500', '93:  240'), 0, 29, 'D', 300153, '01', '01'),
+    ('AM', 300156, 300158, '2025-05-13', 'NRM', 300462, pg_temp.spec('35:002', '38:      5.000', '49:     25.000', '60:      4.000', '71:     -2.000', '82:     26.000', '93:  300'), 0, 24, 'D', 300154, '02', '021'),
     -- AP: number 35-46, comment 47-96, note 97-146, speedometer 147-159, planned 160; fSUM the quantity, fCURSUM the sum
-    ('AP', 300139, 300134, '2025-03-23', 'MTR', 300481, pg_temp.rspec('35:AR-0001', '47:Oil change', '97:Planned service', '147:        15400', '160:1'), 5, 15000, 'D', 300153, '01', '01'),
-    ('AP', 300140, 300159, '2025-05-23', 'SRV', 300482, pg_temp.rspec('35:AR-0002', '47:Engine repair', '97:After a breakdown', '147:        80500', '160:0'), 3, 45000, 'D', 300154, '02', '021'),
+    ('AP', 300139, 300134, '2025-03-23', 'MTR', 300481, pg_temp.spec('35:AR-0001', '47:Oil change', '97:Planned service', '147:        15400', '160:1'), 5, 15000, 'D', 300153, '01', '01'),
+    ('AP', 300140, 300159, '2025-05-23', 'SRV', 300482, pg_temp.spec('35:AR-0002', '47:Engine repair', '97:After a breakdown', '147:        80500', '160:0'), 3, 45000, 'D', 300154, '02', '021'),
     ('51', 300441, 300135, '2025-03-20', 'PAY', 300441, '', 20000, 0, 'C', NULL, '01', '01'),
     ('82', 300164, 300138, '2025-03-11', 'CHR', 300301, '', 800000, 0, 'D', NULL, '01', '01'),
     ('82', 300164, 300138, '2025-03-21', 'OFF', 300291, '', 300000, 0, 'C', NULL, '01', '01');
@@ -1634,8 +1622,8 @@ GROUP1:OFF
 ON CONFLICT DO NOTHING;
 
 INSERT INTO folders (ffolderid, fkey, fisn, fname, fcom, fecom, fspec, fdcbranch, fdcdepart, fdcdate) VALUES
-    ('PayOrder', 'PO-0001', 300511, 'PayOrder', 'Payment for desks', 'Payment for desks', pg_temp.rspec('1:1', '2:20250316', '10:PO-0001', '22:      240000.00', '38:      240000.00', '54:R0000001'), '01', '01', '2025-03-16 09:00:00'),
-    ('BankOut', 'BO-0001', 300512, 'BankOut', 'Payment for paper', 'Payment for paper', pg_temp.rspec('1:0', '2:20250416', '10:BO-0001', '22:       38650.00', '38:         100.00', '54:R0000002'), '02', '021', '2025-04-16 09:00:00')
+    ('PayOrder', 'PO-0001', 300511, 'PayOrder', 'Payment for desks', 'Payment for desks', pg_temp.spec('1:1', '2:20250316', '10:PO-0001', '22:      240000.00', '38:      240000.00', '54:R0000001'), '01', '01', '2025-03-16 09:00:00'),
+    ('BankOut', 'BO-0001', 300512, 'BankOut', 'Payment for paper', 'Payment for paper', pg_temp.spec('1:0', '2:20250416', '10:BO-0001', '22:       38650.00', '38:         100.00', '54:R0000002'), '02', '021', '2025-04-16 09:00:00')
 ON CONFLICT DO NOTHING;
 
 -- The rows of the purchase order receipt (grid MTINCROWS of the SOMTIncC document)
