@@ -1,9 +1,7 @@
 using System;
 using System.Linq;
 using System.Net;
-using System.Net.Http;
 using System.Reflection;
-using System.Text;
 using System.Text.Json;
 using System.Threading.Tasks;
 using Microsoft.Extensions.DependencyInjection;
@@ -23,10 +21,8 @@ namespace QuataVik.EVVOVEX.Tests
 
         private async Task<(HttpStatusCode Status, JsonElement Json)> PostAsync(string url, string json)
         {
-            var client = await Service.UserClientAsync();
-            var answer = await client.PostAsync(url, new StringContent(json, Encoding.UTF8, "application/json"));
-            var text = await answer.Content.ReadAsStringAsync();
-            return (answer.StatusCode, text.Length == 0 ? default : JsonDocument.Parse(text).RootElement);
+            var (status, text) = await Service.PostAsync(url, json);
+            return (status, text.Length == 0 ? default : JsonDocument.Parse(text).RootElement);
         }
 
         private static string[] Values(JsonElement rows, string column) =>
@@ -148,9 +144,8 @@ namespace QuataVik.EVVOVEX.Tests
         [InlineData("api/Document/Create?type=Departm")]
         public async Task DocumentsLoadAndCreate(string url)
         {
-            var client = await Service.UserClientAsync();
-            var answer = await client.GetAsync(url);
-            Assert.True(answer.IsSuccessStatusCode, await answer.Content.ReadAsStringAsync());
+            var (status, text) = await Service.GetAsync(url);
+            Assert.True(status == HttpStatusCode.OK, text);
         }
 
         [Theory]
@@ -163,11 +158,9 @@ namespace QuataVik.EVVOVEX.Tests
         [InlineData("api/Document/Create?type=NoSuch", null, "Invalid document type NoSuch.")]
         public async Task WrongRequestsAnswer400WithTheCodesMessage(string url, string body, string message)
         {
-            var client = await Service.UserClientAsync();
-            var answer = body == null ? await client.GetAsync(url)
-                : await client.PostAsync(url, new StringContent(body, Encoding.UTF8, "application/json"));
-            Assert.Equal(HttpStatusCode.BadRequest, answer.StatusCode);
-            Assert.Equal(message, JsonDocument.Parse(await answer.Content.ReadAsStringAsync()).RootElement.GetProperty("Error").GetString());
+            var (status, text) = body == null ? await Service.GetAsync(url) : await Service.PostAsync(url, body);
+            Assert.Equal(HttpStatusCode.BadRequest, status);
+            Assert.Equal(message, JsonDocument.Parse(text).RootElement.GetProperty("Error").GetString());
         }
 
         [Fact]

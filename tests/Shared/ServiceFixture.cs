@@ -36,6 +36,13 @@ namespace QuataVik.EVVOVEX.Tests
             return client;
         }
 
+        /// <summary>GET as the sample user; the answer's status and text.</summary>
+        public async Task<(HttpStatusCode Status, string Text)> GetAsync(string url)
+        {
+            var answer = await (await UserClientAsync()).GetAsync(url);
+            return (answer.StatusCode, await answer.Content.ReadAsStringAsync());
+        }
+
         /// <summary>POST of a JSON body as the sample user; the answer's status and text.</summary>
         public async Task<(HttpStatusCode Status, string Text)> PostAsync(string url, string body)
         {

@@ -1,3 +1,4 @@
+using System.Net;
 using System.Threading.Tasks;
 using Xunit;
 
@@ -15,8 +16,8 @@ namespace QuataVik.EVVOVEX.Tests
         [InlineData("api/Document/Create?type=Departm")]
         public async Task DepartmentLoadsWithItsGridsAndIsCreated(string url)
         {
-            var answer = await (await Service.UserClientAsync()).GetAsync(url);
-            Assert.True(answer.IsSuccessStatusCode, await answer.Content.ReadAsStringAsync());
+            var (status, text) = await Service.GetAsync(url);
+            Assert.True(status == HttpStatusCode.OK, text);
         }
     }
 }
