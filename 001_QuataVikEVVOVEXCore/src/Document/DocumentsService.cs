@@ -45,9 +45,8 @@ namespace QuataVik.EVVOVEX.Core.Document
 
         public async Task<T> CreateAsync<T>() where T : Document
         {
-            // nameof(T) yields the literal text "T", not the concrete type's name, so the lookup
-            // uses the type name "T".
-            return (T)await CreateAsync(nameof(T));
+            // The concrete type's name is used as the document type name for the lookup.
+            return (T)await CreateAsync(typeof(T).Name);
         }
 
         /// <summary>
