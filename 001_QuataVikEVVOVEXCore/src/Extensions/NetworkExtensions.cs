@@ -14,7 +14,7 @@ namespace QuataVik.EVVOVEX.Core.Extensions
 				if (!String.IsNullOrWhiteSpace(ip) && ip.Contains(','))
 				{
 					ip = ip.Split(',')[0];
-					if (ip.Contains(':'))
+					if (ip.Contains(':') && ip.IndexOf(':') == ip.LastIndexOf(':'))
 						ip = ip.Split(':')[0];
 				}
 			}
