@@ -52,10 +52,12 @@ namespace QuataVik.EVVOVEX.Core.FieldTypes
             if (strType.StartsWith("\""))
             {
                 strType = strType.Substring(1);
+                strOrigType = strOrigType.Substring(1);
             }
             if (strType.EndsWith("\""))
             {
                 strType = strType.Left(strType.Length - 1);
+                strOrigType = strOrigType.Left(strOrigType.Length - 1);
             }
 
             int len = strType.Length;
@@ -88,9 +90,9 @@ namespace QuataVik.EVVOVEX.Core.FieldTypes
 
                     String[] astrValues = strType.Substring(nDiapason, len - nDiapason - 1).Split(',');
                     short tmpshLength, tmpshPrecision;
-                    // Indexes [1] before the length check, so N(12) with no comma throws
-                    // IndexOutOfRangeException.
-                    if (Int16.TryParse(astrValues[0], out tmpshLength) && Int16.TryParse(astrValues[1], out tmpshPrecision))
+                    // Both length and precision are required, so N(12) with no comma fails the
+                    // parse.
+                    if (astrValues.Length >= 2 && Int16.TryParse(astrValues[0], out tmpshLength) && Int16.TryParse(astrValues[1], out tmpshPrecision))
                     {
                         if (astrValues.Length == 2)
                         {
@@ -200,8 +202,8 @@ namespace QuataVik.EVVOVEX.Core.FieldTypes
                 String[] astrParameters = strOrigType.Substring(3, len - 4).Split(',');
                 short tmpCHNameLength, tmpCHCommentLength;
 
-                // Indexes [1] before any count check, so CH(name) alone throws.
-                if (Int16.TryParse(astrParameters[1].Trim(), out tmpCHNameLength))
+                // CH needs a name and a length, so CH(name) alone fails the parse.
+                if (astrParameters.Length >= 2 && Int16.TryParse(astrParameters[1].Trim(), out tmpCHNameLength))
                 {
                     // With three parts a bad comment length fails the parse; any other count
                     // beyond two is treated as name and length.
