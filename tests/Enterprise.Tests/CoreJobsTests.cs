@@ -78,7 +78,7 @@ namespace QuataVik.EVVOVEX.Tests
         }
 
         /// <summary>Polls job/progress until the job reaches the state (4 Started, 5 Finished) and has a phase with the id
-        /// (right after it is marked Started, before its data source exists, progress can answer 500: polled again).</summary>
+        /// (right after it is marked Started, before its data source exists, progress answers nothing yet: polled again).</summary>
         private async Task<JsonElement> WaitForAsync(string id, int state, int phase)
         {
             for (var i = 0; i < 100; i++)

@@ -113,10 +113,10 @@ namespace QuataVik.EVVOVEX.Core.Job
 
         public override Task<object> GetProgressAsync()
         {
-            if (State== JobState.Started || State == JobState.Finished || State == JobState.Failed)
+            if (this.DS != null && (State== JobState.Started || State == JobState.Finished || State == JobState.Failed))
             {
-                // DS is only assigned once execution starts, which is why progress is offered only
-                // from Started onward.
+                // DS is assigned just after the job is marked Started, so progress is offered only
+                // once it exists.
                 return Task.FromResult<object>(new DSJobProgress(this.DS.Progress, this.State,this.Args.EncodeResultUnicode));
             }
             return Task.FromResult<object>(null);
