@@ -333,21 +333,21 @@ namespace QuataVik.EVVOVEX.Core {
       return sb.ToString();
     }
     /// <summary>
-    /// Empty items are skipped, so a trailing empty item leaves a dangling comma after the previous
-    /// value.
+    /// Empty items are skipped, and a comma is written only between emitted values.
     /// </summary>
     private static void CreateListOp(string list, string delimiter, StringBuilder sb) {
       string[] delimiters = new string[] { delimiter };
       string[] strs = list.Trim().Split(delimiters, StringSplitOptions.None);
+      bool added = false;
       for(int i = 0; i < strs.Length; i++) {
         string s = strs[i].Trim();
         if(!string.IsNullOrEmpty(s)) {
+          if(added)
+            sb.Append(",");
           sb.Append(" N'");
           sb.Append(s.Replace("'", "''"));
-          if(i + 1 == strs.Length)
-            sb.Append("'");
-          else
-            sb.Append("',");
+          sb.Append("'");
+          added = true;
         }
       }
     }
@@ -713,12 +713,11 @@ namespace QuataVik.EVVOVEX.Core {
     public static string FirstLine(this string value) {
       if(value == null)
         return value;
-      // The line ends at the first CR or LF. The lf < cr test is only right when both are found.
+      // The line ends at the first CR or LF. Either one may be missing.
       var cr = value.IndexOf('\r');
       var lf = value.IndexOf('\n');
-      // When there is no CR but there is an LF, cr is -1 and lf is not smaller, so the LF is
-      // ignored and the whole value is returned.
-      if(lf < cr)
+      // When only one of them is found, that one ends the line.
+      if(lf >= 0 && (cr < 0 || lf < cr))
         cr = lf;
       if(cr >= 0)
         return value.Substring(0, cr);
