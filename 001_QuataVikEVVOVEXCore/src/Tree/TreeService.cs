@@ -279,9 +279,8 @@ namespace QuataVik.EVVOVEX.Core.Tree
 
 				foreach (var item in cache.Values.Values)
 				{
-					// Prefix match on the path: a key with path "A\B" also matches a sibling whose
-					// path begins "A\BC".
-					if (!string.IsNullOrEmpty(nodeType) && item.Leaf != nodeType || (!string.IsNullOrEmpty(key) && !item.Path.StartsWith(path)))
+					// Matches the node itself or paths under "path\", as the database path does.
+					if (!string.IsNullOrEmpty(nodeType) && item.Leaf != nodeType || (!string.IsNullOrEmpty(key) && item.Path != path && !item.Path.StartsWith(path + "\\")))
 						continue;
 					result.Add(item.Key, item);
 				}
