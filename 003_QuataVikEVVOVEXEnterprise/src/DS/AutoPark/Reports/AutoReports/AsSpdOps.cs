@@ -165,11 +165,11 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.AutoPark.Reports.AutoReports
 				}
 			}
 
-			// An update refreshes a single row by its HI ISN, so no ordering is needed; args.ISN
+			// An update refreshes a single row by its document ISN, so no ordering is needed; args.ISN
 			// has to parse as an int or int.Parse throws.
 			if (args.IsUpdate)
 			{
-				cmd.CommandText += " and h.fISN = @ISN";
+				cmd.CommandText += " and h.fBASE = @ISN";
 				cmd.Parameters.Add("@ISN", SqlDbType.Int).Value = int.Parse(args.ISN);
 			}
 			else
