@@ -82,7 +82,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.BusinessAcc
                                  from FOLDERS F 
                                     join FOLDERS C on C.fKEY = Substring(F.fSPEC, {17}, {18}) and C.fFOLDERID = 'Currency'
                                     join TREES T On T.fTREEID = 'BExType' and T.fCODE =  Substring(F.fSPEC, {19}, {20})
-                                 where F.fFOLDERID = 'BusTExp' ", 1, 2, 3, 3, 6, 16, 22, 100, 122, 12, 134, 135, 136, LanguageService.IsArmenian ? "T.fNAME" : "T.fENAME", LanguageService.IsArmenian ? "T.fNAME" : "T.fENAME", LanguageService.IsArmenian ? "C.fCOM" : "C.fECOM", 23, 3, 3, 1, 2);
+                                 where F.fFOLDERID = 'BusTExp' ", 1, 2, 3, 3, 6, 16, 22, 100, 122, 12, 134, 135, 136, "F.fCOM", LanguageService.IsArmenian ? "T.fNAME" : "T.fENAME", LanguageService.IsArmenian ? "C.fCOM" : "C.fECOM", 23, 3, 3, 1, 2);
 
             // A blank or whitespace parameter means no filter, so an empty value returns every
             // expense type.
