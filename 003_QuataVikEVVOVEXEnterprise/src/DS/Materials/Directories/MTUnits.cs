@@ -178,7 +178,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.Materials.Directories
                                    join MATERIALS m on u.fMTISN = m.fISN 
                                    join FOLDERS f on f.fFOLDERID = 'QntUnit' and f.fKEY = u.fQNTUNITCODE 
                               where 1 = 1", LanguageService.IsArmenian ? "m.fNAME" : "m.fENAME",
-                                            LanguageService.IsArmenian ? 2 : 6,
+                                            LanguageService.IsArmenian ? 2 : 8,
                                             6);
  
             var sqlCommand = DBService.Connection.CreateCommand();
