@@ -121,9 +121,9 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.Partners
             // example, the date starts at 17 and is 8 characters, and the document number starts
             // at 25 and is 12 characters, so changing the layout means changing these pairs. The
             // variance is SUM1 + REMINPS - OVERPAYS - SUM2 after casting each 16-character slice
-            // to numeric. For example, 100 + 20 - 5 - 80 = 35.
+            // to money. For example, 100 + 20 - 5 - 80 = 35.
             StringBuilder sqlBuilder = new StringBuilder($@"select  ExpRep.*
-                                               , (cast(SUM1 as numeric) + cast(REMINPS as numeric) - cast(OVERPAYS as numeric) - cast(SUM2 as numeric)) as fSUM
+                                               , (cast(SUM1 as money) + cast(REMINPS as money) - cast(OVERPAYS as money) - cast(SUM2 as money)) as fSUM
                                                , U.NAME as CREATOR
                                                , convert(char({23}), ExpRep.fDCDATE, 121) as CREATIONDATE
                                           from(select fISN
@@ -189,7 +189,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.Partners
         }
         protected override bool ProcessRow(DataSourceArgs<Param> args, DataRow row, SqlDataReader reader)
         {
-            // The variance is read as a decimal because the query casts the sum to numeric.
+            // The variance is read as a decimal because the query casts the amounts to money.
             row.fSum = reader.GetDecimal(ordfSum);
             return true;
         }
