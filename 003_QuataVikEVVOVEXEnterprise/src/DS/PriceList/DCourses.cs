@@ -71,7 +71,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.PriceList
                 0,
                 true);
             // Cur1, Cur1copy and Cur2 all read the same fPARID alias, which the query fills with
-            // the three characters at positions 6 to 8.
+            // the six characters at positions 6 to 11: Cur2 the code at 6 to 8, Cur1 the one at 9 to 11.
             Schema.AddColumn(
                 "Cur1",
                 "fPARID",
@@ -225,7 +225,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.PriceList
             // rows that the self-joins can produce.
             StringBuilder CommandText = new StringBuilder($@"
                                             Select distinct A.fDATE as fDATE, A.fISN as fISN
-                                           ,substring(A.fPARID,6,3) as fPARID
+                                           ,substring(A.fPARID,6,6) as fPARID
                                            ,substring(F1.fSPEC,2,3) as ISO1, substring(F2.fSPEC,2,3) as ISO2
                                            ,F1.fCOM as fCOM1,  F1.fECOM as fECOM1, F2.fCOM as fCOM2, F2.fECOM as fECOM2
                                            ,substring(A.fVALUE,12,5) as fVALUE
@@ -243,6 +243,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.PriceList
                                          join FOLDERS F1 on (substring(A.fPARID,9, 3) = F1.fKEY)
                                          join FOLDERS F2 on (substring(A.fPARID, 6, 3) = F2.fKEY)
                                      where A.fDATE between @StartDate and @EndDate and Left(A.fPARID, 5) = 'dlng.'
+                                           and substring(A.fPARID,12,1) not in ('1','2')
                                            and F1.fFOLDERID = 'Currency' and F2.fFOLDERID = 'Currency'
                                      ");
 
