@@ -155,13 +155,13 @@ where f.fNAME = 'SOMTIncC'
 		/// <summary>
 		/// Reduces a comma-separated ISN list to integers joined by ", ", dropping any part that
 		/// does not parse after trimming spaces and single quotes. For example, "12, '34', x"
-		/// becomes "12, 34". Null or empty input is returned unchanged, and input with no valid
-		/// parts yields an empty string, which leaves the IN list empty.
+		/// becomes "12, 34". Null or empty input, or input with no valid parts, yields NULL,
+		/// so the IN list matches no rows.
 		/// </summary>
 		private static string SafeIsnList(string isnList)
 		{
 			if (string.IsNullOrEmpty(isnList))
-				return isnList;
+				return "NULL";
 
 			var isns = new List<string>();
 			foreach (var part in isnList.Split(','))
@@ -170,7 +170,7 @@ where f.fNAME = 'SOMTIncC'
 				if (int.TryParse(text, NumberStyles.Integer, CultureInfo.InvariantCulture, out var isn))
 					isns.Add(isn.ToString(CultureInfo.InvariantCulture));
 			}
-			return string.Join(", ", isns);
+			return isns.Count > 0 ? string.Join(", ", isns) : "NULL";
 		}
 
 		/// <summary>
