@@ -190,7 +190,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.SCM
 			
 			// The order number is bound once and reused by all four union branches; a null
 			// SOOrdNum matches no order, so the list comes back empty.
-			command.Parameters.AddWithValue("@SOOrdNum", args.Parameters.SOOrdNum);
+			command.Parameters.AddWithValue("@SOOrdNum", (object?)args.Parameters.SOOrdNum ?? DBNull.Value);
 			// An update refetches one document: the ISN filter is appended to the outer WHERE, so
 			// it must follow the folder filter and no ORDER BY may come before it.
 			if (args.IsUpdate)
