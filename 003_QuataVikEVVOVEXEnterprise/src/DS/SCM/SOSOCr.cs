@@ -306,7 +306,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.SCM
 
             // Type "2" selects only services and "1" only materials. Any other value, including
             // blank, selects both blocks.
-            if (args.Parameters.ItemType.TrimEnd() != "2") //վաճառվող նյութական արժեքներ
+            if (args.Parameters.ItemType?.TrimEnd() != "2") //վաճառվող նյութական արժեքներ
             {
                 //Առաջին pool
                 unionSelectBuilder.Append(
@@ -369,7 +369,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.SCM
                 unionSelectBuilder.AppendLine("union all");
             }
 
-            if (args.Parameters.ItemType.TrimEnd() != "1") //ծառայություններ
+            if (args.Parameters.ItemType?.TrimEnd() != "1") //ծառայություններ
             {
                 //Երկրորդ pool
                 unionSelectBuilder.Append(
@@ -617,7 +617,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.SCM
             SqlCommand command = this.DBService.Connection.CreateCommand();
             var unionSelectBuilder = new System.Text.StringBuilder();
 
-            if (args.Parameters.ItemType.TrimEnd() != "2") //վաճառվող նյութական արժեքներ
+            if (args.Parameters.ItemType?.TrimEnd() != "2") //վաճառվող նյութական արժեքներ
             {
                 //Առաջին pool
                 unionSelectBuilder.Append(
@@ -654,7 +654,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.SCM
                 unionSelectBuilder.AppendLine("union all");
             }
 
-            if (args.Parameters.ItemType.TrimEnd() != "1") //ծառայություններ
+            if (args.Parameters.ItemType?.TrimEnd() != "1") //ծառայություններ
             {
                 //Երկրորդ pool
                 unionSelectBuilder.Append(
