@@ -41,13 +41,13 @@ namespace QuataVik.EVVOVEX.Enterprise
         {
             var document = await DocService.LoadFromFolderAsync("USERALLOWEDFLS", JWTService.Data.SUID.ToString(), GridLoadMode.FirstRow, true);
     
-            // If the "0" document is also missing, GetMemo is called on null and throws.
+            // If the "0" document is also missing, an empty string is returned.
             if (document == null)
             {
                 document = await DocService.LoadFromFolderAsync("USERALLOWEDFLS", "0", GridLoadMode.FirstRow, true);
             }
 
-            return document.GetMemo("FILIALS");
+            return document?.GetMemo("FILIALS") ?? string.Empty;
         }
 
         /// <summary>
@@ -63,7 +63,7 @@ namespace QuataVik.EVVOVEX.Enterprise
                 document = await DocService.LoadFromFolderAsync("USERALLOWEDDVS", "0", GridLoadMode.FirstRow, true);
             }
 
-            return document.GetMemo("DIVISIONS");
+            return document?.GetMemo("DIVISIONS") ?? string.Empty;
         }
 
         public async Task<bool> PartnerAccessAsync()
