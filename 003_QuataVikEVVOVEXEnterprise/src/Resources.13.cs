@@ -11,7 +11,7 @@ namespace QuataVik.EVVOVEX.Enterprise
         /// string.Format, which throws FormatException if fewer arguments are supplied than the
         /// highest index needs.
         /// </summary>
-        public string MTPriceExistWithDateAndPrType => languageService.IsArmenian ? "{0} նյութական արժեքի համար {1} ամսաթվով և {2} գնացուցակով գին արդեն սահմանվել է" : "A price with {0} date and {1} price list type has already defined for {2} material";
+        public string MTPriceExistWithDateAndPrType => languageService.IsArmenian ? "{0} նյութական արժեքի համար {1} ամսաթվով և {2} գնացուցակով գին արդեն սահմանվել է" : "A price with {1} date and {2} price list type has already defined for {0} material";
         /// <summary>
         /// Armenian text uses the Armenian quote pair ՙ…՚ around the argument, while the English
         /// text has no quotes. Keep each language's punctuation as it is when editing.
