@@ -269,7 +269,7 @@ namespace QuataVik.EVVOVEX.Enterprise
 		/// Takes two String.Format arguments, {0} and {1}. Any caller must supply exactly two, or
 		/// formatting throws a FormatException.
 		/// </summary>
-		public string DiffAccSectionsInGrid => languageService.IsArmenian ? "{0} աղյուսակի {1} տողի հաշիվների հաշվի պատկանելիության բաժինները տարբեր են" : "Accounts belong to different sections at {0} row of {1} grid ";
+		public string DiffAccSectionsInGrid => languageService.IsArmenian ? "{0} աղյուսակի {1} տողի հաշիվների հաշվի պատկանելիության բաժինները տարբեր են" : "Accounts belong to different sections at {1} row of {0} grid ";
 		/// <summary>
 		/// The text states the rule "greater than 0", so a quantity of exactly 0 is rejected by the
 		/// check that shows this message.
