@@ -16,7 +16,7 @@ namespace QuataVik.EVVOVEX.Enterprise
             get
             {
                 if (!languageService.IsArmenian)
-                    return " հաշվի {0} արժույթը փակված Է";
+                    return " account's {0} currency is closed";
                 else
                     return " հաշվի {0} արժույթը փակված Է";
             }
