@@ -61,7 +61,7 @@ namespace QuataVik.EVVOVEX.Enterprise
         /// The Uni suffix marks the grouped variant, which produces one document. The plural s
         /// suffix, as in CreateKsPrOrds, marks the variant that may produce several.
         /// </summary>
-        public string CreateKsPrOrdUni { get { return languageService.IsArmenian ? "Ստեղծել դրամարկղի ելքի օրդեր (խմբավորված)" : "Create cash output order (grouped)"; } }
+        public string CreateKsPrOrdUni { get { return languageService.IsArmenian ? "Ստեղծել դրամարկղի մուտքի օրդեր (խմբավորված)" : "Create cash input order (grouped)"; } }
         public string CreateKsPrOrds { get { return languageService.IsArmenian ? "Ստեղծել դրամարկղի մուտքի օրդեր(ներ)" : "Create cash input order(s)"; } }
         public string CreateCashOutGUni { get { return languageService.IsArmenian ? "Ստեղծել խմբային դրամարկղի ելքի օրդեր (խմբավորված)" : "Create group cash output order (grouped)"; } }
         public string CreateGroupMemOrdUni { get { return languageService.IsArmenian ? "Ստեղծել խմբային հիշարար օրդեր (խմբավորված)" : "Create group memorial order (grouped)"; } }
