@@ -187,7 +187,7 @@ namespace QuataVik.EVVOVEX.Enterprise
         /// </summary>
         public string CSumDsPr => languageService.IsArmenian ? "Անուղղակի ծախսերի բաշխում արտադրամասերի վրա արտադրված քանակներով" : "Indirect expense allocation by workshops by produced quantities";
         public string CSumDsDpC => languageService.IsArmenian ? "Անուղղակի ծախսերի բաշխում արտադրամասերի վրա բաշխման գործակիցներով" : "Indirect expense allocation by workshops with coefficients";
-        public string CSumDsEx => languageService.IsArmenian ? "Անուղղակի ծախսերի բաշխում արտադրամասերի վրա ըստ ծախսային հոդվածի" : "Indirect expense allocation by products by expense items";
+        public string CSumDsEx => languageService.IsArmenian ? "Անուղղակի ծախսերի բաշխում արտադրամասերի վրա ըստ ծախսային հոդվածի" : "Indirect expense allocation by workshops by expense items";
         public string CDsInDpC => languageService.IsArmenian ? "Անուղղակի ծախսերի բաշխում արտադրատեսակների վրա բաշխման գործակիցներով" : "Indirect expense allocation by products with coefficients";
         public string CDsDpPr => languageService.IsArmenian ? "Անուղղակի ծախսերի բաշխում արտադրատեսակների վրա ըստ արտադրված քանակների" : "Indirect expense allocation by products by produced quantities";
         /// <summary>
