@@ -1040,7 +1040,7 @@ namespace QuataVik.EVVOVEX.Enterprise
             {
                 // The result of this question decides whether the operation goes on.
                 if (!languageService.IsArmenian)
-                    return "Inventory document exists at a later date. Do You want to continue operation?";
+                    return "{0} inventory document exists at a later date. Do You want to continue operation?";
                 else
                     return "Գոյություն ունի ավելի ուշ ամսաթվով {0} գույքագրման փաստաթուղթ: Շարունակե՞լ:";
             }
