@@ -198,14 +198,13 @@ namespace QuataVik.EVVOVEX.Enterprise
         public string StartCrVal => languageService.IsArmenian ? "Սկզբ. մն. կրեդիտ արժ." : "Start remain of credit in cur.";
         public string StartCrAMD => languageService.IsArmenian ? "Սկզբ. մն. կրեդիտ դրամով" : "Start remain of credit in AMD";
         /// <summary>
-        /// The English texts of this and the next three properties do not follow the same order as
-        /// the Armenian ones, so a label chosen by its Armenian meaning may show a different
-        /// English meaning; check both branches before reusing one.
+        /// The English texts of this and the next three properties follow the same order as
+        /// the Armenian ones, so each label shows the same meaning in both languages.
         /// </summary>
-        public string StartRemPlWork => languageService.IsArmenian ? "Սկզբ. մն. պլանավորված աշխատանքների" : "Start remain of payments by plan";
-        public string StartRemPlPaym => languageService.IsArmenian ? "Սկզբ. մն. պլանավորված վճարումների" : "Start remain of actual payments";
-        public string StartRemAcWork => languageService.IsArmenian ? "Սկզբ. մն. փաստացի աշխատանքների" : "Start remain of works by plan";
-        public string StartRemAcPaym => languageService.IsArmenian ? "Սկզբ. մն. փաստացի վճարումների" : "Start remain of actual works";
+        public string StartRemPlWork => languageService.IsArmenian ? "Սկզբ. մն. պլանավորված աշխատանքների" : "Start remain of works by plan";
+        public string StartRemPlPaym => languageService.IsArmenian ? "Սկզբ. մն. պլանավորված վճարումների" : "Start remain of payments by plan";
+        public string StartRemAcWork => languageService.IsArmenian ? "Սկզբ. մն. փաստացի աշխատանքների" : "Start remain of actual works";
+        public string StartRemAcPaym => languageService.IsArmenian ? "Սկզբ. մն. փաստացի վճարումների" : "Start remain of actual payments";
         public string StMarDate => languageService.IsArmenian ? "Սկզբ.մարման ժամկետ" : "Սկզբ.մարման ժամկետ";
         public string StSUM => languageService.IsArmenian ? "Սկզբ.մն.գումար" : "Initial remainder sum";
         public string StQuantity => languageService.IsArmenian ? "Սկզբ.մն.քանակ" : "Initial remainder quantity";
