@@ -310,7 +310,7 @@ namespace QuataVik.EVVOVEX.Enterprise
                 if (!languageService.IsArmenian)
                     return "Update succeded for {0} documents from {1}";
                 else
-                    return "{0} փաստաթղթերից {1}-ի թարմացումն ավարտվեց բարեհաջող";
+                    return "{1} փաստաթղթերից {0}-ի թարմացումն ավարտվեց բարեհաջող";
             }
         }
         /// <summary>
