@@ -202,7 +202,7 @@ namespace QuataVik.EVVOVEX.Enterprise
         /// This takes three arguments. {2} is the currency of the bank input order in both
         /// languages.
         /// </summary>
-        public string CantDischCurInvByOtherOurRec => languageService.IsArmenian ? "{0} արժույթով {1} ՎՀԱ-ը {2} արժույթով բանկի մուտքի օրդերով մարել հնարավոր չէ" : "{0} sales invoice with {1} currency can't be discharged by bank input with {2} currency";
+        public string CantDischCurInvByOtherOurRec => languageService.IsArmenian ? "{0} արժույթով {1} ՎՀԱ-ը {2} արժույթով բանկի մուտքի օրդերով մարել հնարավոր չէ" : "{1} sales invoice with {0} currency can't be discharged by bank input with {2} currency";
 
         /// <summary>
         /// The argument order is reversed relative to ErrAccForFACreateIsClosed. Here {0} is the
@@ -266,7 +266,7 @@ namespace QuataVik.EVVOVEX.Enterprise
         /// Both variants take two arguments, {0} and {1}. Keep the same two values when changing
         /// the wording of either language.
         /// </summary>
-        public string ApprParamValueByDocType => languageService.IsArmenian ? "{0} փաստաթղթի տեսակի համար {1} պարամետրի արժեքներ` բացված ըստ օգտագործողի" : "{0} parameter's values by user for {1} document type";
+        public string ApprParamValueByDocType => languageService.IsArmenian ? "{1} փաստաթղթի տեսակի համար {0} պարամետրի արժեքներ` բացված ըստ օգտագործողի" : "{0} parameter's values by user for {1} document type";
 
         public string HasCheckPhase => languageService.IsArmenian ? "Անցնում է ստուգման փուլ" : "Has checking phase";
 
