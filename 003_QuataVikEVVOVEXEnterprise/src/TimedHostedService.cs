@@ -43,12 +43,19 @@ namespace QuataVik.EVVOVEX.Enterprise
 
             // The using block disposes the connection even if the handler throws; an exception
             // still skips the "finished" log line.
-            using (var dbService = new DBService(Configuration))
+            try
             {
-                QuataVik.EVVOVEX.Core.Startup.TimerHandler(dbService, Logger);
+                using (var dbService = new DBService(Configuration))
+                {
+                    QuataVik.EVVOVEX.Core.Startup.TimerHandler(dbService, Logger);
+                }
+
+                Logger.LogInformation("Background timer handler finished.");
             }
-            
-            Logger.LogInformation("Background timer handler finished.");
+            catch (Exception ex)
+            {
+                Logger.LogError(ex, "Background timer handler failed.");
+            }
         }
 
         public Task StopAsync(CancellationToken stoppingToken)
