@@ -120,7 +120,7 @@ namespace QuataVik.EVVOVEX.Wages.DS.Common.Directories
                 commandText.AppendLine(@"  and fPARENT = @ParCode");
                 command.Parameters.AddWithValue("@ParCode", args.Parameters.ParCode.TrimEnd());
             }
-            else if (args.Parameters.Level.Trim() == "1")
+            else if (args.Parameters.Level?.Trim() == "1")
             {
                 commandText.AppendLine(@"  and fPARENT = ''");
             }
