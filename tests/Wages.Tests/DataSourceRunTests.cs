@@ -69,6 +69,7 @@ namespace QuataVik.EVVOVEX.Tests
         [InlineData("WgCareer", "{\"Filial\":\"\",\"DprtTree\":\"\",\"DprtmT\":\"\",\"DprtmF\":\"\",\"TabNum\":\"000000000002\"}", "Number", "R-010")]
         [InlineData("TmpFacts", "{\"Filial\":\"\",\"StructSection\":\"\",\"DepartmTree\":\"\",\"DepartmView\":\"\",\"EmplNumber\":\"000000000001\",\"Position\":\"\",\"TempFactCode\":\"\",\"TempFactType\":\"\",\"bExtended\":true}", "Content", "Awarded for the results of 2024.")]
         [InlineData("CfDismis", "{\"Filial\":\"\",\"StructSec\":\"\",\"DprtmT\":\"\",\"DprtmF\":\"\",\"DisStDate\":\"\",\"DisEdDate\":\"\",\"OrdStDate\":\"20260101\",\"OrdEdDate\":\"\"}", "OrdNumber", "D-002")]
+        [InlineData("TempData", "{\"Area\":\"Unknown\"}", "Name", "")]
         public async Task DataSourceAnswersSampleRows(string name, string parameters, string column, string expected)
         {
             var values = (await Service.RowsAsync(name, parameters)).Select(row => ServiceFixture.Text(row.GetProperty(column)));
@@ -76,12 +77,11 @@ namespace QuataVik.EVVOVEX.Tests
         }
 
         /// <summary>A harmless mistake in the parameters: the source's own check answers it (a subsystem or a work place
-        /// other than HR/WG), or an unknown template area lists every active template.</summary>
+        /// other than HR/WG).</summary>
         [Theory]
         [InlineData("ADSelPrm", "{\"Subsystem\":\"XX\"}", "Incorrect parameter value.")]
         [InlineData("ADSelOth", "{\"Subsystem\":\"hr\"}", "Incorrect parameter value.")]
         [InlineData("EmplData", "{\"WorkPlace\":\"hr\",\"Filial\":\"\",\"DprtTree\":\"\",\"DprtmT\":\"\",\"DprtmF\":\"\"}", "WorkPlace parameter must be either HR or WG")]
-        [InlineData("TempData", "{\"Area\":\"Unknown\"}", "WG_CS_Main/2")]
         public async Task DataSourceAnswersAMistake(string name, string parameters, string expected)
         {
             var (_, text) = await Service.PostAsync("api/DS/" + name, "{\"parameters\":" + parameters + "}");

@@ -78,7 +78,7 @@ namespace QuataVik.EVVOVEX.Wages.DS.Common.Directories
                     sql.AppendLine("where (UPPER(Template.fNAME) like 'TIMEREC%') or (UPPER(Template.fNAME) like 'TIME REC%')");
                     break;
                 default:
-                    sql.AppendLine("select '' as fNAME, '' as fCAPTION, '' as fTYPE");
+                    sql.Clear().AppendLine("select '' as fNAME, '' as fCAPTION, '' as fTYPE");
                     sqlCommand.CommandText = sql.ToString();
                     return Task.FromResult(sqlCommand);
             }
