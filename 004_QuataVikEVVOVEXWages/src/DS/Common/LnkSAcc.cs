@@ -145,7 +145,7 @@ namespace QuataVik.EVVOVEX.Wages.DS.Common
 		{
 			// fCLOSED is read as a string and trimmed, so a padded value such as "1 " still counts
 			// as closed; any other value, or a value that is not a string, does not.
-			row.Closed = reader.GetString(ordfCLOSED).Trim() == "1";
+			row.Closed = reader.GetValue(ordfCLOSED) is string closed && closed.Trim() == "1";
 
 			return true;
 		}
