@@ -284,30 +284,30 @@ namespace QuataVik.EVVOVEX.Wages.DS.HR.Docs
             if (args.Parameters.ShowOnlyUnaccepted)
                 select.AppendLine($"  and substring(dismiss.fSPEC, {196}, {StringExtensions.BooleanFieldLength}) = '0'");
             
-            // Trim is called before the null check, so a null DisStDate throws instead of being
-            // skipped; blank or "00000000" means no lower bound on the dismissal date.
-            if (!string.IsNullOrWhiteSpace(args.Parameters.DisStDate.Trim()) && !args.Parameters.DisStDate.Equals("00000000"))
+            // A null DisStDate is skipped; null, blank or "00000000" means no lower bound on the
+            // dismissal date.
+            if (!string.IsNullOrWhiteSpace(args.Parameters.DisStDate) && !args.Parameters.DisStDate.Equals("00000000"))
             {
                 // Dates are compared as strings, which orders them correctly only because they are
                 // fixed-width digit strings with the year first.
                 select.AppendLine($"  and substring(dismiss.fSPEC, {StringExtensions.DateLength + 1}, {StringExtensions.DateLength}) >= @DisStDate");
                 cmd.Parameters.AddWithValue("@DisStDate", args.Parameters.DisStDate);
             }
-            if (!string.IsNullOrWhiteSpace(args.Parameters.DisEdDate.Trim()) && !args.Parameters.DisEdDate.Equals("00000000"))
+            if (!string.IsNullOrWhiteSpace(args.Parameters.DisEdDate) && !args.Parameters.DisEdDate.Equals("00000000"))
             {
                 select.AppendLine($"  and substring(dismiss.fSPEC, {StringExtensions.DateLength + 1}, {StringExtensions.DateLength}) <= @DisEdDate");
                 cmd.Parameters.AddWithValue("@DisEdDate", args.Parameters.DisEdDate);
             }
             // Orders whose date is still "00000000" always pass the order date range, so a
             // document without an order date is not hidden by this filter.
-            if (!string.IsNullOrWhiteSpace(args.Parameters.OrdStDate.Trim()) && !args.Parameters.OrdStDate.Equals("00000000"))
+            if (!string.IsNullOrWhiteSpace(args.Parameters.OrdStDate) && !args.Parameters.OrdStDate.Equals("00000000"))
             {
                 select.AppendLine($"  and (substring(dismiss.fSPEC, {StringExtensions.DateLength * 2 + 1}, {StringExtensions.DateLength}) = '00000000' or substring(dismiss.fSPEC, {StringExtensions.DateLength * 2 + 1}, {StringExtensions.DateLength}) >= @OrdStDate)");
                 cmd.Parameters.AddWithValue("@OrdStDate", args.Parameters.OrdStDate);
             }
             // Like the start bound, an order date of "00000000" is let through; both order date
             // bounds test the same slot at offset DateLength*2+1.
-            if (!string.IsNullOrWhiteSpace(args.Parameters.OrdEdDate.Trim()) && !args.Parameters.OrdEdDate.Equals("00000000"))
+            if (!string.IsNullOrWhiteSpace(args.Parameters.OrdEdDate) && !args.Parameters.OrdEdDate.Equals("00000000"))
             {
                 select.AppendLine($"  and (substring(dismiss.fSPEC, {StringExtensions.DateLength * 2 + 1}, {StringExtensions.DateLength}) = '00000000' or substring(dismiss.fSPEC, {StringExtensions.DateLength * 2 + 1}, {StringExtensions.DateLength}) <= @OrdEdDate)");
                 cmd.Parameters.AddWithValue("@OrdEdDate", args.Parameters.OrdEdDate);
