@@ -214,9 +214,9 @@ namespace QuataVik.EVVOVEX.Wages.DS.HR
             sb.AppendLine($"      on (Jobs.fFOLDERID = 'Jobs' and Jobs.fKEY = substring(Cntrct.fSPEC, {50}, {20}))");
             if (args.Parameters.ShowNames)
             {
-                // This is an inner join, unlike the other name lookups. With ShowNames set, only
-                // contracts whose department code is found in the Departm tree are returned.
-                sb.AppendLine("   join TREES CntrDprt");
+                // This is a left join, like the other name lookups. With ShowNames set, contracts
+                // whose department code is not found in the Departm tree get a null name.
+                sb.AppendLine("   left join TREES CntrDprt");
                 sb.AppendLine($"      on (CntrDprt.fTREEID = 'Departm' and CntrDprt.fCODE = substring(Cntrct.fSPEC, {40}, {3}))");
                 sb.AppendLine("   left join FOLDERS CntrPosit");
                 sb.AppendLine($"      on (CntrPosit.fFOLDERID = 'WgPosit' and CntrPosit.fKEY = substring(Cntrct.fSPEC, {43}, {3}))");
