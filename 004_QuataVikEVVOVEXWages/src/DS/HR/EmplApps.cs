@@ -175,7 +175,6 @@ namespace QuataVik.EVVOVEX.Wages.DS.HR
             stringBuilder.AppendLine("     , substring(EmplApp.fSPEC,63,2) as fCategory");
             stringBuilder.AppendLine("     , substring(EmplApp.fSPEC,65,32) as fRecrOrdBase");
             stringBuilder.AppendLine("     , substring(EmplApp.fSPEC,97,1) as fApprState");
-            stringBuilder.AppendLine($"     , '' as fApprStateNm");
             stringBuilder.AppendLine((LanguageService.IsArmenian ? "     , Appr.fNAME" : "     , Appr.fENAME") + " as fApprStateNm");
             stringBuilder.AppendLine("     , cast(substring(EmplApp.fSPEC,98,1) as bit) as fCrtContract");
             stringBuilder.AppendLine("     , substring(EmplApp.fSPEC,99,12) as fContrNum");
