@@ -554,7 +554,7 @@ namespace QuataVik.EVVOVEX.Wages.DS.HR
 			dbCommand.Parameters.Add(folderIdParam);
 
 			dbCommand.CommandText = stringBuilder.ToString();
-			return dbCommand.ExecuteScalar().ToString();
+			return dbCommand.ExecuteScalar()?.ToString();
 		}
 
 		/// <summary>
