@@ -21,10 +21,10 @@ namespace QuataVik.EVVOVEX.Wages
         /// The four CurrentRem* captions sit next to each other and are easy to mix up. Keep each
         /// property's two strings in step with each other when editing.
         /// </summary>
-        public string CurrentRemPlWork { get { return languageService.IsArmenian ? "Ընթացիկ մն. պլանավորված աշխատանքների" : "Current remain of payments by plan"; } }
-        public string CurrentRemPlPaym { get { return languageService.IsArmenian ? "Ընթացիկ մն. պլանավորված վճարումների" : "Current remain of actual payments"; } }
-        public string CurrentRemAcWork { get { return languageService.IsArmenian ? "Ընթացիկ մն. փաստացի աշխատանքների" : "Current remain of works by plan"; } }
-        public string CurrentRemAcPaym { get { return languageService.IsArmenian ? "Ընթացիկ մն. փաստացի վճարումների" : "Current remain of actual works"; } }
+        public string CurrentRemPlWork { get { return languageService.IsArmenian ? "Ընթացիկ մն. պլանավորված աշխատանքների" : "Current remain of works by plan"; } }
+        public string CurrentRemPlPaym { get { return languageService.IsArmenian ? "Ընթացիկ մն. պլանավորված վճարումների" : "Current remain of payments by plan"; } }
+        public string CurrentRemAcWork { get { return languageService.IsArmenian ? "Ընթացիկ մն. փաստացի աշխատանքների" : "Current remain of actual works"; } }
+        public string CurrentRemAcPaym { get { return languageService.IsArmenian ? "Ընթացիկ մն. փաստացի վճարումների" : "Current remain of actual payments"; } }
         public string errCurrentRemOutOfLimit { get { return languageService.IsArmenian ? "Ընթացիկ մնացորդը խախտում է սահամանաչափը" : "Ընթացիկ մնացորդը խախտում է սահամանաչափը"; } }
         /// <summary>
         /// CurrentRemForTax and CurRemTaxEmpl have the same English text but are separate
