@@ -34,7 +34,7 @@ namespace QuataVik.EVVOVEX.Wages
         /// </summary>
         public string NotifyWhenNeeded => languageService.IsArmenian ? "'Ստեղծելիս', 'Խմբագրելիս', 'Ջնջելիս' նշիչներից որևէ մեկը նշելը պարտադիր է"
                 : "One of these markers is needed : 'When Creating', 'When Deleting', 'When Editing'";
-        public string ApprParamValueByDocType => languageService.IsArmenian ? "{0} փաստաթղթի տեսակի համար {1} պարամետրի արժեքներ` բացված ըստ օգտագործողի"
+        public string ApprParamValueByDocType => languageService.IsArmenian ? "{1} փաստաթղթի տեսակի համար {0} պարամետրի արժեքներ` բացված ըստ օգտագործողի"
                 : "{0} parameter's values by user for {1} document type";
         public string OLPAFormGroup => languageService.IsArmenian ? "OLAP բանաձևի խումբ" : "OLAP formulas group";
         public string ActivationFormula => languageService.IsArmenian ? "Ակտիվացման բանաձև" : "Activation formula";
