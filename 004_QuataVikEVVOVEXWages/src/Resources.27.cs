@@ -390,7 +390,7 @@ namespace QuataVik.EVVOVEX.Wages
         /// with one argument, otherwise the braces appear literally. Any translation of either
         /// branch must keep exactly one {0}.
         /// </summary>
-        public string ErrPayofDate2 => languageService.IsArmenian ? "Մարման ամսաթիվը պետք է փոքր չլինի {0}-ից" : "Date of payment must be smaller than {0}";
+        public string ErrPayofDate2 => languageService.IsArmenian ? "Մարման ամսաթիվը պետք է փոքր չլինի {0}-ից" : "Date of payment must not be smaller than {0}";
 
         public string WgPayShchedule => languageService.IsArmenian ? "Մարման գրաֆիկ" : "Payments schedule";
 
