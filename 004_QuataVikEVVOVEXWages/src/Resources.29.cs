@@ -200,7 +200,7 @@ namespace QuataVik.EVVOVEX.Wages
 		public string WgSPBigSDT => languageService.IsArmenian ? "Նախորդ հիվանդաթերթիկի սկզբի ամսաթիվը մեծ կամ հավասար է սկզբի ամսաթվին" : "Start date of previous sick leave is greater than or equal to the start date";
 		public string WgFirstSPDt => languageService.IsArmenian ? "Նախորդ հիվանդաթերթիկի սկզբի ամսաթիվը դատարկ է" : "Նախորդ հիվանդաթերթիկի սկզբի ամսաթիվը դատարկ է";
 		public string WgFirstSPDate => languageService.IsArmenian ? "Նախորդ հիվ-թիկի միջինի ամսաթիվը" : "Start date of first sick-pay";
-		public string WgAlreadyAdvance => languageService.IsArmenian ? "Նախորդ ձևակերպված կանխավճարները հաշվի առնել" : "Take into account previous unregistered advance payments";
+		public string WgAlreadyAdvance => languageService.IsArmenian ? "Նախորդ ձևակերպված կանխավճարները հաշվի առնել" : "Take into account previous registered advance payments";
 		/// <summary>
 		/// The inner quotes are escaped with a backslash. A verbatim (@"") string would need
 		/// doubled quotes instead.
