@@ -199,10 +199,10 @@ namespace QuataVik.EVVOVEX.Wages
         public string EndCr => !languageService.IsArmenian ? "End remain of credit" : "Վերջ. մն. կրեդիտ";
         public string EndCrVal => !languageService.IsArmenian ? "End remain of credit in cur." : "Վերջ. մն. կրեդիտ արժ.";
         public string EndCrAMD => !languageService.IsArmenian ? "End remain of credit in AMD" : "Վերջ. մն. կրեդիտ դրամով";
-        public string EndRemPlWork => !languageService.IsArmenian ? "End remain of payments by plan" : "Վերջ. մն. պլանավորված աշխատանքների";
-        public string EndRemPlPaym => !languageService.IsArmenian ? "End remain of actual payments" : "Վերջ. մն. պլանավորված վճարումների";
-        public string EndRemAcWork => !languageService.IsArmenian ? "End remain of works by plan" : "Վերջ. մն. փաստացի աշխատանքների";
-        public string EndRemAcPaym => !languageService.IsArmenian ? "End remain of actual works" : "Վերջ. մն. փաստացի վճարումների";
+        public string EndRemPlWork => !languageService.IsArmenian ? "End remain of works by plan" : "Վերջ. մն. պլանավորված աշխատանքների";
+        public string EndRemPlPaym => !languageService.IsArmenian ? "End remain of payments by plan" : "Վերջ. մն. պլանավորված վճարումների";
+        public string EndRemAcWork => !languageService.IsArmenian ? "End remain of actual works" : "Վերջ. մն. փաստացի աշխատանքների";
+        public string EndRemAcPaym => !languageService.IsArmenian ? "End remain of actual payments" : "Վերջ. մն. փաստացի վճարումների";
         public string LastOP => !languageService.IsArmenian ? "Date of last operation" : "Վերջ.գործ-ն ամսաթիվ";
         public string EndSUM => !languageService.IsArmenian ? "Final remainder sum" : "Վերջ.մն.գումար";
         public string EndQuantity => !languageService.IsArmenian ? "Final remainder quantity" : "Վերջ.մն.քանակ";
