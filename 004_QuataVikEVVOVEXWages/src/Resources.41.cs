@@ -108,7 +108,7 @@ namespace QuataVik.EVVOVEX.Wages {
         /// {0} is the number of documents that succeeded and {1} is the total. For example, 3
         /// successes out of 5 gives "Update succeded for 3 documents from 5".
         /// </summary>
-        public string UpdateSuccededForNFromM      => languageService.IsArmenian ? "{0} փաստաթղթերից {1}-ի թարմացումն ավարտվեց բարեհաջող" : "Update succeded for {0} documents from {1}";
+        public string UpdateSuccededForNFromM      => languageService.IsArmenian ? "{1} փաստաթղթերից {0}-ի թարմացումն ավարտվեց բարեհաջող" : "Update succeded for {0} documents from {1}";
         public string DocDoesntExist               => languageService.IsArmenian ? "Փաստաթուղթը գոյություն չունի" : "Document does not exist";
         public string GridNotExists                => languageService.IsArmenian ? "\"{0}\" անունով աղյուսակ \"{1}\" փաստաթղթում գոյություն չունի" : "Grid with \"{0}\" name doesn't exist in \"{1}\" document";
         public string DocNotEditable               => languageService.IsArmenian ? "\"{0}\" փաստաթուղթը հնարավոր չէ խմբագրել" : "\"{0}\" document can not be edited";
