@@ -36,11 +36,15 @@ namespace QuataVik.EVVOVEX.Wages {
             // The job creates its own DBService from configuration instead of a scoped one from
             // DI, because a hosted service has no request scope. Disposing it after each run
             // releases the database connection.
-            using (var service = new DBService(Configuration)) {
-                QuataVik.EVVOVEX.Core.Startup.TimerHandler(service, Logger);
-            }
+            try {
+                using (var service = new DBService(Configuration)) {
+                    QuataVik.EVVOVEX.Core.Startup.TimerHandler(service, Logger);
+                }
 
-            Logger.LogInformation("Background timer handler finished.");
+                Logger.LogInformation("Background timer handler finished.");
+            } catch (Exception ex) {
+                Logger.LogError(ex, "Background timer handler failed.");
+            }
         }
 
         public Task StopAsync(CancellationToken stoppingToken) {
