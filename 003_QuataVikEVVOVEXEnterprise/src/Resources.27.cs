@@ -886,7 +886,7 @@ namespace QuataVik.EVVOVEX.Enterprise
                 if (languageService.IsArmenian)
                     return "Ընթացիկ մն. պլանավորված աշխատանքների";
                 else
-                    return "Current remain of payments by plan";
+                    return "Current remain of works by plan";
             }
         }
         public String CurrentRemPlPaym
@@ -897,7 +897,7 @@ namespace QuataVik.EVVOVEX.Enterprise
                 if (languageService.IsArmenian)
                     return "Ընթացիկ մն. պլանավորված վճարումների";
                 else
-                    return "Current remain of actual payments";
+                    return "Current remain of payments by plan";
             }
         }
         public String CurrentRemAcWork
@@ -908,7 +908,7 @@ namespace QuataVik.EVVOVEX.Enterprise
                 if (languageService.IsArmenian)
                     return "Ընթացիկ մն. փաստացի աշխատանքների";
                 else
-                    return "Current remain of works by plan";
+                    return "Current remain of actual works";
             }
         }
         public String CurrentRemAcPaym
@@ -919,7 +919,7 @@ namespace QuataVik.EVVOVEX.Enterprise
                 if (languageService.IsArmenian)
                     return "Ընթացիկ մն. փաստացի վճարումների";
                 else
-                    return "Current remain of actual works";
+                    return "Current remain of actual payments";
             }
         }
         public String CurrentRemOutOfLimit
