@@ -1248,11 +1248,9 @@ namespace QuataVik.EVVOVEX.Wages {
     /// Սկզբ. մն. պլանավորված աշխատանքների
     /// </summary>
     public string StartRemPlWork {
-      // The English text says "payments by plan" while the Armenian text and the property name
-      // refer to planned work. The two languages therefore label different quantities.
       get {
         if (!languageService.IsArmenian)
-          return "Start remain of payments by plan";
+          return "Start remain of works by plan";
         else
           return "Սկզբ. մն. պլանավորված աշխատանքների";
       }
@@ -1262,11 +1260,9 @@ namespace QuataVik.EVVOVEX.Wages {
     /// Սկզբ. մն. պլանավորված վճարումների
     /// </summary>
     public string StartRemPlPaym {
-      // The English text says "actual payments" while the Armenian text refers to planned
-      // payments, so the column headings differ in meaning between languages.
       get {
         if (!languageService.IsArmenian)
-          return "Start remain of actual payments";
+          return "Start remain of payments by plan";
         else
           return "Սկզբ. մն. պլանավորված վճարումների";
       }
@@ -1276,11 +1272,9 @@ namespace QuataVik.EVVOVEX.Wages {
     /// Սկզբ. մն. փաստացի աշխատանքների
     /// </summary>
     public string StartRemAcWork {
-      // The English text says "works by plan" while the Armenian text refers to actual work, so
-      // the label differs in meaning between languages.
       get {
         if (!languageService.IsArmenian)
-          return "Start remain of works by plan";
+          return "Start remain of actual works";
         else
           return "Սկզբ. մն. փաստացի աշխատանքների";
       }
@@ -1290,11 +1284,9 @@ namespace QuataVik.EVVOVEX.Wages {
     /// Սկզբ. մն. փաստացի վճարումների
     /// </summary>
     public string StartRemAcPaym {
-      // The English text says "actual works" while the Armenian text refers to actual payments, so
-      // the label differs in meaning between languages.
       get {
         if (!languageService.IsArmenian)
-          return "Start remain of actual works";
+          return "Start remain of actual payments";
         else
           return "Սկզբ. մն. փաստացի վճարումների";
       }
