@@ -85,7 +85,7 @@ namespace QuataVik.EVVOVEX.Enterprise
   "Նախորդ հիվ-թիկի միջինի ամսաթիվը" : "Start date of first sick-pay";
 
         public string WgAlreadyAdvance => languageService.IsArmenian == true ?
-  "Նախորդ ձևակերպված կանխավճարները հաշվի առնել" : "Take into account previous unregistered advance payments";
+  "Նախորդ ձևակերպված կանխավճարները հաշվի առնել" : "Take into account previous registered advance payments";
 
         /// <summary>
         /// The English text escapes its quotes as \" so the quotes appear inside the displayed
