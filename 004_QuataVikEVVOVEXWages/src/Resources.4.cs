@@ -527,7 +527,7 @@ namespace QuataVik.EVVOVEX.Wages
             get
             {
                 return (languageService.IsArmenian) ? " հաշվի {0} արժույթը փակված Է"
-                    : " հաշվի {0} արժույթը փակված Է";
+                    : " account's {0} currency is closed";
             }
         }
 
