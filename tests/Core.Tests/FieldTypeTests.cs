@@ -14,6 +14,7 @@ namespace QuataVik.EVVOVEX.Core.Tests
         [InlineData("DATEREP", "DATE", 8)]
         [InlineData("BOOLEAN", "BOOLEAN", 1)]
         [InlineData("FOLDER(Clients, 8)", "FOLDER(Clients,8)", 8)]
+        [InlineData("\"FOLDER(Clients,8)\"", "FOLDER(Clients,8)", 8)]
         public void TypeTextParsesAndWritesBack(string text, string written, short length)
         {
             var t = FieldType.Parse(text);
@@ -25,6 +26,7 @@ namespace QuataVik.EVVOVEX.Core.Tests
         public void UnknownTypeFails()
         {
             Assert.False(FieldType.TryParse("X(1)", out _));
+            Assert.False(FieldType.TryParse("N(12)", out _));
             Assert.Throws<RESTException>(() => FieldType.Parse("X(1)"));
         }
 
