@@ -48,7 +48,7 @@ namespace QuataVik.EVVOVEX.Wages.DS.Common.Employee
 
             // Holds a comma-separated list of employee document ISNs; when null or empty, the
             // query is not filtered by employee.
-            Schema.AddParam("EmplDocIsnList", "Փաստաթղթի ISN".ToArmenianANSI(), new StringFieldType(10));
+            Schema.AddParam("EmplDocIsnList", "Փաստաթղթի ISN".ToArmenianANSI(), new StringFieldType(512));
         }
 
         public WgAccEmp(Resources resources, IDBService dbService, ILanguageService languageService) : this(resources)
