@@ -275,7 +275,7 @@ namespace QuataVik.EVVOVEX.Wages.DS.HR.Docs
 
 			// The value may hold several comma-separated numbers, which asf_Split_to_table
 			// expands. For example "000012,000034" matches either employee.
-			if (!String.IsNullOrWhiteSpace (args.Parameters.EmplNumber.Trim ()))
+			if (!String.IsNullOrWhiteSpace (args.Parameters.EmplNumber))
 			{
 				sb.AppendLine	($"  and EmplBase.fTABLENUMBER in (select item from asf_Split_to_table(@EmplNumber, ','))");
 				cmd.Parameters.AddWithValue					 ("@EmplNumber", args.Parameters.EmplNumber.ToString());
@@ -283,7 +283,7 @@ namespace QuataVik.EVVOVEX.Wages.DS.HR.Docs
 
 			// A comma-separated list of 3-character fact codes, compared with fSPEC positions
 			// 25..27.
-			if (!String.IsNullOrWhiteSpace(args.Parameters.TempFactCode.Trim()))
+			if (!String.IsNullOrWhiteSpace(args.Parameters.TempFactCode))
 			{
 				sb.AppendLine   ($"  and substring(TmpFacts.fSPEC, {25}, {3}) in (select item from asf_Split_to_table(@TempFactCode, ','))");
 				cmd.Parameters.AddWithValue("@TempFactCode", args.Parameters.TempFactCode.ToString());
@@ -291,7 +291,7 @@ namespace QuataVik.EVVOVEX.Wages.DS.HR.Docs
 
 			// A comma-separated list of 6-character fact types, compared with fSPEC positions
 			// 232..237.
-			if (!String.IsNullOrWhiteSpace(args.Parameters.TempFactType.Trim()))
+			if (!String.IsNullOrWhiteSpace(args.Parameters.TempFactType))
 			{
 				sb.AppendLine   ($"  and substring(TmpFacts.fSPEC, {232}, {6}) in (select item from asf_Split_to_table(@TempFactType, ','))");
 				cmd.Parameters.AddWithValue("@TempFactType", args.Parameters.TempFactType.ToString());
@@ -299,14 +299,14 @@ namespace QuataVik.EVVOVEX.Wages.DS.HR.Docs
 
 			// Any one of the four department filters is enough to add the department condition.
 			// The helper gets all four values and appends its own SQL text.
-			if (!String.IsNullOrWhiteSpace(args.Parameters.Filial.Trim()) || !String.IsNullOrWhiteSpace(args.Parameters.StructSection.Trim()) || !String.IsNullOrWhiteSpace(args.Parameters.DepartmTree.Trim()) || !String.IsNullOrWhiteSpace(args.Parameters.DepartmView.Trim()))
+			if (!String.IsNullOrWhiteSpace(args.Parameters.Filial) || !String.IsNullOrWhiteSpace(args.Parameters.StructSection) || !String.IsNullOrWhiteSpace(args.Parameters.DepartmTree) || !String.IsNullOrWhiteSpace(args.Parameters.DepartmView))
 			{
 				sb.AppendLine	(KernelService.CreateSqlTextForDepartments ("CurDepTree.", "EmplBase.fGENDEPARTMENT", args.Parameters.Filial, args.Parameters.StructSection, args.Parameters.DepartmTree, args.Parameters.DepartmView));
 			}
 
 			// A single position code with an exact match. Unlike the filters above, no list is
 			// split.
-			if (!String.IsNullOrWhiteSpace(args.Parameters.Position.Trim ()))
+			if (!String.IsNullOrWhiteSpace(args.Parameters.Position))
 			{
 				sb.AppendLine	 ($"  and EmplBase.fPOSITION = @Position");
 				cmd.Parameters.AddWithValue					 ("@Position", args.Parameters.Position);
