@@ -39,6 +39,7 @@ namespace QuataVik.EVVOVEX.Tests
         [InlineData("DocTypes", "{\"DocTypeList\":\"Departm\"}", "DOCTYPE", "Departm")]
         [InlineData("PersAccs", "{\"EmplNumber\":\"000000000002\"}", "PersAcc", "2480077777777701")]
         [InlineData("Ggraphy", "{\"ParCode\":\"AM02\",\"Level\":\"\"}", "Code", "AM0201")]
+        [InlineData("Ggraphy", null, "Code", "AM0201")]
         [InlineData("WgSbjct", "{\"ShowNodes\":true}", "AnltcCr", "5271")]
         [InlineData("WgSpclw", null, "Code", "001")]
         [InlineData("WgTmpCap", "{\"TmpType\":\"WgArd\"}", "Name", "WgArdshin")]
@@ -61,6 +62,7 @@ namespace QuataVik.EVVOVEX.Tests
         [InlineData("HrEdtFtr", "{\"WorkPlace\":\"HR\",\"EmplNum\":\"000000000002\"}", "OrdNum", "E-010")]
         [InlineData("BusTrip", "{\"OrdDS\":\"20250320\",\"OrdDE\":\"00000000\",\"BusTrS\":\"00000000\",\"BusTrE\":\"00000000\"}", "Code", "BT0000000002")]
         [InlineData("EmplApps", "{\"EmplNumbers\":\"000000000003\"}", "AppNumber", "APP-002")]
+        [InlineData("EmplApps", "{\"EmplNumbers\":\"000000000003\"}", "ApprStateNm", "Pending")]
         [InlineData("ADSelPrm", "{\"Subsystem\":\"WG\"}", "AccrDedCode", "501")]
         [InlineData("EmpContr", "{\"ContrStart\":\"2025-01-01T00:00:00\",\"ContrEnd\":\"2025-12-31T00:00:00\",\"ShowDismissFromDate\":\"0001-01-01T00:00:00\",\"ShowNames\":true,\"OnlyCivil\":true}", "WrkSchdl", "02")]
         [InlineData("UnAcpdHr", "{\"EmplNumber\":\"000000000002\"}", "OrdNumber", "SP-02")]
@@ -68,7 +70,9 @@ namespace QuataVik.EVVOVEX.Tests
         [InlineData("ADSelOth", "{\"Subsystem\":\"WG\"}", "AccrDedCode", "040")]
         [InlineData("WgCareer", "{\"Filial\":\"\",\"DprtTree\":\"\",\"DprtmT\":\"\",\"DprtmF\":\"\",\"TabNum\":\"000000000002\"}", "Number", "R-010")]
         [InlineData("TmpFacts", "{\"Filial\":\"\",\"StructSection\":\"\",\"DepartmTree\":\"\",\"DepartmView\":\"\",\"EmplNumber\":\"000000000001\",\"Position\":\"\",\"TempFactCode\":\"\",\"TempFactType\":\"\",\"bExtended\":true}", "Content", "Awarded for the results of 2024.")]
+        [InlineData("TmpFacts", "{\"Filial\":\"\",\"StructSection\":\"\",\"DepartmTree\":\"\",\"DepartmView\":\"\",\"EmplNumber\":\"000000000001\",\"bExtended\":true}", "Content", "Awarded for the results of 2024.")]
         [InlineData("CfDismis", "{\"Filial\":\"\",\"StructSec\":\"\",\"DprtmT\":\"\",\"DprtmF\":\"\",\"DisStDate\":\"\",\"DisEdDate\":\"\",\"OrdStDate\":\"20260101\",\"OrdEdDate\":\"\"}", "OrdNumber", "D-002")]
+        [InlineData("CfDismis", "{\"Filial\":\"\",\"StructSec\":\"\",\"DprtmT\":\"\",\"DprtmF\":\"\",\"OrdStDate\":\"20260101\"}", "OrdNumber", "D-002")]
         [InlineData("TempData", "{\"Area\":\"Unknown\"}", "Name", "")]
         public async Task DataSourceAnswersSampleRows(string name, string parameters, string column, string expected)
         {
