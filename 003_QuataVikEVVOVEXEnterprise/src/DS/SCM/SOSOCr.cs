@@ -687,8 +687,8 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.SCM
             unionSelectBuilder.AppendLine("order by BONum, ItemCode, ItemTypeCode, Price");
 
             // @OrderNum is added here whatever the filter says, because either block may reference
-            // it. A null value is passed as is to AddWithValue.
-            command.Parameters.AddWithValue("@OrderNum", args.Parameters.OrderNum);
+            // it. A null value is passed as DBNull.
+            command.Parameters.AddWithValue("@OrderNum", (object)args.Parameters.OrderNum ?? DBNull.Value);
 
             command.CommandText = unionSelectBuilder.ToString();
             command.CommandTimeout = args.Timeout;
