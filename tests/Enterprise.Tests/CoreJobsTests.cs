@@ -40,12 +40,14 @@ namespace QuataVik.EVVOVEX.Tests
             Assert.Equal(2.00m, row.GetProperty("SIZE").GetDecimal());
         }
 
-        [Fact]
-        public async Task IsnOnAnUpdatableSourceAnswersThatRowAgain()
+        [Theory]
+        [InlineData("FACommis", @"{""isn"":""220008""}", 220008)]
+        [InlineData("AsSpdOps", @"{""parameters"":{""StartDate"":""2025-01-01"",""EndDate"":""2025-12-31""},""isn"":""300472""}", 300472)]
+        public async Task IsnOnAnUpdatableSourceAnswersThatRowAgain(string name, string body, int isn)
         {
-            var (status, json) = await PostAsync("api/DS/FACommis", @"{""isn"":""220008""}");
+            var (status, json) = await PostAsync("api/DS/" + name, body);
             Assert.Equal(HttpStatusCode.OK, status);
-            Assert.Equal(220008, Assert.Single(json.GetProperty("rows").EnumerateArray()).GetProperty("fISN").GetInt32());
+            Assert.Equal(isn, Assert.Single(json.GetProperty("rows").EnumerateArray()).GetProperty("fISN").GetInt32());
         }
 
         [Fact]

@@ -48,6 +48,7 @@ namespace QuataVik.EVVOVEX.Tests
         [InlineData("Currency", "{}", "ISOCode", "AMD")]
         [InlineData("BEClDr", "{}", "ExpSum", "50.00")]
         [InlineData("BusTExp", "{}", "BusPlace", "Moscow")]
+        [InlineData("BusTExp", "{}", "Comment", "Daily allowance Moscow")]
         [InlineData("AStorage", "{\"InAccess\":\"0\",\"OutAccess\":\"0\",\"RemAccess\":\"0\",\"InMoveAccess\":\"1\"}", "RespPers", "Petrosyan Armen")]
         [InlineData("Customs", "{}", "CustomsFee", "15000.00")]
         [InlineData("QntUnit", "{}", "EBrief", "pcs")]
@@ -60,6 +61,7 @@ namespace QuataVik.EVVOVEX.Tests
         [InlineData("MNormCst", "{\"MtCode\":\"000000000502\"}", "NormCost", "12000.00")]
         [InlineData("MTDepart", "{\"MatResp\":\"000002\"}", "RespPers", "Hakobyan Anna")]
         [InlineData("MTUnits", "{\"MtCode\":\"000000000601\",\"QntUnit\":\"002\"}", "Coefficient", "1.350")]
+        [InlineData("MTUnits", "{\"MtCode\":\"000000000601\",\"QntUnit\":\"002\"}", "QntUnitN", "kg")]
         [InlineData("MTPack", "{\"MTCodes\":\"000000000502\",\"OnlyActives\":true}", "PackedQnt", "4.000")]
         [InlineData("NSeries", "{\"Filial\":\"02\"}", "NSCode", "SO-BR")]
         [InlineData("NSeriesL", "{\"NSCode\":\"SO-MAIN%\"}", "LastNmbUsed", "SO-0001")]
@@ -74,6 +76,7 @@ namespace QuataVik.EVVOVEX.Tests
         [InlineData("Accs", "{\"ShowOnlyActives\":\"1\"}", "Name", "Receivables from buyers")]
         [InlineData("OldPrice", "{\"Codes\":\"PL02\"}", "Name", "Wholesale 2024")]
         [InlineData("DCourses", "{\"StartDate\":\"2025-01-01T00:00:00\",\"EndDate\":\"2025-12-31T00:00:00\"}", "Value2", "391.0000")]
+        [InlineData("DCourses", "{\"StartDate\":\"2025-01-01T00:00:00\",\"EndDate\":\"2025-12-31T00:00:00\"}", "Cur1", "000")]
         [InlineData("SHPrLsTp", "{\"SaleAccess\":\"1\",\"DefineAccess\":\"0\",\"ViewAccess\":\"0\"}", "Name", "Retail prices")]
         [InlineData("AccIdent", "{}", "HeadFldr", "ACCANALYTS1")]
         [InlineData("Services", "{\"ShowOnlyActives\":true}", "CPATypeName", "Services")]
@@ -85,8 +88,9 @@ namespace QuataVik.EVVOVEX.Tests
                 .Select(ServiceFixture.Text));
         }
 
-        /// <summary>A date range given backwards, or a currency that does not exist, is answered with no rows.</summary>
+        /// <summary>A date range given backwards, a currency that does not exist, or an empty ISN list is answered with no rows.</summary>
         [Theory]
+        [InlineData("SMTInGrd", "{\"DocISN\":\"\"}")]
         [InlineData("CnClkDrp", "{\"StartDate\":\"2025-12-31T00:00:00\",\"EndDate\":\"2025-01-01T00:00:00\"}")]
         [InlineData("DCourses", "{\"StartDate\":\"2025-12-31T00:00:00\",\"EndDate\":\"2025-01-01T00:00:00\"}")]
         [InlineData("Courses", "{\"Currency\":\"999\"}")]

@@ -38,6 +38,7 @@ namespace QuataVik.EVVOVEX.Tests
         [InlineData("OurRecIB", null, "SUMAMD", "240000")]
         [InlineData("DCSTATE", "{\"PartCode\":\"R0000001\",\"Acc\":\"5211\"}", "AMDRemC", "100000")]
         [InlineData("SOSOCr", "{\"ItemType\":\"2\",\"OrderNum\":\"BO-0001\"}", "SOrdQntR", "8")]
+        [InlineData("SOSOCr", "{\"OrderNum\":\"BO-0001\"}", "OrdNum", "BO-0001")]
         [InlineData("SOWork", "{\"OrderNum\":\"PO2025000001\",\"MTCode\":\"R00000000001\"}", "UnRcvQnt", "4")]
         [InlineData("SOFacts", "{\"OrderNum\":\"PO2025000002\"}", "DocNum", "SF-0002")]
         [InlineData("SOWorkS", "{\"Supplier\":\"R0000001\",\"Filial\":\"01\"}", "NotSupQty", "6")]
