@@ -12,23 +12,23 @@ using Microsoft.SqlServer.TransactSql.ScriptDom;
 namespace SqlServerStandIn.Translator;
 
 // A translated scalar expression: PG text, T-SQL type (null = unknown), literal value (string/decimal) or NULL.
-internal sealed record E(string Sql, TT? T, object? Lit = null, bool Null = false);
-internal sealed class Src { public required string Alias; public List<(string Name, TT? T)>? Cols; }
+internal sealed record E(string Sql, TsqlType? T, object? Lit = null, bool Null = false);
+internal sealed class Src { public required string Alias; public List<(string Name, TsqlType? T)>? Cols; }
 internal sealed class Scope { public List<Src> Srcs = []; public Scope? Parent; }
-internal sealed record Item(E E, string Name, string? Alias, List<(string Name, TT? T)>? Star = null, bool IsStar = false);
+internal sealed record Item(E E, string Name, string? Alias, List<(string Name, TsqlType? T)>? Star = null, bool IsStar = false);
 // A translated query: text and output columns (null when a * could not be expanded).
-internal sealed record QR(string Sql, List<(string Name, TT? T)>? Cols);
+internal sealed record QR(string Sql, List<(string Name, TsqlType? T)>? Cols);
 
 internal sealed partial class Tx
 {
     readonly Catalog catalog;
-    readonly Dictionary<string, TT?> vars = new(StringComparer.OrdinalIgnoreCase);
-    readonly Dictionary<string, List<(string Name, TT? T)>?> ctes = new(StringComparer.OrdinalIgnoreCase);
+    readonly Dictionary<string, TsqlType?> vars = new(StringComparer.OrdinalIgnoreCase);
+    readonly Dictionary<string, List<(string Name, TsqlType? T)>?> ctes = new(StringComparer.OrdinalIgnoreCase);
 
     public Tx(Catalog catalog, IReadOnlyDictionary<string, string>? parameterTypes)
     {
         this.catalog = catalog;
-        foreach (var (k, v) in parameterTypes ?? new Dictionary<string, string>()) vars[k.StartsWith('@') ? k : "@" + k] = TT.Parse(v);
+        foreach (var (k, v) in parameterTypes ?? new Dictionary<string, string>()) vars[k.StartsWith('@') ? k : "@" + k] = TsqlType.Parse(v);
     }
 
     internal static string Q(string name) => "\"" + name.ToLowerInvariant().Replace("\"", "\"\"") + "\"";
@@ -48,9 +48,9 @@ internal sealed partial class Tx
                 var specs = new List<SpecParts>(); var ops = new List<string>();
                 Flatten(bq, specs, ops, outer, top);
                 var n = specs[0].Items.Count;
-                var types = new TT?[n];
+                var types = new TsqlType?[n];
                 for (var i = 0; i < n; i++)
-                    foreach (var s in specs) if (i < s.Items.Count && !s.Items[i].IsStar && !s.Items[i].E.Null && s.Items[i].E.T != null) types[i] = TT.Higher(types[i], s.Items[i].E.T);
+                    foreach (var s in specs) if (i < s.Items.Count && !s.Items[i].IsStar && !s.Items[i].E.Null && s.Items[i].E.T != null) types[i] = TsqlType.Higher(types[i], s.Items[i].E.T);
                 var sb = new StringBuilder(Render(specs[0], types));
                 for (var i = 1; i < specs.Count; i++) sb.Append(' ').Append(ops[i - 1]).Append(' ').Append(Render(specs[i], types));
                 var cols = Cols(specs[0].Items)?.Select((c, i) => (c.Name, i < n && !specs[0].Items[i].IsStar ? types[i] ?? c.T : c.T)).ToList();
@@ -75,9 +75,9 @@ internal sealed partial class Tx
         else specs.Add(new SpecParts(q, [], "", "", "") { Raw = Query(q, outer, false) });
     }
 
-    static List<(string Name, TT? T)>? Cols(List<Item> items)
+    static List<(string Name, TsqlType? T)>? Cols(List<Item> items)
     {
-        var cols = new List<(string, TT?)>();
+        var cols = new List<(string, TsqlType?)>();
         foreach (var i in items)
             if (i.IsStar) { if (i.Star == null) return null; cols.AddRange(i.Star); }
             else cols.Add((i.Name, i.E.Null ? null : i.E.T));
@@ -86,7 +86,7 @@ internal sealed partial class Tx
 
     internal sealed record SpecParts(QueryExpression Source, List<Item> Items, string Head, string Tail, string OrderLimit) { public QR? Raw; }
 
-    static string Render(SpecParts p, TT?[]? types)
+    static string Render(SpecParts p, TsqlType?[]? types)
     {
         if (p.Raw != null) return "(" + p.Raw.Sql + ")";
         var items = p.Items.Select((it, i) =>
@@ -100,7 +100,7 @@ internal sealed partial class Tx
     }
 
     // A UNION/CASE branch converted to the result type.
-    static string Unify(E e, TT? t)
+    static string Unify(E e, TsqlType? t)
     {
         if (t == null) return e.Sql;
         if (e.Null) return $"CAST(NULL AS {t.Pg})";
@@ -129,7 +129,7 @@ internal sealed partial class Tx
                 case SelectStarExpression st:
                 {
                     var q = st.Qualifier?.Identifiers.Last().Value;
-                    List<(string, TT?)>? star = [];
+                    List<(string, TsqlType?)>? star = [];
                     foreach (var src in scope.Srcs.Where(s => q == null || s.Alias.Equals(q, StringComparison.OrdinalIgnoreCase)))
                         if (src.Cols == null || star == null) star = null; else star.AddRange(src.Cols);
                     items.Add(new Item(new E(q == null ? "*" : Q(q) + ".*", null), "*", null, star, true));
@@ -202,7 +202,7 @@ internal sealed partial class Tx
             {
                 var name = TableName(nt.SchemaObject);
                 var alias = nt.Alias?.Value ?? nt.SchemaObject.BaseIdentifier.Value;
-                List<(string, TT?)>? cols = ctes.TryGetValue(name, out var cc) ? cc : catalog.Columns(name)?.Select(c => (c.Name, TT.Parse(c.Type))).ToList();
+                List<(string, TsqlType?)>? cols = ctes.TryGetValue(name, out var cc) ? cc : catalog.Columns(name)?.Select(c => (c.Name, TsqlType.Parse(c.Type))).ToList();
                 scope.Srcs.Add(new Src { Alias = alias, Cols = cols });
                 return Q(name) + (nt.Alias != null ? " AS " + Q(alias) : "");
             }
@@ -238,7 +238,7 @@ internal sealed partial class Tx
             {
                 var fn = ft.SchemaObject.BaseIdentifier.Value.ToLowerInvariant();
                 var alias = ft.Alias?.Value ?? fn;
-                scope.Srcs.Add(new Src { Alias = alias, Cols = Catalog.TableFunctions.TryGetValue(fn, out var fc) ? fc.Select(c => (c.Name, TT.Parse(c.Type))).ToList() : null });
+                scope.Srcs.Add(new Src { Alias = alias, Cols = Catalog.TableFunctions.TryGetValue(fn, out var fc) ? fc.Select(c => (c.Name, TsqlType.Parse(c.Type))).ToList() : null });
                 return fn + "(" + Args(ft.Parameters, scope) + ") AS " + Q(alias);
             }
             case VariableTableReference vt:
@@ -289,15 +289,15 @@ internal sealed partial class Tx
         return b;
     }
 
-    string TvpColumn(string variable, out TT? type)
+    string TvpColumn(string variable, out TsqlType? type)
     {
         var t = VarType(variable);
         var tt = catalog.TableType(t?.B ?? "splited_table") ?? catalog.TableType("splited_table");
-        type = tt == null ? null : TT.Parse(tt[0].Type);
+        type = tt == null ? null : TsqlType.Parse(tt[0].Type);
         return tt?[0].Name ?? "fCODE";
     }
 
-    TT? VarType(string name) => vars.TryGetValue(name, out var t) ? t : null;
+    TsqlType? VarType(string name) => vars.TryGetValue(name, out var t) ? t : null;
 
     string Args(IList<ScalarExpression> ps, Scope scope)
     {

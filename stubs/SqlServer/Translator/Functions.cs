@@ -8,8 +8,8 @@ internal sealed partial class Tx
     E StrFunc(string name, IList<ScalarExpression> ps, Scope scope)
     {
         var s = AsText(X(ps[0], scope));
-        var n = ps.Count > 1 ? Imp(X(ps[1], scope), TT.Int) : "1";
-        return new E($"{name}({s.Sql}, {n})", TT.Varchar(s.T?.P is > 0 ? s.T.P : 8000));
+        var n = ps.Count > 1 ? Imp(X(ps[1], scope), TsqlType.Int) : "1";
+        return new E($"{name}({s.Sql}, {n})", TsqlType.Varchar(s.T?.P is > 0 ? s.T.P : 8000));
     }
 
     E Function(FunctionCall f, Scope scope)
@@ -17,12 +17,12 @@ internal sealed partial class Tx
         var name = f.FunctionName.Value.ToLowerInvariant();
         var ps = f.Parameters;
         E P(int i) => X(ps[i], scope);
-        string IntArg(int i) => Imp(P(i), TT.Int);
+        string IntArg(int i) => Imp(P(i), TsqlType.Int);
         if (f.CallTarget != null || name.StartsWith("asf") || !Builtin.Contains(name))
         {
             // user-defined scalar function (routines.sql): same name in lower case, no schema
             Catalog.ScalarFunctions.TryGetValue(name, out var rt);
-            return new E($"{name}({Args(ps, scope)})", TT.Parse(rt));
+            return new E($"{name}({Args(ps, scope)})", TsqlType.Parse(rt));
         }
         if (f.OverClause != null) return Window(f, name, scope);
         switch (name)
@@ -38,58 +38,58 @@ internal sealed partial class Tx
             case "substring":
             {
                 var s = P(0);
-                if (s.T?.IsBin == true) return new E($"substring({s.Sql} from {IntArg(1)} for {IntArg(2)})", new TT("varbinary", s.T.P));
+                if (s.T?.IsBin == true) return new E($"substring({s.Sql} from {IntArg(1)} for {IntArg(2)})", new TsqlType("varbinary", s.T.P));
                 s = AsText(s);
-                return new E($"substring({s.Sql}, {IntArg(1)}, {IntArg(2)})", TT.Varchar(s.T?.P is > 0 ? s.T.P : 8000));
+                return new E($"substring({s.Sql}, {IntArg(1)}, {IntArg(2)})", TsqlType.Varchar(s.T?.P is > 0 ? s.T.P : 8000));
             }
             case "left" or "right": return StrFunc(name, ps, scope);
             case "ltrim" or "rtrim" or "upper" or "lower" or "reverse":
             {
                 var s = AsText(P(0));
-                return new E($"{name}({s.Sql})", TT.Varchar(s.T?.P is > 0 ? s.T.P : 8000));
+                return new E($"{name}({s.Sql})", TsqlType.Varchar(s.T?.P is > 0 ? s.T.P : 8000));
             }
-            case "space": return new E($"repeat(' ', {IntArg(0)})", TT.Varchar(8000));
-            case "replicate": return new E($"repeat({AsText(P(0)).Sql}, {IntArg(1)})", TT.Varchar(8000));
-            case "len": return new E($"length(rtrim({AsText(P(0)).Sql}))", TT.Int);
+            case "space": return new E($"repeat(' ', {IntArg(0)})", TsqlType.Varchar(8000));
+            case "replicate": return new E($"repeat({AsText(P(0)).Sql}, {IntArg(1)})", TsqlType.Varchar(8000));
+            case "len": return new E($"length(rtrim({AsText(P(0)).Sql}))", TsqlType.Int);
             case "datalength":
             {
                 var s = P(0);
-                return new E(s.T?.IsBin == true ? $"length({s.Sql})" : $"octet_length({AsText(s).Sql})", TT.Int);
+                return new E(s.T?.IsBin == true ? $"length({s.Sql})" : $"octet_length({AsText(s).Sql})", TsqlType.Int);
             }
-            case "charindex": return new E($"strpos({AsText(P(1)).Sql}, {AsText(P(0)).Sql})", TT.Int);
-            case "replace": return new E($"replace({AsText(P(0)).Sql}, {AsText(P(1)).Sql}, {AsText(P(2)).Sql})", TT.Varchar(8000));
-            case "char": return new E($"chr({IntArg(0)})", new TT("char", 1));
-            case "ascii": return new E($"ascii({AsText(P(0)).Sql})", TT.Int);
-            case "getdate" or "current_timestamp" or "sysdatetime": return new E("LOCALTIMESTAMP(3)", TT.DateTime);
+            case "charindex": return new E($"strpos({AsText(P(1)).Sql}, {AsText(P(0)).Sql})", TsqlType.Int);
+            case "replace": return new E($"replace({AsText(P(0)).Sql}, {AsText(P(1)).Sql}, {AsText(P(2)).Sql})", TsqlType.Varchar(8000));
+            case "char": return new E($"chr({IntArg(0)})", new TsqlType("char", 1));
+            case "ascii": return new E($"ascii({AsText(P(0)).Sql})", TsqlType.Int);
+            case "getdate" or "current_timestamp" or "sysdatetime": return new E("LOCALTIMESTAMP(3)", TsqlType.DateTime);
             case "dateadd":
             {
                 var unit = DatePart(ps[0]);
                 var d = P(2);
-                var ds = d.T?.IsStr == true ? StrToDate(d, TT.DateTime) : d.Sql;
-                return new E($"({ds} + ({IntArg(1)}) * interval '1 {unit}')", d.T?.IsDate == true ? d.T : TT.DateTime);
+                var ds = d.T?.IsStr == true ? StrToDate(d, TsqlType.DateTime) : d.Sql;
+                return new E($"({ds} + ({IntArg(1)}) * interval '1 {unit}')", d.T?.IsDate == true ? d.T : TsqlType.DateTime);
             }
             case "datediff":
             {
                 var unit = DatePart(ps[0]);
-                string D(int i) { var d = P(i); return d.T?.IsStr == true ? StrToDate(d, TT.DateTime) : d.Sql; }
+                string D(int i) { var d = P(i); return d.T?.IsStr == true ? StrToDate(d, TsqlType.DateTime) : d.Sql; }
                 return new E(unit switch
                 {
                     "day" => $"(CAST({D(2)} AS date) - CAST({D(1)} AS date))",
                     "month" => $"((extract(year from {D(2)}) - extract(year from {D(1)})) * 12 + extract(month from {D(2)}) - extract(month from {D(1)}))::integer",
                     "year" => $"(extract(year from {D(2)}) - extract(year from {D(1)}))::integer",
                     _ => $"trunc(extract(epoch from ({D(2)} - {D(1)})) / extract(epoch from interval '1 {unit}'))::integer",
-                }, TT.Int);
+                }, TsqlType.Int);
             }
             case "year" or "month" or "day":
             {
                 var d = P(0);
-                return new E($"extract({name} from {(d.T?.IsStr == true ? StrToDate(d, TT.DateTime) : d.Sql)})::integer", TT.Int);
+                return new E($"extract({name} from {(d.T?.IsStr == true ? StrToDate(d, TsqlType.DateTime) : d.Sql)})::integer", TsqlType.Int);
             }
             case "round":
             {
                 var x = P(0);
                 var trunc = ps.Count > 2 && P(2).Sql != "0";
-                return new E($"{(trunc ? "trunc" : "round")}(CAST({x.Sql} AS numeric), {IntArg(1)})", x.T?.IsInt == true ? x.T : x.T is { B: "decimal" } ? x.T : x.T?.IsNum == true ? x.T : new TT("decimal"));
+                return new E($"{(trunc ? "trunc" : "round")}(CAST({x.Sql} AS numeric), {IntArg(1)})", x.T?.IsInt == true ? x.T : x.T is { B: "decimal" } ? x.T : x.T?.IsNum == true ? x.T : new TsqlType("decimal"));
             }
             case "abs" or "floor" or "ceiling" or "sign":
             {
@@ -99,7 +99,7 @@ internal sealed partial class Tx
             case "count" or "count_big":
             {
                 var arg = ps.Count == 0 ? "*" : (f.UniqueRowFilter == UniqueRowFilter.Distinct ? "DISTINCT " : "") + P(0).Sql;
-                return name == "count" ? new E($"count({arg})::integer", TT.Int) : new E($"count({arg})", TT.BigInt);
+                return name == "count" ? new E($"count({arg})::integer", TsqlType.Int) : new E($"count({arg})", TsqlType.BigInt);
             }
             case "sum" or "avg" or "max" or "min":
             {
@@ -108,18 +108,18 @@ internal sealed partial class Tx
                 var t = x.T;
                 if (name is "sum" or "avg" && t != null)
                 {
-                    if (t.B is "bit" or "tinyint" or "smallint") t = TT.Int;
-                    if (t.B == "decimal") t = new TT("decimal", 38, t.S);
-                    if (t.B == "smallmoney") t = TT.Money;
+                    if (t.B is "bit" or "tinyint" or "smallint") t = TsqlType.Int;
+                    if (t.B == "decimal") t = new TsqlType("decimal", 38, t.S);
+                    if (t.B == "smallmoney") t = TsqlType.Money;
                 }
                 var sql = $"{name}({dist}{x.Sql})";
                 if (t is { IsInt: true }) sql = name == "avg" ? $"trunc({sql})::{t.Pg}" : $"{sql}::{t.Pg}";
                 return new E(sql, t);
             }
-            case "newid": return new E("gen_random_uuid()", new TT("uniqueidentifier"));
-            case "db_name": return new E("'EVVOVEX'", new TT("nvarchar", 128), "EVVOVEX");
-            case "suser_sname" or "suser_name" or "user_name" or "system_user": return new E("session_user::varchar", new TT("nvarchar", 128));
-            case "host_name" or "app_name": return new E("''", new TT("nvarchar", 128), "");
+            case "newid": return new E("gen_random_uuid()", new TsqlType("uniqueidentifier"));
+            case "db_name": return new E("'EVVOVEX'", new TsqlType("nvarchar", 128), "EVVOVEX");
+            case "suser_sname" or "suser_name" or "user_name" or "system_user": return new E("session_user::varchar", new TsqlType("nvarchar", 128));
+            case "host_name" or "app_name": return new E("''", new TsqlType("nvarchar", 128), "");
             default: throw Fail(f, "function " + name);
         }
     }
@@ -152,8 +152,8 @@ internal sealed partial class Tx
         var over = " OVER (" + string.Join(" ", parts) + ")";
         return name switch
         {
-            "row_number" or "rank" or "dense_rank" => new E($"{name}(){over}", TT.BigInt),
-            "count" => new E($"count({(f.Parameters.Count == 0 ? "*" : X(f.Parameters[0], scope).Sql)}){over}::integer", TT.Int),
+            "row_number" or "rank" or "dense_rank" => new E($"{name}(){over}", TsqlType.BigInt),
+            "count" => new E($"count({(f.Parameters.Count == 0 ? "*" : X(f.Parameters[0], scope).Sql)}){over}::integer", TsqlType.Int),
             _ => new E($"{name}({string.Join(", ", f.Parameters.Select(p => X(p, scope).Sql))}){over}", f.Parameters.Count > 0 ? X(f.Parameters[0], scope).T : null),
         };
     }

@@ -15,17 +15,17 @@ internal sealed partial class Tx
         switch (e)
         {
             case NullLiteral: return new E("NULL", null, null, true);
-            case StringLiteral s: return new E(Str(s.Value), new TT(s.IsNational ? "nvarchar" : "varchar", Math.Max(1, s.Value.Length)), s.Value);
+            case StringLiteral s: return new E(Str(s.Value), new TsqlType(s.IsNational ? "nvarchar" : "varchar", Math.Max(1, s.Value.Length)), s.Value);
             case IntegerLiteral i:
-                return long.TryParse(i.Value, out var l) && l is >= int.MinValue and <= int.MaxValue ? new E(i.Value, TT.Int, (decimal)l) : new E(i.Value, new TT("decimal", i.Value.Length, 0), decimal.Parse(i.Value, Inv));
+                return long.TryParse(i.Value, out var l) && l is >= int.MinValue and <= int.MaxValue ? new E(i.Value, TsqlType.Int, (decimal)l) : new E(i.Value, new TsqlType("decimal", i.Value.Length, 0), decimal.Parse(i.Value, Inv));
             case NumericLiteral n:
             {
                 var dot = n.Value.IndexOf('.');
                 var scale = dot < 0 ? 0 : n.Value.Length - dot - 1;
-                return n.Value.Contains('e', StringComparison.OrdinalIgnoreCase) ? new E(n.Value, new TT("float")) : new E(n.Value, new TT("decimal", Math.Max(n.Value.Length - 1, 1), scale), decimal.Parse(n.Value, Inv));
+                return n.Value.Contains('e', StringComparison.OrdinalIgnoreCase) ? new E(n.Value, new TsqlType("float")) : new E(n.Value, new TsqlType("decimal", Math.Max(n.Value.Length - 1, 1), scale), decimal.Parse(n.Value, Inv));
             }
-            case MoneyLiteral m: return new E(m.Value.TrimStart('$'), TT.Money, decimal.Parse(m.Value.TrimStart('$'), Inv));
-            case BinaryLiteral b: return new E($"'\\x{b.Value[2..]}'::bytea", new TT("varbinary", (b.Value.Length - 2) / 2));
+            case MoneyLiteral m: return new E(m.Value.TrimStart('$'), TsqlType.Money, decimal.Parse(m.Value.TrimStart('$'), Inv));
+            case BinaryLiteral b: return new E($"'\\x{b.Value[2..]}'::bytea", new TsqlType("varbinary", (b.Value.Length - 2) / 2));
             case DefaultLiteral: return new E("DEFAULT", null);
             case VariableReference v:
             {
@@ -36,11 +36,11 @@ internal sealed partial class Tx
             case GlobalVariableExpression g:
                 return g.Name.ToUpperInvariant() switch
                 {
-                    "@@ROWCOUNT" => new E("@__rowcount::integer", TT.Int),
-                    "@@TRANCOUNT" => new E("@__trancount::integer", TT.Int),
-                    "@@ERROR" => new E("0", TT.Int, 0m),
-                    "@@SERVERNAME" => new E("'STANDIN'", new TT("nvarchar", 128), "STANDIN"),
-                    "@@SPID" => new E("pg_backend_pid()", TT.SmallInt),
+                    "@@ROWCOUNT" => new E("@__rowcount::integer", TsqlType.Int),
+                    "@@TRANCOUNT" => new E("@__trancount::integer", TsqlType.Int),
+                    "@@ERROR" => new E("0", TsqlType.Int, 0m),
+                    "@@SERVERNAME" => new E("'STANDIN'", new TsqlType("nvarchar", 128), "STANDIN"),
+                    "@@SPID" => new E("pg_backend_pid()", TsqlType.SmallInt),
                     _ => throw Fail(g, g.Name),
                 };
             case ColumnReferenceExpression c: return Column(c, scope);
@@ -48,7 +48,7 @@ internal sealed partial class Tx
             case UnaryExpression u:
             {
                 var x = X(u.Expression, scope);
-                if (x.T?.IsStr == true) x = new E(StrToNum(x, new TT("decimal")), new TT("decimal"));
+                if (x.T?.IsStr == true) x = new E(StrToNum(x, new TsqlType("decimal")), new TsqlType("decimal"));
                 return u.UnaryExpressionType switch
                 {
                     UnaryExpressionType.Negative => new E("-" + x.Sql, x.T, x.Lit is decimal d ? -d : null),
@@ -57,10 +57,10 @@ internal sealed partial class Tx
                 };
             }
             case BinaryExpression be: return Arith(be, scope);
-            case CastCall cc: return Cast(X(cc.Parameter, scope), TT.From(cc.DataType, true), null);
-            case ConvertCall cv: return Cast(X(cv.Parameter, scope), TT.From(cv.DataType, true), cv.Style == null ? null : int.Parse(X(cv.Style, scope).Sql));
-            case TryCastCall tc: return Cast(X(tc.Parameter, scope), TT.From(tc.DataType, true), null);
-            case TryConvertCall tv: return Cast(X(tv.Parameter, scope), TT.From(tv.DataType, true), null);
+            case CastCall cc: return Cast(X(cc.Parameter, scope), TsqlType.From(cc.DataType, true), null);
+            case ConvertCall cv: return Cast(X(cv.Parameter, scope), TsqlType.From(cv.DataType, true), cv.Style == null ? null : int.Parse(X(cv.Style, scope).Sql));
+            case TryCastCall tc: return Cast(X(tc.Parameter, scope), TsqlType.From(tc.DataType, true), null);
+            case TryConvertCall tv: return Cast(X(tv.Parameter, scope), TsqlType.From(tv.DataType, true), null);
             case LeftFunctionCall lf: return StrFunc("left", lf.Parameters, scope);
             case RightFunctionCall rf: return StrFunc("right", rf.Parameters, scope);
             case FunctionCall f: return Function(f, scope);
@@ -81,7 +81,7 @@ internal sealed partial class Tx
             case CoalesceExpression co:
             {
                 var xs = co.Expressions.Select(x => X(x, scope)).ToList();
-                var t = xs.Aggregate((TT?)null, (a, x) => x.Null ? a : TT.Higher(a, x.T));
+                var t = xs.Aggregate((TsqlType?)null, (a, x) => x.Null ? a : TsqlType.Higher(a, x.T));
                 return new E("COALESCE(" + string.Join(", ", xs.Select(x => Unify(x, t))) + ")", t);
             }
             case NullIfExpression ni:
@@ -104,7 +104,7 @@ internal sealed partial class Tx
         var parts = c.MultiPartIdentifier.Identifiers;
         var col = parts[^1].Value;
         var qual = parts.Count > 1 ? parts[^2].Value : null;
-        TT? t = null;
+        TsqlType? t = null;
         for (var s = scope; s != null && t == null; s = s.Parent)
             foreach (var src in s.Srcs)
                 if ((qual == null || src.Alias.Equals(qual, StringComparison.OrdinalIgnoreCase)) && src.Cols != null)
@@ -117,7 +117,7 @@ internal sealed partial class Tx
 
     E Case(List<(string When, E Then)> thens, E? els)
     {
-        var t = thens.Select(x => x.Then).Append(els).Aggregate((TT?)null, (a, x) => x == null || x.Null ? a : TT.Higher(a, x.T));
+        var t = thens.Select(x => x.Then).Append(els).Aggregate((TsqlType?)null, (a, x) => x == null || x.Null ? a : TsqlType.Higher(a, x.T));
         var sb = new StringBuilder("CASE");
         foreach (var (w, th) in thens) sb.Append(" WHEN ").Append(w).Append(" THEN ").Append(Branch(th, t));
         if (els != null) sb.Append(" ELSE ").Append(Branch(els, t));
@@ -128,11 +128,11 @@ internal sealed partial class Tx
         return new E(sql, t);
     }
 
-    static string Branch(E e, TT? t) => t == null ? e.Sql : e.Null ? "NULL" : Imp(e, t);
+    static string Branch(E e, TsqlType? t) => t == null ? e.Sql : e.Null ? "NULL" : Imp(e, t);
 
     // ---------------------------------------------------------------- conversions
     // SQL Server's implicit conversion of e to t (comparison, assignment, UNION/CASE branch).
-    internal static string Imp(E e, TT? t)
+    internal static string Imp(E e, TsqlType? t)
     {
         if (t == null || e.T == null) return e.Null && t != null ? $"CAST(NULL AS {t.Pg})" : e.Sql;
         if (e.T.IsStr && t.IsNum) return StrToNum(e, t);
@@ -142,7 +142,7 @@ internal sealed partial class Tx
         return e.Sql;
     }
 
-    static string StrToNum(E e, TT t)
+    static string StrToNum(E e, TsqlType t)
     {
         if (e.Lit is string s)
         {
@@ -162,7 +162,7 @@ internal sealed partial class Tx
         };
     }
 
-    static string StrToDate(E e, TT t)
+    static string StrToDate(E e, TsqlType t)
     {
         if (e.Lit is string s) return $"CAST({Str(s.Trim() == "" ? "1900-01-01" : s)} AS {t.Pg})";
         return t.B == "datetime" ? $"tsql_to_datetime({e.Sql})" : $"tsql_to_datetime({e.Sql})::{t.Pg}";
@@ -172,10 +172,10 @@ internal sealed partial class Tx
     static string Pad(E e) => e.T is { IsChar: true, P: > 0 } && e.Lit == null && !e.Null ? $"rpad({e.Sql}, {e.T.P})" : e.Sql;
 
     // Any expression as T-SQL varchar text (implicit conversion to string, e.g. SUBSTRING of a number).
-    E AsText(E e) => e.T == null || e.T.IsStr || e.Null ? e with { Sql = Pad(e) } : Cast(e, TT.Varchar(30), null);
+    E AsText(E e) => e.T == null || e.T.IsStr || e.Null ? e with { Sql = Pad(e) } : Cast(e, TsqlType.Varchar(30), null);
 
     // CAST / CONVERT
-    E Cast(E e, TT t, int? style)
+    E Cast(E e, TsqlType t, int? style)
     {
         var s = e.T;
         string sql;
@@ -215,13 +215,13 @@ internal sealed partial class Tx
             // T-SQL '+' on strings: NULL if either side is NULL (PG '||' too), char(n) padding kept
             string Part(E x) => x.Null ? "CAST(NULL AS text)" : x.Lit != null ? x.Sql + "::text" : Pad(x);
             var len = (a.T?.P ?? 0) < 0 || (b.T?.P ?? 0) < 0 ? -1 : (a.T?.P ?? 0) + (b.T?.P ?? 0);
-            return new E($"({Part(a)} || {Part(b)})", TT.Varchar(len == 0 ? 8000 : Math.Min(len, 8000)));
+            return new E($"({Part(a)} || {Part(b)})", TsqlType.Varchar(len == 0 ? 8000 : Math.Min(len, 8000)));
         }
         if (a.T?.IsDate == true && b.T?.IsNum == true && op is "+" or "-") return new E($"({a.Sql} {op} ({b.Sql}) * interval '1 day')", a.T);
-        var t = TT.Higher(a.T?.IsStr == true ? null : a.T, b.T?.IsStr == true ? null : b.T) ?? new TT("decimal");
+        var t = TsqlType.Higher(a.T?.IsStr == true ? null : a.T, b.T?.IsStr == true ? null : b.T) ?? new TsqlType("decimal");
         if (a.T?.IsStr == true) a = new E(StrToNum(a, t), t);
         if (b.T?.IsStr == true) b = new E(StrToNum(b, t), t);
-        if (t.B == "decimal" || (a.T?.B == "decimal") != (b.T?.B == "decimal")) t = t.B is "float" or "real" ? t : new TT("decimal");
+        if (t.B == "decimal" || (a.T?.B == "decimal") != (b.T?.B == "decimal")) t = t.B is "float" or "real" ? t : new TsqlType("decimal");
         if (t.IsInt && op is "&" or "|" or "#" && t.B is "bit" or "tinyint") t = t with { B = a.T?.B == b.T?.B ? t.B : "int" };
         return new E($"({a.Sql} {op} {b.Sql})", t);
     }

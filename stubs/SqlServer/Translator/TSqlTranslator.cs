@@ -53,7 +53,7 @@ internal sealed partial class Tx
             case DeclareVariableStatement dv:
                 return dv.Declarations.Select(d =>
                 {
-                    var t = TT.From(d.DataType, false);
+                    var t = TsqlType.From(d.DataType, false);
                     vars[d.VariableName.Value] = t;
                     return (Step)new DeclareStep(d.VariableName.Value, t.ToString(), d.Value == null ? null : Imp(X(d.Value, new Scope()), t));
                 }).ToList();
@@ -66,7 +66,7 @@ internal sealed partial class Tx
             case CreateTableStatement ct: return CreateTable(ct);
             case CreateViewStatement cv: return [CreateView(cv)];
             case CreateTypeTableStatement tt:
-                catalog.RegisterTableType(tt.Name.BaseIdentifier.Value, tt.Definition.ColumnDefinitions.Select(c => (c.ColumnIdentifier.Value, TT.From(c.DataType, false).ToString())).ToList());
+                catalog.RegisterTableType(tt.Name.BaseIdentifier.Value, tt.Definition.ColumnDefinitions.Select(c => (c.ColumnIdentifier.Value, TsqlType.From(c.DataType, false).ToString())).ToList());
                 return [new NoOpStep("table type " + tt.Name.BaseIdentifier.Value + " (bound as an array)")];
             case CreateIndexStatement ci:
                 return [new SqlStep($"CREATE {(ci.Unique ? "UNIQUE " : "")}INDEX {Q(ci.OnName.BaseIdentifier.Value + "_" + ci.Name.Value)} ON {Q(ci.OnName.BaseIdentifier.Value)} ("
@@ -98,7 +98,7 @@ internal sealed partial class Tx
     {
         if (t is not NamedTableReference nt) throw Fail(t, "this DML target");
         name = TableName(nt.SchemaObject);
-        scope.Srcs.Add(new Src { Alias = nt.Alias?.Value ?? nt.SchemaObject.BaseIdentifier.Value, Cols = catalog.Columns(name)?.Select(c => (c.Name, TT.Parse(c.Type))).ToList() });
+        scope.Srcs.Add(new Src { Alias = nt.Alias?.Value ?? nt.SchemaObject.BaseIdentifier.Value, Cols = catalog.Columns(name)?.Select(c => (c.Name, TsqlType.Parse(c.Type))).ToList() });
         return Q(name) + (nt.Alias != null ? " AS " + Q(nt.Alias.Value) : "");
     }
 
@@ -108,7 +108,7 @@ internal sealed partial class Tx
         var target = Target(ins.Target, scope, out var table);
         var cols = ins.Columns.Count > 0 ? ins.Columns.Select(c => c.MultiPartIdentifier.Identifiers.Last().Value).ToList()
             : catalog.Columns(table)?.Select(c => c.Name).ToList() ?? [];
-        var types = cols.Select(c => TT.Parse(catalog.ColumnType(table, c))).ToList();
+        var types = cols.Select(c => TsqlType.Parse(catalog.ColumnType(table, c))).ToList();
         var head = $"INSERT INTO {target}" + (ins.Columns.Count > 0 ? " (" + string.Join(", ", cols.Select(Q)) + ")" : "");
         switch (ins.InsertSource)
         {
@@ -127,7 +127,7 @@ internal sealed partial class Tx
         var scope = new Scope();
         var target = Target(up.Target, scope, out var table);
         var sets = up.SetClauses.Select(sc => sc is AssignmentSetClause a && a.Column != null && a.AssignmentKind == AssignmentKind.Equals
-            ? Q(a.Column.MultiPartIdentifier.Identifiers.Last().Value) + " = " + Imp(X(a.NewValue, scope), TT.Parse(catalog.ColumnType(table, a.Column.MultiPartIdentifier.Identifiers.Last().Value)))
+            ? Q(a.Column.MultiPartIdentifier.Identifiers.Last().Value) + " = " + Imp(X(a.NewValue, scope), TsqlType.Parse(catalog.ColumnType(table, a.Column.MultiPartIdentifier.Identifiers.Last().Value)))
             : throw Fail(sc, "this SET clause"));
         return $"UPDATE {target} SET {string.Join(", ", sets)}" + (up.WhereClause != null ? " WHERE " + B(up.WhereClause.SearchCondition, scope) : "");
     }
@@ -150,7 +150,7 @@ internal sealed partial class Tx
         foreach (var c in ct.Definition.ColumnDefinitions)
         {
             var name = c.ColumnIdentifier.Value;
-            var t = TT.From(c.DataType, false);
+            var t = TsqlType.From(c.DataType, false);
             reg.Add((name, t.ToString()));
             var d = Q(name) + " " + t.Pg;
             if (t.B == "timestamp") { rowversions.Add(name); defs.Add(d + " NOT NULL DEFAULT tsql_rowversion()"); continue; }

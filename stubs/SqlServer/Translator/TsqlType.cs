@@ -4,7 +4,7 @@ using Microsoft.SqlServer.TransactSql.ScriptDom;
 namespace SqlServerStandIn.Translator;
 
 // B: T-SQL base type name (lower case); P: length or precision (-1 = max, 0 = unspecified); S: scale.
-internal sealed record TT(string B, int P = 0, int S = 0)
+internal sealed record TsqlType(string B, int P = 0, int S = 0)
 {
     // SQL Server data type precedence, lowest first.
     static readonly string[] Order = ["binary", "varbinary", "char", "varchar", "nchar", "nvarchar", "uniqueidentifier", "timestamp", "image", "text", "ntext",
@@ -18,8 +18,8 @@ internal sealed record TT(string B, int P = 0, int S = 0)
     public bool IsDate => B is "time" or "date" or "smalldatetime" or "datetime" or "datetime2";
     public bool IsBin => B is "binary" or "varbinary" or "image" or "timestamp";
 
-    public static readonly TT Int = new("int"), BigInt = new("bigint"), DateTime = new("datetime"), Money = new("money"), Bit = new("bit"), SmallInt = new("smallint");
-    public static TT Varchar(int n) => new("varchar", n);
+    public static readonly TsqlType Int = new("int"), BigInt = new("bigint"), DateTime = new("datetime"), Money = new("money"), Bit = new("bit"), SmallInt = new("smallint");
+    public static TsqlType Varchar(int n) => new("varchar", n);
 
     public string Pg => B switch
     {
@@ -61,7 +61,7 @@ internal sealed record TT(string B, int P = 0, int S = 0)
     };
 
     // "varchar(30)", "decimal(12, 2)", "nvarchar(max)", "dbo.splited_table READONLY", "int output"
-    public static TT? Parse(string? type)
+    public static TsqlType? Parse(string? type)
     {
         if (string.IsNullOrWhiteSpace(type)) return null;
         var t = type.Trim();
@@ -77,11 +77,11 @@ internal sealed record TT(string B, int P = 0, int S = 0)
             if (args.Length > 1) s = int.Parse(args[1]);
         }
         if (name == "sysname") p = 128;
-        return new TT(name, p, s);
+        return new TsqlType(name, p, s);
     }
 
     // inCast: CAST/CONVERT, where char/varchar without a length mean 30 (in DDL and declarations: 1).
-    public static TT From(DataTypeReference d, bool inCast)
+    public static TsqlType From(DataTypeReference d, bool inCast)
     {
         var name = d.Name.BaseIdentifier.Value;
         int p = 0, s = 0;
@@ -90,13 +90,13 @@ internal sealed record TT(string B, int P = 0, int S = 0)
             p = pd.Parameters[0] is MaxLiteral ? -1 : int.Parse(pd.Parameters[0].Value);
             if (pd.Parameters.Count > 1) s = int.Parse(pd.Parameters[1].Value);
         }
-        var t = new TT(Normal(name), name.Equals("sysname", StringComparison.OrdinalIgnoreCase) ? 128 : p, s);
+        var t = new TsqlType(Normal(name), name.Equals("sysname", StringComparison.OrdinalIgnoreCase) ? 128 : p, s);
         if (t.P == 0 && (t.IsStr && t.B is not ("text" or "ntext") || t.B is "binary" or "varbinary")) t = t with { P = inCast ? 30 : 1 };
         if (t.B == "decimal" && t.P == 0) t = t with { P = 18 };
         return t;
     }
 
     // The type SQL Server gives two operands of a comparison, arithmetic, UNION or CASE.
-    public static TT? Higher(TT? a, TT? b) => a == null ? b : b == null ? a : a.Precedence != b.Precedence ? (a.Precedence > b.Precedence ? a : b)
+    public static TsqlType? Higher(TsqlType? a, TsqlType? b) => a == null ? b : b == null ? a : a.Precedence != b.Precedence ? (a.Precedence > b.Precedence ? a : b)
         : a.IsStr || a.IsBin ? a with { P = a.P < 0 || b.P < 0 ? -1 : Math.Max(a.P, b.P) } : a.B == "decimal" ? a with { P = Math.Max(a.P, b.P), S = Math.Max(a.S, b.S) } : a;
 }
