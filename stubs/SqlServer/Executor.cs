@@ -267,7 +267,7 @@ public sealed partial class Executor(Settings settings, TdsSession session) : IA
 
     async Task<object?> Scalar(string sql, string tsqlType, CancellationToken ct)
     {
-        var pg = TsqlType.Parse(tsqlType) is { } tt && settings.Catalog.TableType(tt.B) == null ? tt.Pg : null;
+        var pg = TsqlType.Parse(tsqlType) is { } tt && settings.Catalog.TableType(tt.Base) == null ? tt.Pg : null;
         await using var cmd = Command(pg == null ? "SELECT (" + sql + ")" : $"SELECT CAST(({sql}) AS {pg})");
         return Coerce(tsqlType, await cmd.ExecuteScalarAsync(ct));
     }

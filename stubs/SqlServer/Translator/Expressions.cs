@@ -292,7 +292,7 @@ internal sealed partial class Tx
     string TvpColumn(string variable, out TsqlType? type)
     {
         var t = VarType(variable);
-        var tt = catalog.TableType(t?.B ?? "splited_table") ?? catalog.TableType("splited_table");
+        var tt = catalog.TableType(t?.Base ?? "splited_table") ?? catalog.TableType("splited_table");
         type = tt == null ? null : TsqlType.Parse(tt[0].Type);
         return tt?[0].Name ?? "fCODE";
     }

@@ -9,7 +9,7 @@ internal sealed partial class Tx
     {
         var s = AsText(X(ps[0], scope));
         var n = ps.Count > 1 ? Imp(X(ps[1], scope), TsqlType.Int) : "1";
-        return new E($"{name}({s.Sql}, {n})", TsqlType.Varchar(s.T?.P is > 0 ? s.T.P : 8000));
+        return new E($"{name}({s.Sql}, {n})", TsqlType.Varchar(s.T?.Size is > 0 ? s.T.Size : 8000));
     }
 
     E Function(FunctionCall f, Scope scope)
@@ -38,15 +38,15 @@ internal sealed partial class Tx
             case "substring":
             {
                 var s = P(0);
-                if (s.T?.IsBin == true) return new E($"substring({s.Sql} from {IntArg(1)} for {IntArg(2)})", new TsqlType("varbinary", s.T.P));
+                if (s.T?.IsBin == true) return new E($"substring({s.Sql} from {IntArg(1)} for {IntArg(2)})", new TsqlType("varbinary", s.T.Size));
                 s = AsText(s);
-                return new E($"substring({s.Sql}, {IntArg(1)}, {IntArg(2)})", TsqlType.Varchar(s.T?.P is > 0 ? s.T.P : 8000));
+                return new E($"substring({s.Sql}, {IntArg(1)}, {IntArg(2)})", TsqlType.Varchar(s.T?.Size is > 0 ? s.T.Size : 8000));
             }
             case "left" or "right": return StrFunc(name, ps, scope);
             case "ltrim" or "rtrim" or "upper" or "lower" or "reverse":
             {
                 var s = AsText(P(0));
-                return new E($"{name}({s.Sql})", TsqlType.Varchar(s.T?.P is > 0 ? s.T.P : 8000));
+                return new E($"{name}({s.Sql})", TsqlType.Varchar(s.T?.Size is > 0 ? s.T.Size : 8000));
             }
             case "space": return new E($"repeat(' ', {IntArg(0)})", TsqlType.Varchar(8000));
             case "replicate": return new E($"repeat({AsText(P(0)).Sql}, {IntArg(1)})", TsqlType.Varchar(8000));
@@ -89,7 +89,7 @@ internal sealed partial class Tx
             {
                 var x = P(0);
                 var trunc = ps.Count > 2 && P(2).Sql != "0";
-                return new E($"{(trunc ? "trunc" : "round")}(CAST({x.Sql} AS numeric), {IntArg(1)})", x.T?.IsInt == true ? x.T : x.T is { B: "decimal" } ? x.T : x.T?.IsNum == true ? x.T : new TsqlType("decimal"));
+                return new E($"{(trunc ? "trunc" : "round")}(CAST({x.Sql} AS numeric), {IntArg(1)})", x.T?.IsInt == true ? x.T : x.T is { Base: "decimal" } ? x.T : x.T?.IsNum == true ? x.T : new TsqlType("decimal"));
             }
             case "abs" or "floor" or "ceiling" or "sign":
             {
@@ -108,9 +108,9 @@ internal sealed partial class Tx
                 var t = x.T;
                 if (name is "sum" or "avg" && t != null)
                 {
-                    if (t.B is "bit" or "tinyint" or "smallint") t = TsqlType.Int;
-                    if (t.B == "decimal") t = new TsqlType("decimal", 38, t.S);
-                    if (t.B == "smallmoney") t = TsqlType.Money;
+                    if (t.Base is "bit" or "tinyint" or "smallint") t = TsqlType.Int;
+                    if (t.Base == "decimal") t = new TsqlType("decimal", 38, t.Scale);
+                    if (t.Base == "smallmoney") t = TsqlType.Money;
                 }
                 var sql = $"{name}({dist}{x.Sql})";
                 if (t is { IsInt: true }) sql = name == "avg" ? $"trunc({sql})::{t.Pg}" : $"{sql}::{t.Pg}";

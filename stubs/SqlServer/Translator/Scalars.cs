@@ -31,7 +31,7 @@ internal sealed partial class Tx
             {
                 if (!vars.TryGetValue(v.Name, out var t)) throw new TranslationException($"Must declare the scalar variable \"{v.Name}\".");
                 if (t == null || t.Precedence < 0) return new E(v.Name, t);
-                return new E(t.B == "bit" ? $"{v.Name}::integer::smallint" : $"{v.Name}::{t.Pg}", t);
+                return new E(t.Base == "bit" ? $"{v.Name}::integer::smallint" : $"{v.Name}::{t.Pg}", t);
             }
             case GlobalVariableExpression g:
                 return g.Name.ToUpperInvariant() switch
@@ -124,7 +124,7 @@ internal sealed partial class Tx
         sb.Append(" END");
         var sql = sb.ToString();
         // PG would widen e.g. smallint/int branches to int: keep SQL Server's result type
-        if (t != null && !t.IsStr && !t.IsBin && t.B != "decimal") sql = $"CAST({sql} AS {t.Pg})";
+        if (t != null && !t.IsStr && !t.IsBin && t.Base != "decimal") sql = $"CAST({sql} AS {t.Pg})";
         return new E(sql, t);
     }
 
@@ -152,7 +152,7 @@ internal sealed partial class Tx
                 return t.IsInt && d == decimal.Truncate(d) ? d.ToString(Inv) : t.IsInt ? $"CAST({Str(v)} AS integer)" : $"CAST({d.ToString(Inv)} AS {t.Pg})";
             return $"CAST({Str(s)} AS {t.Pg})"; // fails in PG as it would in SQL Server
         }
-        return t.B switch
+        return t.Base switch
         {
             "bit" => $"tsql_to_bit({e.Sql})",
             "tinyint" or "smallint" => $"tsql_to_int({e.Sql})::smallint",
@@ -165,11 +165,11 @@ internal sealed partial class Tx
     static string StrToDate(E e, TsqlType t)
     {
         if (e.Lit is string s) return $"CAST({Str(s.Trim() == "" ? "1900-01-01" : s)} AS {t.Pg})";
-        return t.B == "datetime" ? $"tsql_to_datetime({e.Sql})" : $"tsql_to_datetime({e.Sql})::{t.Pg}";
+        return t.Base == "datetime" ? $"tsql_to_datetime({e.Sql})" : $"tsql_to_datetime({e.Sql})::{t.Pg}";
     }
 
     // char(n) as text keeping its trailing blanks (PG's bpchar -> text drops them).
-    static string Pad(E e) => e.T is { IsChar: true, P: > 0 } && e.Lit == null && !e.Null ? $"rpad({e.Sql}, {e.T.P})" : e.Sql;
+    static string Pad(E e) => e.T is { IsChar: true, Size: > 0 } && e.Lit == null && !e.Null ? $"rpad({e.Sql}, {e.T.Size})" : e.Sql;
 
     // Any expression as T-SQL varchar text (implicit conversion to string, e.g. SUBSTRING of a number).
     E AsText(E e) => e.T == null || e.T.IsStr || e.Null ? e with { Sql = Pad(e) } : Cast(e, TsqlType.Varchar(30), null);
@@ -180,19 +180,19 @@ internal sealed partial class Tx
         var s = e.T;
         string sql;
         if (e.Null) sql = $"CAST(NULL AS {t.Pg})";
-        else if (s == null) sql = t.B == "bit" ? $"tsql_to_bit({e.Sql})" : $"CAST({e.Sql} AS {t.Pg})";
+        else if (s == null) sql = t.Base == "bit" ? $"tsql_to_bit({e.Sql})" : $"CAST({e.Sql} AS {t.Pg})";
         else if (t.IsStr)
         {
             if (s.IsDate) sql = $"CAST(tsql_datetime_text({e.Sql}, {style ?? 0}) AS {t.Pg})";
-            else if (s.B is "money" or "smallmoney") sql = $"CAST(round({e.Sql}, 2) AS {t.Pg})";
-            else if (s.B is "float" or "real") sql = $"CAST(tsql_float_text({e.Sql}::double precision) AS {t.Pg})";
-            else if (s.IsBin) sql = $"CAST({(t.B is "nvarchar" or "nchar" or "ntext" ? "tsql_bin_nvarchar" : "tsql_bin_varchar")}({e.Sql}) AS {t.Pg})";
+            else if (s.Base is "money" or "smallmoney") sql = $"CAST(round({e.Sql}, 2) AS {t.Pg})";
+            else if (s.Base is "float" or "real") sql = $"CAST(tsql_float_text({e.Sql}::double precision) AS {t.Pg})";
+            else if (s.IsBin) sql = $"CAST({(t.Base is "nvarchar" or "nchar" or "ntext" ? "tsql_bin_nvarchar" : "tsql_bin_varchar")}({e.Sql}) AS {t.Pg})";
             else if (s.IsStr) sql = e.Lit != null && t.Pg == "text" ? e.Sql + "::text" : $"CAST({Pad(e)} AS {t.Pg})";
             else sql = $"CAST({e.Sql} AS {t.Pg})";
         }
-        else if (t.B == "bit") sql = s.IsStr || s.IsNum ? (s.IsStr ? StrToNum(e, t) : $"tsql_to_bit({e.Sql})") : $"CAST({e.Sql} AS smallint)";
+        else if (t.Base == "bit") sql = s.IsStr || s.IsNum ? (s.IsStr ? StrToNum(e, t) : $"tsql_to_bit({e.Sql})") : $"CAST({e.Sql} AS smallint)";
         else if (t.IsInt)
-            sql = s.IsStr ? StrToNum(e, t) : s.IsBin ? $"tsql_bin_int({e.Sql})::{t.Pg}" : s.IsExact && !s.IsInt || s.B is "float" or "real" ? $"trunc({e.Sql})::{t.Pg}" : $"CAST({e.Sql} AS {t.Pg})";
+            sql = s.IsStr ? StrToNum(e, t) : s.IsBin ? $"tsql_bin_int({e.Sql})::{t.Pg}" : s.IsExact && !s.IsInt || s.Base is "float" or "real" ? $"trunc({e.Sql})::{t.Pg}" : $"CAST({e.Sql} AS {t.Pg})";
         else if (t.IsNum) sql = s.IsStr ? StrToNum(e, t) : $"CAST({e.Sql} AS {t.Pg})";
         else if (t.IsDate) sql = s.IsStr ? StrToDate(e, t) : $"CAST({e.Sql} AS {t.Pg})";
         else sql = $"CAST({e.Sql} AS {t.Pg})";
@@ -214,15 +214,15 @@ internal sealed partial class Tx
         {
             // T-SQL '+' on strings: NULL if either side is NULL (PG '||' too), char(n) padding kept
             string Part(E x) => x.Null ? "CAST(NULL AS text)" : x.Lit != null ? x.Sql + "::text" : Pad(x);
-            var len = (a.T?.P ?? 0) < 0 || (b.T?.P ?? 0) < 0 ? -1 : (a.T?.P ?? 0) + (b.T?.P ?? 0);
+            var len = (a.T?.Size ?? 0) < 0 || (b.T?.Size ?? 0) < 0 ? -1 : (a.T?.Size ?? 0) + (b.T?.Size ?? 0);
             return new E($"({Part(a)} || {Part(b)})", TsqlType.Varchar(len == 0 ? 8000 : Math.Min(len, 8000)));
         }
         if (a.T?.IsDate == true && b.T?.IsNum == true && op is "+" or "-") return new E($"({a.Sql} {op} ({b.Sql}) * interval '1 day')", a.T);
         var t = TsqlType.Higher(a.T?.IsStr == true ? null : a.T, b.T?.IsStr == true ? null : b.T) ?? new TsqlType("decimal");
         if (a.T?.IsStr == true) a = new E(StrToNum(a, t), t);
         if (b.T?.IsStr == true) b = new E(StrToNum(b, t), t);
-        if (t.B == "decimal" || (a.T?.B == "decimal") != (b.T?.B == "decimal")) t = t.B is "float" or "real" ? t : new TsqlType("decimal");
-        if (t.IsInt && op is "&" or "|" or "#" && t.B is "bit" or "tinyint") t = t with { B = a.T?.B == b.T?.B ? t.B : "int" };
+        if (t.Base == "decimal" || (a.T?.Base == "decimal") != (b.T?.Base == "decimal")) t = t.Base is "float" or "real" ? t : new TsqlType("decimal");
+        if (t.IsInt && op is "&" or "|" or "#" && t.Base is "bit" or "tinyint") t = t with { Base = a.T?.Base == b.T?.Base ? t.Base : "int" };
         return new E($"({a.Sql} {op} {b.Sql})", t);
     }
 

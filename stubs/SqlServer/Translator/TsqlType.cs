@@ -3,32 +3,32 @@ using Microsoft.SqlServer.TransactSql.ScriptDom;
 
 namespace SqlServerStandIn.Translator;
 
-// B: T-SQL base type name (lower case); P: length or precision (-1 = max, 0 = unspecified); S: scale.
-internal sealed record TsqlType(string B, int P = 0, int S = 0)
+// Base: T-SQL base type name (lower case); Size: length or precision (-1 = max, 0 = unspecified); Scale: digits after the decimal point.
+internal sealed record TsqlType(string Base, int Size = 0, int Scale = 0)
 {
     // SQL Server data type precedence, lowest first.
     static readonly string[] Order = ["binary", "varbinary", "char", "varchar", "nchar", "nvarchar", "uniqueidentifier", "timestamp", "image", "text", "ntext",
         "bit", "tinyint", "smallint", "int", "bigint", "smallmoney", "money", "decimal", "real", "float", "time", "date", "smalldatetime", "datetime", "datetime2"];
-    public int Precedence => Array.IndexOf(Order, B);
-    public bool IsStr => B is "char" or "varchar" or "nchar" or "nvarchar" or "text" or "ntext";
-    public bool IsChar => B is "char" or "nchar";
-    public bool IsInt => B is "bit" or "tinyint" or "smallint" or "int" or "bigint";
-    public bool IsNum => IsInt || B is "smallmoney" or "money" or "decimal" or "real" or "float";
-    public bool IsExact => IsInt || B is "smallmoney" or "money" or "decimal";
-    public bool IsDate => B is "time" or "date" or "smalldatetime" or "datetime" or "datetime2";
-    public bool IsBin => B is "binary" or "varbinary" or "image" or "timestamp";
+    public int Precedence => Array.IndexOf(Order, Base);
+    public bool IsStr => Base is "char" or "varchar" or "nchar" or "nvarchar" or "text" or "ntext";
+    public bool IsChar => Base is "char" or "nchar";
+    public bool IsInt => Base is "bit" or "tinyint" or "smallint" or "int" or "bigint";
+    public bool IsNum => IsInt || Base is "smallmoney" or "money" or "decimal" or "real" or "float";
+    public bool IsExact => IsInt || Base is "smallmoney" or "money" or "decimal";
+    public bool IsDate => Base is "time" or "date" or "smalldatetime" or "datetime" or "datetime2";
+    public bool IsBin => Base is "binary" or "varbinary" or "image" or "timestamp";
 
     public static readonly TsqlType Int = new("int"), BigInt = new("bigint"), DateTime = new("datetime"), Money = new("money"), Bit = new("bit"), SmallInt = new("smallint");
     public static TsqlType Varchar(int n) => new("varchar", n);
 
-    public string Pg => B switch
+    public string Pg => Base switch
     {
         "bit" or "tinyint" or "smallint" => "smallint",
         "int" => "integer",
         "bigint" => "bigint",
         "money" => "numeric(19,4)",
         "smallmoney" => "numeric(10,4)",
-        "decimal" => P > 0 ? $"numeric({P},{S})" : "numeric",
+        "decimal" => Size > 0 ? $"numeric({Size},{Scale})" : "numeric",
         "float" => "double precision",
         "real" => "real",
         "datetime" => "timestamp(3)",
@@ -36,22 +36,22 @@ internal sealed record TsqlType(string B, int P = 0, int S = 0)
         "datetime2" => "timestamp",
         "date" => "date",
         "time" => "time",
-        "char" or "nchar" => P > 0 ? $"char({P})" : "char(1)",
-        "varchar" or "nvarchar" => P > 0 ? $"varchar({P})" : P < 0 ? "text" : "varchar",
+        "char" or "nchar" => Size > 0 ? $"char({Size})" : "char(1)",
+        "varchar" or "nvarchar" => Size > 0 ? $"varchar({Size})" : Size < 0 ? "text" : "varchar",
         "text" or "ntext" => "text",
         "binary" or "varbinary" or "image" or "timestamp" => "bytea",
         "uniqueidentifier" => "uuid",
         _ => "text",
     };
 
-    public override string ToString() => B switch
+    public override string ToString() => Base switch
     {
-        "char" or "nchar" or "varchar" or "nvarchar" => P < 0 ? "text" : $"{B}({Math.Max(P, 1)})",
-        "binary" or "varbinary" => P < 0 ? "varbinary(max)" : $"{B}({(P > 0 ? P : 8000)})",
+        "char" or "nchar" or "varchar" or "nvarchar" => Size < 0 ? "text" : $"{Base}({Math.Max(Size, 1)})",
+        "binary" or "varbinary" => Size < 0 ? "varbinary(max)" : $"{Base}({(Size > 0 ? Size : 8000)})",
         "timestamp" => "varbinary(8)",
-        "decimal" => P > 0 ? $"decimal({P},{S})" : "decimal(18,0)",
+        "decimal" => Size > 0 ? $"decimal({Size},{Scale})" : "decimal(18,0)",
         "ntext" => "text",
-        _ => B,
+        _ => Base,
     };
 
     static string Normal(string b) => b.ToLowerInvariant() switch
@@ -91,12 +91,12 @@ internal sealed record TsqlType(string B, int P = 0, int S = 0)
             if (pd.Parameters.Count > 1) s = int.Parse(pd.Parameters[1].Value);
         }
         var t = new TsqlType(Normal(name), name.Equals("sysname", StringComparison.OrdinalIgnoreCase) ? 128 : p, s);
-        if (t.P == 0 && (t.IsStr && t.B is not ("text" or "ntext") || t.B is "binary" or "varbinary")) t = t with { P = inCast ? 30 : 1 };
-        if (t.B == "decimal" && t.P == 0) t = t with { P = 18 };
+        if (t.Size == 0 && (t.IsStr && t.Base is not ("text" or "ntext") || t.Base is "binary" or "varbinary")) t = t with { Size = inCast ? 30 : 1 };
+        if (t.Base == "decimal" && t.Size == 0) t = t with { Size = 18 };
         return t;
     }
 
     // The type SQL Server gives two operands of a comparison, arithmetic, UNION or CASE.
     public static TsqlType? Higher(TsqlType? a, TsqlType? b) => a == null ? b : b == null ? a : a.Precedence != b.Precedence ? (a.Precedence > b.Precedence ? a : b)
-        : a.IsStr || a.IsBin ? a with { P = a.P < 0 || b.P < 0 ? -1 : Math.Max(a.P, b.P) } : a.B == "decimal" ? a with { P = Math.Max(a.P, b.P), S = Math.Max(a.S, b.S) } : a;
+        : a.IsStr || a.IsBin ? a with { Size = a.Size < 0 || b.Size < 0 ? -1 : Math.Max(a.Size, b.Size) } : a.Base == "decimal" ? a with { Size = Math.Max(a.Size, b.Size), Scale = Math.Max(a.Scale, b.Scale) } : a;
 }
