@@ -19,13 +19,13 @@ internal sealed record Item(E E, string Name, string? Alias, List<(string Name, 
 // A translated query: text and output columns (null when a * could not be expanded).
 internal sealed record QR(string Sql, List<(string Name, TsqlType? T)>? Cols);
 
-internal sealed partial class Tx
+internal sealed partial class ScriptTranslator
 {
     readonly Catalog catalog;
     readonly Dictionary<string, TsqlType?> vars = new(StringComparer.OrdinalIgnoreCase);
     readonly Dictionary<string, List<(string Name, TsqlType? T)>?> ctes = new(StringComparer.OrdinalIgnoreCase);
 
-    public Tx(Catalog catalog, IReadOnlyDictionary<string, string>? parameterTypes)
+    public ScriptTranslator(Catalog catalog, IReadOnlyDictionary<string, string>? parameterTypes)
     {
         this.catalog = catalog;
         foreach (var (k, v) in parameterTypes ?? new Dictionary<string, string>()) vars[k.StartsWith('@') ? k : "@" + k] = TsqlType.Parse(v);

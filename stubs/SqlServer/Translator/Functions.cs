@@ -3,7 +3,7 @@ using Microsoft.SqlServer.TransactSql.ScriptDom;
 
 namespace SqlServerStandIn.Translator;
 
-internal sealed partial class Tx
+internal sealed partial class ScriptTranslator
 {
     E StrFunc(string name, IList<ScalarExpression> ps, Scope scope)
     {

@@ -5,7 +5,7 @@ using Microsoft.SqlServer.TransactSql.ScriptDom;
 
 namespace SqlServerStandIn.Translator;
 
-internal sealed partial class Tx
+internal sealed partial class ScriptTranslator
 {
     static readonly CultureInfo Inv = CultureInfo.InvariantCulture;
 

@@ -7,7 +7,7 @@ public static class TSqlTranslator
 {
     public static IReadOnlyList<Step> Translate(string tsql, Catalog catalog, IReadOnlyDictionary<string, string>? parameterTypes = null)
     {
-        var tx = new Tx(catalog, parameterTypes);
+        var tx = new ScriptTranslator(catalog, parameterTypes);
         return Parse(tsql).Batches.SelectMany(b => b.Statements).SelectMany(tx.Statement).ToList();
     }
 
@@ -19,7 +19,7 @@ public static class TSqlTranslator
     }
 }
 
-internal sealed partial class Tx
+internal sealed partial class ScriptTranslator
 {
     public IEnumerable<Step> Statement(TSqlStatement st)
     {
