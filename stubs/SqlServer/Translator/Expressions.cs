@@ -15,7 +15,7 @@ namespace SqlServerStandIn.Translator;
 internal sealed record E(string Sql, TsqlType? T, object? Lit = null, bool Null = false);
 internal sealed class Src { public required string Alias; public List<(string Name, TsqlType? T)>? Cols; }
 internal sealed class Scope { public List<Src> Srcs = []; public Scope? Parent; }
-internal sealed record Item(E E, string Name, string? Alias, List<(string Name, TsqlType? T)>? Star = null, bool IsStar = false);
+internal sealed record Item(E Expr, string Name, string? Alias, List<(string Name, TsqlType? T)>? Star = null, bool IsStar = false);
 // A translated query: text and output columns (null when a * could not be expanded).
 internal sealed record QR(string Sql, List<(string Name, TsqlType? T)>? Cols);
 
@@ -50,7 +50,7 @@ internal sealed partial class ScriptTranslator
                 var n = specs[0].Items.Count;
                 var types = new TsqlType?[n];
                 for (var i = 0; i < n; i++)
-                    foreach (var s in specs) if (i < s.Items.Count && !s.Items[i].IsStar && !s.Items[i].E.Null && s.Items[i].E.T != null) types[i] = TsqlType.Higher(types[i], s.Items[i].E.T);
+                    foreach (var s in specs) if (i < s.Items.Count && !s.Items[i].IsStar && !s.Items[i].Expr.Null && s.Items[i].Expr.T != null) types[i] = TsqlType.Higher(types[i], s.Items[i].Expr.T);
                 var sb = new StringBuilder(Render(specs[0], types));
                 for (var i = 1; i < specs.Count; i++) sb.Append(' ').Append(ops[i - 1]).Append(' ').Append(Render(specs[i], types));
                 var cols = Cols(specs[0].Items)?.Select((c, i) => (c.Name, i < n && !specs[0].Items[i].IsStar ? types[i] ?? c.T : c.T)).ToList();
@@ -80,7 +80,7 @@ internal sealed partial class ScriptTranslator
         var cols = new List<(string, TsqlType?)>();
         foreach (var i in items)
             if (i.IsStar) { if (i.Star == null) return null; cols.AddRange(i.Star); }
-            else cols.Add((i.Name, i.E.Null ? null : i.E.T));
+            else cols.Add((i.Name, i.Expr.Null ? null : i.Expr.T));
         return cols;
     }
 
@@ -91,9 +91,9 @@ internal sealed partial class ScriptTranslator
         if (p.Raw != null) return "(" + p.Raw.Sql + ")";
         var items = p.Items.Select((it, i) =>
         {
-            if (it.IsStar) return it.E.Sql;
-            var sql = types != null && i < types.Length ? Unify(it.E, types[i]) : it.E.Sql;
-            var alias = it.Alias ?? (sql != it.E.Sql && it.Name != "" ? Q(it.Name) : null); // a converted column keeps its name
+            if (it.IsStar) return it.Expr.Sql;
+            var sql = types != null && i < types.Length ? Unify(it.Expr, types[i]) : it.Expr.Sql;
+            var alias = it.Alias ?? (sql != it.Expr.Sql && it.Name != "" ? Q(it.Name) : null); // a converted column keeps its name
             return alias != null ? sql + " AS " + alias : sql;
         });
         return p.Head + string.Join(", ", items) + p.Tail + p.OrderLimit;
