@@ -12,10 +12,10 @@ using Microsoft.SqlServer.TransactSql.ScriptDom;
 namespace SqlServerStandIn.Translator;
 
 // A translated scalar expression: PG text, T-SQL type (null = unknown), literal value (string/decimal) or NULL.
-internal sealed record E(string Sql, TsqlType? T, object? Lit = null, bool Null = false);
+internal sealed record SqlExpr(string Sql, TsqlType? T, object? Lit = null, bool Null = false);
 internal sealed class Src { public required string Alias; public List<(string Name, TsqlType? T)>? Cols; }
 internal sealed class Scope { public List<Src> Srcs = []; public Scope? Parent; }
-internal sealed record Item(E Expr, string Name, string? Alias, List<(string Name, TsqlType? T)>? Star = null, bool IsStar = false);
+internal sealed record Item(SqlExpr Expr, string Name, string? Alias, List<(string Name, TsqlType? T)>? Star = null, bool IsStar = false);
 // A translated query: text and output columns (null when a * could not be expanded).
 internal sealed record QR(string Sql, List<(string Name, TsqlType? T)>? Cols);
 
@@ -100,7 +100,7 @@ internal sealed partial class ScriptTranslator
     }
 
     // A UNION/CASE branch converted to the result type.
-    static string Unify(E e, TsqlType? t)
+    static string Unify(SqlExpr e, TsqlType? t)
     {
         if (t == null) return e.Sql;
         if (e.Null) return $"CAST(NULL AS {t.Pg})";
@@ -132,13 +132,13 @@ internal sealed partial class ScriptTranslator
                     List<(string, TsqlType?)>? star = [];
                     foreach (var src in scope.Srcs.Where(s => q == null || s.Alias.Equals(q, StringComparison.OrdinalIgnoreCase)))
                         if (src.Cols == null || star == null) star = null; else star.AddRange(src.Cols);
-                    items.Add(new Item(new E(q == null ? "*" : Q(q) + ".*", null), "*", null, star, true));
+                    items.Add(new Item(new SqlExpr(q == null ? "*" : Q(q) + ".*", null), "*", null, star, true));
                     break;
                 }
                 case SelectSetVariable sv:
                 {
                     var vt = VarType(sv.Variable.Name);
-                    items.Add(new Item(new E(Imp(X(sv.Expression, scope), vt), vt), sv.Variable.Name, null));
+                    items.Add(new Item(new SqlExpr(Imp(X(sv.Expression, scope), vt), vt), sv.Variable.Name, null));
                 }
                     break;
                 default: throw Fail(el, el.GetType().Name);

@@ -5,24 +5,24 @@ namespace SqlServerStandIn.Translator;
 
 internal sealed partial class ScriptTranslator
 {
-    E StrFunc(string name, IList<ScalarExpression> ps, Scope scope)
+    SqlExpr StrFunc(string name, IList<ScalarExpression> ps, Scope scope)
     {
         var s = AsText(X(ps[0], scope));
         var n = ps.Count > 1 ? Imp(X(ps[1], scope), TsqlType.Int) : "1";
-        return new E($"{name}({s.Sql}, {n})", TsqlType.Varchar(s.T?.Size is > 0 ? s.T.Size : 8000));
+        return new SqlExpr($"{name}({s.Sql}, {n})", TsqlType.Varchar(s.T?.Size is > 0 ? s.T.Size : 8000));
     }
 
-    E Function(FunctionCall f, Scope scope)
+    SqlExpr Function(FunctionCall f, Scope scope)
     {
         var name = f.FunctionName.Value.ToLowerInvariant();
         var ps = f.Parameters;
-        E P(int i) => X(ps[i], scope);
+        SqlExpr P(int i) => X(ps[i], scope);
         string IntArg(int i) => Imp(P(i), TsqlType.Int);
         if (f.CallTarget != null || name.StartsWith("asf") || !Builtin.Contains(name))
         {
             // user-defined scalar function (routines.sql): same name in lower case, no schema
             Catalog.ScalarFunctions.TryGetValue(name, out var rt);
-            return new E($"{name}({Args(ps, scope)})", TsqlType.Parse(rt));
+            return new SqlExpr($"{name}({Args(ps, scope)})", TsqlType.Parse(rt));
         }
         if (f.OverClause != null) return Window(f, name, scope);
         switch (name)
@@ -32,47 +32,47 @@ internal sealed partial class ScriptTranslator
                 var a = P(0); var b = P(1);
                 if (a.Null) return b;
                 var t = a.T ?? b.T;
-                if (t == null) return new E($"COALESCE({a.Sql}, {b.Sql})", null);
-                return new E($"COALESCE({a.Sql}, {(b.Null ? "NULL" : Cast(b, t, null).Sql)})", t);
+                if (t == null) return new SqlExpr($"COALESCE({a.Sql}, {b.Sql})", null);
+                return new SqlExpr($"COALESCE({a.Sql}, {(b.Null ? "NULL" : Cast(b, t, null).Sql)})", t);
             }
             case "substring":
             {
                 var s = P(0);
-                if (s.T?.IsBin == true) return new E($"substring({s.Sql} from {IntArg(1)} for {IntArg(2)})", new TsqlType("varbinary", s.T.Size));
+                if (s.T?.IsBin == true) return new SqlExpr($"substring({s.Sql} from {IntArg(1)} for {IntArg(2)})", new TsqlType("varbinary", s.T.Size));
                 s = AsText(s);
-                return new E($"substring({s.Sql}, {IntArg(1)}, {IntArg(2)})", TsqlType.Varchar(s.T?.Size is > 0 ? s.T.Size : 8000));
+                return new SqlExpr($"substring({s.Sql}, {IntArg(1)}, {IntArg(2)})", TsqlType.Varchar(s.T?.Size is > 0 ? s.T.Size : 8000));
             }
             case "left" or "right": return StrFunc(name, ps, scope);
             case "ltrim" or "rtrim" or "upper" or "lower" or "reverse":
             {
                 var s = AsText(P(0));
-                return new E($"{name}({s.Sql})", TsqlType.Varchar(s.T?.Size is > 0 ? s.T.Size : 8000));
+                return new SqlExpr($"{name}({s.Sql})", TsqlType.Varchar(s.T?.Size is > 0 ? s.T.Size : 8000));
             }
-            case "space": return new E($"repeat(' ', {IntArg(0)})", TsqlType.Varchar(8000));
-            case "replicate": return new E($"repeat({AsText(P(0)).Sql}, {IntArg(1)})", TsqlType.Varchar(8000));
-            case "len": return new E($"length(rtrim({AsText(P(0)).Sql}))", TsqlType.Int);
+            case "space": return new SqlExpr($"repeat(' ', {IntArg(0)})", TsqlType.Varchar(8000));
+            case "replicate": return new SqlExpr($"repeat({AsText(P(0)).Sql}, {IntArg(1)})", TsqlType.Varchar(8000));
+            case "len": return new SqlExpr($"length(rtrim({AsText(P(0)).Sql}))", TsqlType.Int);
             case "datalength":
             {
                 var s = P(0);
-                return new E(s.T?.IsBin == true ? $"length({s.Sql})" : $"octet_length({AsText(s).Sql})", TsqlType.Int);
+                return new SqlExpr(s.T?.IsBin == true ? $"length({s.Sql})" : $"octet_length({AsText(s).Sql})", TsqlType.Int);
             }
-            case "charindex": return new E($"strpos({AsText(P(1)).Sql}, {AsText(P(0)).Sql})", TsqlType.Int);
-            case "replace": return new E($"replace({AsText(P(0)).Sql}, {AsText(P(1)).Sql}, {AsText(P(2)).Sql})", TsqlType.Varchar(8000));
-            case "char": return new E($"chr({IntArg(0)})", new TsqlType("char", 1));
-            case "ascii": return new E($"ascii({AsText(P(0)).Sql})", TsqlType.Int);
-            case "getdate" or "current_timestamp" or "sysdatetime": return new E("LOCALTIMESTAMP(3)", TsqlType.DateTime);
+            case "charindex": return new SqlExpr($"strpos({AsText(P(1)).Sql}, {AsText(P(0)).Sql})", TsqlType.Int);
+            case "replace": return new SqlExpr($"replace({AsText(P(0)).Sql}, {AsText(P(1)).Sql}, {AsText(P(2)).Sql})", TsqlType.Varchar(8000));
+            case "char": return new SqlExpr($"chr({IntArg(0)})", new TsqlType("char", 1));
+            case "ascii": return new SqlExpr($"ascii({AsText(P(0)).Sql})", TsqlType.Int);
+            case "getdate" or "current_timestamp" or "sysdatetime": return new SqlExpr("LOCALTIMESTAMP(3)", TsqlType.DateTime);
             case "dateadd":
             {
                 var unit = DatePart(ps[0]);
                 var d = P(2);
                 var ds = d.T?.IsStr == true ? StrToDate(d, TsqlType.DateTime) : d.Sql;
-                return new E($"({ds} + ({IntArg(1)}) * interval '1 {unit}')", d.T?.IsDate == true ? d.T : TsqlType.DateTime);
+                return new SqlExpr($"({ds} + ({IntArg(1)}) * interval '1 {unit}')", d.T?.IsDate == true ? d.T : TsqlType.DateTime);
             }
             case "datediff":
             {
                 var unit = DatePart(ps[0]);
                 string D(int i) { var d = P(i); return d.T?.IsStr == true ? StrToDate(d, TsqlType.DateTime) : d.Sql; }
-                return new E(unit switch
+                return new SqlExpr(unit switch
                 {
                     "day" => $"(CAST({D(2)} AS date) - CAST({D(1)} AS date))",
                     "month" => $"((extract(year from {D(2)}) - extract(year from {D(1)})) * 12 + extract(month from {D(2)}) - extract(month from {D(1)}))::integer",
@@ -83,23 +83,23 @@ internal sealed partial class ScriptTranslator
             case "year" or "month" or "day":
             {
                 var d = P(0);
-                return new E($"extract({name} from {(d.T?.IsStr == true ? StrToDate(d, TsqlType.DateTime) : d.Sql)})::integer", TsqlType.Int);
+                return new SqlExpr($"extract({name} from {(d.T?.IsStr == true ? StrToDate(d, TsqlType.DateTime) : d.Sql)})::integer", TsqlType.Int);
             }
             case "round":
             {
                 var x = P(0);
                 var trunc = ps.Count > 2 && P(2).Sql != "0";
-                return new E($"{(trunc ? "trunc" : "round")}(CAST({x.Sql} AS numeric), {IntArg(1)})", x.T?.IsInt == true ? x.T : x.T is { Base: "decimal" } ? x.T : x.T?.IsNum == true ? x.T : new TsqlType("decimal"));
+                return new SqlExpr($"{(trunc ? "trunc" : "round")}(CAST({x.Sql} AS numeric), {IntArg(1)})", x.T?.IsInt == true ? x.T : x.T is { Base: "decimal" } ? x.T : x.T?.IsNum == true ? x.T : new TsqlType("decimal"));
             }
             case "abs" or "floor" or "ceiling" or "sign":
             {
                 var x = P(0);
-                return new E($"{(name == "ceiling" ? "ceil" : name)}({x.Sql})", x.T);
+                return new SqlExpr($"{(name == "ceiling" ? "ceil" : name)}({x.Sql})", x.T);
             }
             case "count" or "count_big":
             {
                 var arg = ps.Count == 0 ? "*" : (f.UniqueRowFilter == UniqueRowFilter.Distinct ? "DISTINCT " : "") + P(0).Sql;
-                return name == "count" ? new E($"count({arg})::integer", TsqlType.Int) : new E($"count({arg})", TsqlType.BigInt);
+                return name == "count" ? new SqlExpr($"count({arg})::integer", TsqlType.Int) : new SqlExpr($"count({arg})", TsqlType.BigInt);
             }
             case "sum" or "avg" or "max" or "min":
             {
@@ -114,12 +114,12 @@ internal sealed partial class ScriptTranslator
                 }
                 var sql = $"{name}({dist}{x.Sql})";
                 if (t is { IsInt: true }) sql = name == "avg" ? $"trunc({sql})::{t.Pg}" : $"{sql}::{t.Pg}";
-                return new E(sql, t);
+                return new SqlExpr(sql, t);
             }
-            case "newid": return new E("gen_random_uuid()", new TsqlType("uniqueidentifier"));
-            case "db_name": return new E("'EVVOVEX'", new TsqlType("nvarchar", 128), "EVVOVEX");
-            case "suser_sname" or "suser_name" or "user_name" or "system_user": return new E("session_user::varchar", new TsqlType("nvarchar", 128));
-            case "host_name" or "app_name": return new E("''", new TsqlType("nvarchar", 128), "");
+            case "newid": return new SqlExpr("gen_random_uuid()", new TsqlType("uniqueidentifier"));
+            case "db_name": return new SqlExpr("'EVVOVEX'", new TsqlType("nvarchar", 128), "EVVOVEX");
+            case "suser_sname" or "suser_name" or "user_name" or "system_user": return new SqlExpr("session_user::varchar", new TsqlType("nvarchar", 128));
+            case "host_name" or "app_name": return new SqlExpr("''", new TsqlType("nvarchar", 128), "");
             default: throw Fail(f, "function " + name);
         }
     }
@@ -143,7 +143,7 @@ internal sealed partial class ScriptTranslator
         };
     }
 
-    E Window(FunctionCall f, string name, Scope scope)
+    SqlExpr Window(FunctionCall f, string name, Scope scope)
     {
         var o = f.OverClause;
         var parts = new List<string>();
@@ -152,9 +152,9 @@ internal sealed partial class ScriptTranslator
         var over = " OVER (" + string.Join(" ", parts) + ")";
         return name switch
         {
-            "row_number" or "rank" or "dense_rank" => new E($"{name}(){over}", TsqlType.BigInt),
-            "count" => new E($"count({(f.Parameters.Count == 0 ? "*" : X(f.Parameters[0], scope).Sql)}){over}::integer", TsqlType.Int),
-            _ => new E($"{name}({string.Join(", ", f.Parameters.Select(p => X(p, scope).Sql))}){over}", f.Parameters.Count > 0 ? X(f.Parameters[0], scope).T : null),
+            "row_number" or "rank" or "dense_rank" => new SqlExpr($"{name}(){over}", TsqlType.BigInt),
+            "count" => new SqlExpr($"count({(f.Parameters.Count == 0 ? "*" : X(f.Parameters[0], scope).Sql)}){over}::integer", TsqlType.Int),
+            _ => new SqlExpr($"{name}({string.Join(", ", f.Parameters.Select(p => X(p, scope).Sql))}){over}", f.Parameters.Count > 0 ? X(f.Parameters[0], scope).T : null),
         };
     }
 }

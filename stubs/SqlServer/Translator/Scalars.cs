@@ -10,37 +10,37 @@ internal sealed partial class ScriptTranslator
     static readonly CultureInfo Inv = CultureInfo.InvariantCulture;
 
     // ---------------------------------------------------------------- scalar expressions
-    public E X(ScalarExpression e, Scope scope)
+    public SqlExpr X(ScalarExpression e, Scope scope)
     {
         switch (e)
         {
-            case NullLiteral: return new E("NULL", null, null, true);
-            case StringLiteral s: return new E(Str(s.Value), new TsqlType(s.IsNational ? "nvarchar" : "varchar", Math.Max(1, s.Value.Length)), s.Value);
+            case NullLiteral: return new SqlExpr("NULL", null, null, true);
+            case StringLiteral s: return new SqlExpr(Str(s.Value), new TsqlType(s.IsNational ? "nvarchar" : "varchar", Math.Max(1, s.Value.Length)), s.Value);
             case IntegerLiteral i:
-                return long.TryParse(i.Value, out var l) && l is >= int.MinValue and <= int.MaxValue ? new E(i.Value, TsqlType.Int, (decimal)l) : new E(i.Value, new TsqlType("decimal", i.Value.Length, 0), decimal.Parse(i.Value, Inv));
+                return long.TryParse(i.Value, out var l) && l is >= int.MinValue and <= int.MaxValue ? new SqlExpr(i.Value, TsqlType.Int, (decimal)l) : new SqlExpr(i.Value, new TsqlType("decimal", i.Value.Length, 0), decimal.Parse(i.Value, Inv));
             case NumericLiteral n:
             {
                 var dot = n.Value.IndexOf('.');
                 var scale = dot < 0 ? 0 : n.Value.Length - dot - 1;
-                return n.Value.Contains('e', StringComparison.OrdinalIgnoreCase) ? new E(n.Value, new TsqlType("float")) : new E(n.Value, new TsqlType("decimal", Math.Max(n.Value.Length - 1, 1), scale), decimal.Parse(n.Value, Inv));
+                return n.Value.Contains('e', StringComparison.OrdinalIgnoreCase) ? new SqlExpr(n.Value, new TsqlType("float")) : new SqlExpr(n.Value, new TsqlType("decimal", Math.Max(n.Value.Length - 1, 1), scale), decimal.Parse(n.Value, Inv));
             }
-            case MoneyLiteral m: return new E(m.Value.TrimStart('$'), TsqlType.Money, decimal.Parse(m.Value.TrimStart('$'), Inv));
-            case BinaryLiteral b: return new E($"'\\x{b.Value[2..]}'::bytea", new TsqlType("varbinary", (b.Value.Length - 2) / 2));
-            case DefaultLiteral: return new E("DEFAULT", null);
+            case MoneyLiteral m: return new SqlExpr(m.Value.TrimStart('$'), TsqlType.Money, decimal.Parse(m.Value.TrimStart('$'), Inv));
+            case BinaryLiteral b: return new SqlExpr($"'\\x{b.Value[2..]}'::bytea", new TsqlType("varbinary", (b.Value.Length - 2) / 2));
+            case DefaultLiteral: return new SqlExpr("DEFAULT", null);
             case VariableReference v:
             {
                 if (!vars.TryGetValue(v.Name, out var t)) throw new TranslationException($"Must declare the scalar variable \"{v.Name}\".");
-                if (t == null || t.Precedence < 0) return new E(v.Name, t);
-                return new E(t.Base == "bit" ? $"{v.Name}::integer::smallint" : $"{v.Name}::{t.Pg}", t);
+                if (t == null || t.Precedence < 0) return new SqlExpr(v.Name, t);
+                return new SqlExpr(t.Base == "bit" ? $"{v.Name}::integer::smallint" : $"{v.Name}::{t.Pg}", t);
             }
             case GlobalVariableExpression g:
                 return g.Name.ToUpperInvariant() switch
                 {
-                    "@@ROWCOUNT" => new E("@__rowcount::integer", TsqlType.Int),
-                    "@@TRANCOUNT" => new E("@__trancount::integer", TsqlType.Int),
-                    "@@ERROR" => new E("0", TsqlType.Int, 0m),
-                    "@@SERVERNAME" => new E("'STANDIN'", new TsqlType("nvarchar", 128), "STANDIN"),
-                    "@@SPID" => new E("pg_backend_pid()", TsqlType.SmallInt),
+                    "@@ROWCOUNT" => new SqlExpr("@__rowcount::integer", TsqlType.Int),
+                    "@@TRANCOUNT" => new SqlExpr("@__trancount::integer", TsqlType.Int),
+                    "@@ERROR" => new SqlExpr("0", TsqlType.Int, 0m),
+                    "@@SERVERNAME" => new SqlExpr("'STANDIN'", new TsqlType("nvarchar", 128), "STANDIN"),
+                    "@@SPID" => new SqlExpr("pg_backend_pid()", TsqlType.SmallInt),
                     _ => throw Fail(g, g.Name),
                 };
             case ColumnReferenceExpression c: return Column(c, scope);
@@ -48,12 +48,12 @@ internal sealed partial class ScriptTranslator
             case UnaryExpression u:
             {
                 var x = X(u.Expression, scope);
-                if (x.T?.IsStr == true) x = new E(StrToNum(x, new TsqlType("decimal")), new TsqlType("decimal"));
+                if (x.T?.IsStr == true) x = new SqlExpr(StrToNum(x, new TsqlType("decimal")), new TsqlType("decimal"));
                 return u.UnaryExpressionType switch
                 {
-                    UnaryExpressionType.Negative => new E("-" + x.Sql, x.T, x.Lit is decimal d ? -d : null),
+                    UnaryExpressionType.Negative => new SqlExpr("-" + x.Sql, x.T, x.Lit is decimal d ? -d : null),
                     UnaryExpressionType.Positive => x,
-                    _ => new E("~" + x.Sql, x.T),
+                    _ => new SqlExpr("~" + x.Sql, x.T),
                 };
             }
             case BinaryExpression be: return Arith(be, scope);
@@ -82,25 +82,25 @@ internal sealed partial class ScriptTranslator
             {
                 var xs = co.Expressions.Select(x => X(x, scope)).ToList();
                 var t = xs.Aggregate((TsqlType?)null, (a, x) => x.Null ? a : TsqlType.Higher(a, x.T));
-                return new E("COALESCE(" + string.Join(", ", xs.Select(x => Unify(x, t))) + ")", t);
+                return new SqlExpr("COALESCE(" + string.Join(", ", xs.Select(x => Unify(x, t))) + ")", t);
             }
             case NullIfExpression ni:
             {
                 var (a, b) = Cmp(X(ni.FirstExpression, scope), X(ni.SecondExpression, scope));
-                return new E($"NULLIF({a}, {b})", X(ni.FirstExpression, scope).T);
+                return new SqlExpr($"NULLIF({a}, {b})", X(ni.FirstExpression, scope).T);
             }
             case ScalarSubquery sq:
             {
                 var r = Query(sq.QueryExpression, scope, false);
-                return new E("(" + r.Sql + ")", r.Cols is { Count: > 0 } ? r.Cols[0].T : null);
+                return new SqlExpr("(" + r.Sql + ")", r.Cols is { Count: > 0 } ? r.Cols[0].T : null);
             }
             default: throw Fail(e, e.GetType().Name);
         }
     }
 
-    E Column(ColumnReferenceExpression c, Scope scope)
+    SqlExpr Column(ColumnReferenceExpression c, Scope scope)
     {
-        if (c.ColumnType == ColumnType.Wildcard) return new E("*", null);
+        if (c.ColumnType == ColumnType.Wildcard) return new SqlExpr("*", null);
         var parts = c.MultiPartIdentifier.Identifiers;
         var col = parts[^1].Value;
         var qual = parts.Count > 1 ? parts[^2].Value : null;
@@ -112,10 +112,10 @@ internal sealed partial class ScriptTranslator
                     var hit = src.Cols.FindIndex(x => x.Name.Equals(col, StringComparison.OrdinalIgnoreCase));
                     if (hit >= 0) { t = src.Cols[hit].T; break; }
                 }
-        return new E((qual != null ? Q(qual) + "." : "") + Q(col), t);
+        return new SqlExpr((qual != null ? Q(qual) + "." : "") + Q(col), t);
     }
 
-    E Case(List<(string When, E Then)> thens, E? els)
+    SqlExpr Case(List<(string When, SqlExpr Then)> thens, SqlExpr? els)
     {
         var t = thens.Select(x => x.Then).Append(els).Aggregate((TsqlType?)null, (a, x) => x == null || x.Null ? a : TsqlType.Higher(a, x.T));
         var sb = new StringBuilder("CASE");
@@ -125,14 +125,14 @@ internal sealed partial class ScriptTranslator
         var sql = sb.ToString();
         // PG would widen e.g. smallint/int branches to int: keep SQL Server's result type
         if (t != null && !t.IsStr && !t.IsBin && t.Base != "decimal") sql = $"CAST({sql} AS {t.Pg})";
-        return new E(sql, t);
+        return new SqlExpr(sql, t);
     }
 
-    static string Branch(E e, TsqlType? t) => t == null ? e.Sql : e.Null ? "NULL" : Imp(e, t);
+    static string Branch(SqlExpr e, TsqlType? t) => t == null ? e.Sql : e.Null ? "NULL" : Imp(e, t);
 
     // ---------------------------------------------------------------- conversions
     // SQL Server's implicit conversion of e to t (comparison, assignment, UNION/CASE branch).
-    internal static string Imp(E e, TsqlType? t)
+    internal static string Imp(SqlExpr e, TsqlType? t)
     {
         if (t == null || e.T == null) return e.Null && t != null ? $"CAST(NULL AS {t.Pg})" : e.Sql;
         if (e.T.IsStr && t.IsNum) return StrToNum(e, t);
@@ -142,7 +142,7 @@ internal sealed partial class ScriptTranslator
         return e.Sql;
     }
 
-    static string StrToNum(E e, TsqlType t)
+    static string StrToNum(SqlExpr e, TsqlType t)
     {
         if (e.Lit is string s)
         {
@@ -162,20 +162,20 @@ internal sealed partial class ScriptTranslator
         };
     }
 
-    static string StrToDate(E e, TsqlType t)
+    static string StrToDate(SqlExpr e, TsqlType t)
     {
         if (e.Lit is string s) return $"CAST({Str(s.Trim() == "" ? "1900-01-01" : s)} AS {t.Pg})";
         return t.Base == "datetime" ? $"tsql_to_datetime({e.Sql})" : $"tsql_to_datetime({e.Sql})::{t.Pg}";
     }
 
     // char(n) as text keeping its trailing blanks (PG's bpchar -> text drops them).
-    static string Pad(E e) => e.T is { IsChar: true, Size: > 0 } && e.Lit == null && !e.Null ? $"rpad({e.Sql}, {e.T.Size})" : e.Sql;
+    static string Pad(SqlExpr e) => e.T is { IsChar: true, Size: > 0 } && e.Lit == null && !e.Null ? $"rpad({e.Sql}, {e.T.Size})" : e.Sql;
 
     // Any expression as T-SQL varchar text (implicit conversion to string, e.g. SUBSTRING of a number).
-    E AsText(E e) => e.T == null || e.T.IsStr || e.Null ? e with { Sql = Pad(e) } : Cast(e, TsqlType.Varchar(30), null);
+    SqlExpr AsText(SqlExpr e) => e.T == null || e.T.IsStr || e.Null ? e with { Sql = Pad(e) } : Cast(e, TsqlType.Varchar(30), null);
 
     // CAST / CONVERT
-    E Cast(E e, TsqlType t, int? style)
+    SqlExpr Cast(SqlExpr e, TsqlType t, int? style)
     {
         var s = e.T;
         string sql;
@@ -196,11 +196,11 @@ internal sealed partial class ScriptTranslator
         else if (t.IsNum) sql = s.IsStr ? StrToNum(e, t) : $"CAST({e.Sql} AS {t.Pg})";
         else if (t.IsDate) sql = s.IsStr ? StrToDate(e, t) : $"CAST({e.Sql} AS {t.Pg})";
         else sql = $"CAST({e.Sql} AS {t.Pg})";
-        return new E(sql, t);
+        return new SqlExpr(sql, t);
     }
 
     // ---------------------------------------------------------------- operators
-    E Arith(BinaryExpression be, Scope scope)
+    SqlExpr Arith(BinaryExpression be, Scope scope)
     {
         var a = X(be.FirstExpression, scope);
         var b = X(be.SecondExpression, scope);
@@ -209,25 +209,25 @@ internal sealed partial class ScriptTranslator
             BinaryExpressionType.Add => "+", BinaryExpressionType.Subtract => "-", BinaryExpressionType.Multiply => "*", BinaryExpressionType.Divide => "/",
             BinaryExpressionType.Modulo => "%", BinaryExpressionType.BitwiseAnd => "&", BinaryExpressionType.BitwiseOr => "|", _ => "#",
         };
-        bool Strish(E x) => x.T?.IsStr == true || x.Null || x.T == null && x.Lit == null;
+        bool Strish(SqlExpr x) => x.T?.IsStr == true || x.Null || x.T == null && x.Lit == null;
         if (op == "+" && (a.T?.IsStr == true || b.T?.IsStr == true) && Strish(a) && Strish(b))
         {
             // T-SQL '+' on strings: NULL if either side is NULL (PG '||' too), char(n) padding kept
-            string Part(E x) => x.Null ? "CAST(NULL AS text)" : x.Lit != null ? x.Sql + "::text" : Pad(x);
+            string Part(SqlExpr x) => x.Null ? "CAST(NULL AS text)" : x.Lit != null ? x.Sql + "::text" : Pad(x);
             var len = (a.T?.Size ?? 0) < 0 || (b.T?.Size ?? 0) < 0 ? -1 : (a.T?.Size ?? 0) + (b.T?.Size ?? 0);
-            return new E($"({Part(a)} || {Part(b)})", TsqlType.Varchar(len == 0 ? 8000 : Math.Min(len, 8000)));
+            return new SqlExpr($"({Part(a)} || {Part(b)})", TsqlType.Varchar(len == 0 ? 8000 : Math.Min(len, 8000)));
         }
-        if (a.T?.IsDate == true && b.T?.IsNum == true && op is "+" or "-") return new E($"({a.Sql} {op} ({b.Sql}) * interval '1 day')", a.T);
+        if (a.T?.IsDate == true && b.T?.IsNum == true && op is "+" or "-") return new SqlExpr($"({a.Sql} {op} ({b.Sql}) * interval '1 day')", a.T);
         var t = TsqlType.Higher(a.T?.IsStr == true ? null : a.T, b.T?.IsStr == true ? null : b.T) ?? new TsqlType("decimal");
-        if (a.T?.IsStr == true) a = new E(StrToNum(a, t), t);
-        if (b.T?.IsStr == true) b = new E(StrToNum(b, t), t);
+        if (a.T?.IsStr == true) a = new SqlExpr(StrToNum(a, t), t);
+        if (b.T?.IsStr == true) b = new SqlExpr(StrToNum(b, t), t);
         if (t.Base == "decimal" || (a.T?.Base == "decimal") != (b.T?.Base == "decimal")) t = t.Base is "float" or "real" ? t : new TsqlType("decimal");
         if (t.IsInt && op is "&" or "|" or "#" && t.Base is "bit" or "tinyint") t = t with { Base = a.T?.Base == b.T?.Base ? t.Base : "int" };
-        return new E($"({a.Sql} {op} {b.Sql})", t);
+        return new SqlExpr($"({a.Sql} {op} {b.Sql})", t);
     }
 
     // Both sides of a comparison, converted as SQL Server does.
-    internal (string, string) Cmp(E a, E b)
+    internal (string, string) Cmp(SqlExpr a, SqlExpr b)
     {
         var ta = a.T; var tb = b.T;
         if (ta == null || tb == null) return (a.Sql, b.Sql);
@@ -278,7 +278,7 @@ internal sealed partial class ScriptTranslator
                     // strings of different kinds compare as bpchar (trailing blanks ignored), as '=' does
                     if (st != null && v.T != null && (st.IsStr != v.T.IsStr || (st.IsStr && !(st.IsChar && v.T.IsChar))))
                     {
-                        var (lhs, rhs) = Cmp(v, new E("\"_in\".\"c\"", st));
+                        var (lhs, rhs) = Cmp(v, new SqlExpr("\"_in\".\"c\"", st));
                         return $"{lhs}{not}(SELECT {rhs} FROM ({r.Sql}) AS \"_in\"(\"c\"))";
                     }
                     return $"{(v.T?.IsChar == true && st?.IsStr == true && !st.IsChar ? $"CAST({v.Sql} AS text)" : v.Sql)}{not}({r.Sql})";
