@@ -12,18 +12,18 @@ using Microsoft.SqlServer.TransactSql.ScriptDom;
 namespace SqlServerStandIn.Translator;
 
 // A translated scalar expression: PG text, T-SQL type (null = unknown), literal value (string/decimal) or NULL.
-internal sealed record SqlExpr(string Sql, TsqlType? T, object? Lit = null, bool Null = false);
-internal sealed class Src { public required string Alias; public List<(string Name, TsqlType? T)>? Cols; }
+internal sealed record SqlExpr(string Sql, TsqlType? Type, object? Lit = null, bool Null = false);
+internal sealed class Src { public required string Alias; public List<(string Name, TsqlType? Type)>? Cols; }
 internal sealed class Scope { public List<Src> Srcs = []; public Scope? Parent; }
-internal sealed record Item(SqlExpr Expr, string Name, string? Alias, List<(string Name, TsqlType? T)>? Star = null, bool IsStar = false);
+internal sealed record Item(SqlExpr Expr, string Name, string? Alias, List<(string Name, TsqlType? Type)>? Star = null, bool IsStar = false);
 // A translated query: text and output columns (null when a * could not be expanded).
-internal sealed record QR(string Sql, List<(string Name, TsqlType? T)>? Cols);
+internal sealed record QR(string Sql, List<(string Name, TsqlType? Type)>? Cols);
 
 internal sealed partial class ScriptTranslator
 {
     readonly Catalog catalog;
     readonly Dictionary<string, TsqlType?> vars = new(StringComparer.OrdinalIgnoreCase);
-    readonly Dictionary<string, List<(string Name, TsqlType? T)>?> ctes = new(StringComparer.OrdinalIgnoreCase);
+    readonly Dictionary<string, List<(string Name, TsqlType? Type)>?> ctes = new(StringComparer.OrdinalIgnoreCase);
 
     public ScriptTranslator(Catalog catalog, IReadOnlyDictionary<string, string>? parameterTypes)
     {
@@ -50,10 +50,10 @@ internal sealed partial class ScriptTranslator
                 var n = specs[0].Items.Count;
                 var types = new TsqlType?[n];
                 for (var i = 0; i < n; i++)
-                    foreach (var s in specs) if (i < s.Items.Count && !s.Items[i].IsStar && !s.Items[i].Expr.Null && s.Items[i].Expr.T != null) types[i] = TsqlType.Higher(types[i], s.Items[i].Expr.T);
+                    foreach (var s in specs) if (i < s.Items.Count && !s.Items[i].IsStar && !s.Items[i].Expr.Null && s.Items[i].Expr.Type != null) types[i] = TsqlType.Higher(types[i], s.Items[i].Expr.Type);
                 var sb = new StringBuilder(Render(specs[0], types));
                 for (var i = 1; i < specs.Count; i++) sb.Append(' ').Append(ops[i - 1]).Append(' ').Append(Render(specs[i], types));
-                var cols = Cols(specs[0].Items)?.Select((c, i) => (c.Name, i < n && !specs[0].Items[i].IsStar ? types[i] ?? c.T : c.T)).ToList();
+                var cols = Cols(specs[0].Items)?.Select((c, i) => (c.Name, i < n && !specs[0].Items[i].IsStar ? types[i] ?? c.Type : c.Type)).ToList();
                 if (bq.OrderByClause != null)
                     sb.Append(" ORDER BY ").Append(string.Join(", ", bq.OrderByClause.OrderByElements.Select(o => OutputPosition(o.Expression, specs[0]) + Dir(o))));
                 return new QR(sb.ToString(), cols);
@@ -75,12 +75,12 @@ internal sealed partial class ScriptTranslator
         else specs.Add(new SpecParts(q, [], "", "", "") { Raw = Query(q, outer, false) });
     }
 
-    static List<(string Name, TsqlType? T)>? Cols(List<Item> items)
+    static List<(string Name, TsqlType? Type)>? Cols(List<Item> items)
     {
         var cols = new List<(string, TsqlType?)>();
         foreach (var i in items)
             if (i.IsStar) { if (i.Star == null) return null; cols.AddRange(i.Star); }
-            else cols.Add((i.Name, i.Expr.Null ? null : i.Expr.T));
+            else cols.Add((i.Name, i.Expr.Null ? null : i.Expr.Type));
         return cols;
     }
 
@@ -105,7 +105,7 @@ internal sealed partial class ScriptTranslator
         if (t == null) return e.Sql;
         if (e.Null) return $"CAST(NULL AS {t.Pg})";
         var s = Imp(e, t);
-        return !t.IsStr && e.T != null && !t.IsBin && e.T.Pg != t.Pg ? $"CAST({s} AS {t.Pg})" : s;
+        return !t.IsStr && e.Type != null && !t.IsBin && e.Type.Pg != t.Pg ? $"CAST({s} AS {t.Pg})" : s;
     }
 
     SpecParts Spec(QuerySpecification qs, Scope? outer, bool top)
@@ -210,7 +210,7 @@ internal sealed partial class ScriptTranslator
             {
                 var r = Query(dt.QueryExpression, scope.Parent, false);
                 var cols = r.Cols;
-                if (dt.Columns.Count > 0 && cols != null) cols = dt.Columns.Select((c, i) => (c.Value, i < cols.Count ? cols[i].T : null)).ToList();
+                if (dt.Columns.Count > 0 && cols != null) cols = dt.Columns.Select((c, i) => (c.Value, i < cols.Count ? cols[i].Type : null)).ToList();
                 var alias = dt.Alias?.Value ?? "derived";
                 scope.Srcs.Add(new Src { Alias = alias, Cols = cols });
                 return "(" + r.Sql + ") AS " + Q(alias) + (dt.Columns.Count > 0 ? "(" + string.Join(", ", dt.Columns.Select(c => Q(c.Value))) + ")" : "");
@@ -256,8 +256,8 @@ internal sealed partial class ScriptTranslator
                 if (s.Cols == null) throw Fail(pv, "PIVOT over a source of unknown columns");
                 var pcol = pv.PivotColumn.MultiPartIdentifier.Identifiers.Last().Value;
                 var vcol = pv.ValueColumns[0].MultiPartIdentifier.Identifiers.Last().Value;
-                var vtype = s.Cols.FirstOrDefault(c => c.Name.Equals(vcol, StringComparison.OrdinalIgnoreCase)).T;
-                var ptype = s.Cols.FirstOrDefault(c => c.Name.Equals(pcol, StringComparison.OrdinalIgnoreCase)).T;
+                var vtype = s.Cols.FirstOrDefault(c => c.Name.Equals(vcol, StringComparison.OrdinalIgnoreCase)).Type;
+                var ptype = s.Cols.FirstOrDefault(c => c.Name.Equals(pcol, StringComparison.OrdinalIgnoreCase)).Type;
                 var others = s.Cols.Where(c => !c.Name.Equals(pcol, StringComparison.OrdinalIgnoreCase) && !c.Name.Equals(vcol, StringComparison.OrdinalIgnoreCase)).ToList();
                 var agg = pv.AggregateFunctionIdentifier.Identifiers.Last().Value.ToLowerInvariant();
                 var sa = Q(s.Alias);

@@ -9,7 +9,7 @@ internal sealed partial class ScriptTranslator
     {
         var s = AsText(X(ps[0], scope));
         var n = ps.Count > 1 ? Imp(X(ps[1], scope), TsqlType.Int) : "1";
-        return new SqlExpr($"{name}({s.Sql}, {n})", TsqlType.Varchar(s.T?.Size is > 0 ? s.T.Size : 8000));
+        return new SqlExpr($"{name}({s.Sql}, {n})", TsqlType.Varchar(s.Type?.Size is > 0 ? s.Type.Size : 8000));
     }
 
     SqlExpr Function(FunctionCall f, Scope scope)
@@ -31,22 +31,22 @@ internal sealed partial class ScriptTranslator
             {
                 var a = P(0); var b = P(1);
                 if (a.Null) return b;
-                var t = a.T ?? b.T;
+                var t = a.Type ?? b.Type;
                 if (t == null) return new SqlExpr($"COALESCE({a.Sql}, {b.Sql})", null);
                 return new SqlExpr($"COALESCE({a.Sql}, {(b.Null ? "NULL" : Cast(b, t, null).Sql)})", t);
             }
             case "substring":
             {
                 var s = P(0);
-                if (s.T?.IsBin == true) return new SqlExpr($"substring({s.Sql} from {IntArg(1)} for {IntArg(2)})", new TsqlType("varbinary", s.T.Size));
+                if (s.Type?.IsBin == true) return new SqlExpr($"substring({s.Sql} from {IntArg(1)} for {IntArg(2)})", new TsqlType("varbinary", s.Type.Size));
                 s = AsText(s);
-                return new SqlExpr($"substring({s.Sql}, {IntArg(1)}, {IntArg(2)})", TsqlType.Varchar(s.T?.Size is > 0 ? s.T.Size : 8000));
+                return new SqlExpr($"substring({s.Sql}, {IntArg(1)}, {IntArg(2)})", TsqlType.Varchar(s.Type?.Size is > 0 ? s.Type.Size : 8000));
             }
             case "left" or "right": return StrFunc(name, ps, scope);
             case "ltrim" or "rtrim" or "upper" or "lower" or "reverse":
             {
                 var s = AsText(P(0));
-                return new SqlExpr($"{name}({s.Sql})", TsqlType.Varchar(s.T?.Size is > 0 ? s.T.Size : 8000));
+                return new SqlExpr($"{name}({s.Sql})", TsqlType.Varchar(s.Type?.Size is > 0 ? s.Type.Size : 8000));
             }
             case "space": return new SqlExpr($"repeat(' ', {IntArg(0)})", TsqlType.Varchar(8000));
             case "replicate": return new SqlExpr($"repeat({AsText(P(0)).Sql}, {IntArg(1)})", TsqlType.Varchar(8000));
@@ -54,7 +54,7 @@ internal sealed partial class ScriptTranslator
             case "datalength":
             {
                 var s = P(0);
-                return new SqlExpr(s.T?.IsBin == true ? $"length({s.Sql})" : $"octet_length({AsText(s).Sql})", TsqlType.Int);
+                return new SqlExpr(s.Type?.IsBin == true ? $"length({s.Sql})" : $"octet_length({AsText(s).Sql})", TsqlType.Int);
             }
             case "charindex": return new SqlExpr($"strpos({AsText(P(1)).Sql}, {AsText(P(0)).Sql})", TsqlType.Int);
             case "replace": return new SqlExpr($"replace({AsText(P(0)).Sql}, {AsText(P(1)).Sql}, {AsText(P(2)).Sql})", TsqlType.Varchar(8000));
@@ -65,13 +65,13 @@ internal sealed partial class ScriptTranslator
             {
                 var unit = DatePart(ps[0]);
                 var d = P(2);
-                var ds = d.T?.IsStr == true ? StrToDate(d, TsqlType.DateTime) : d.Sql;
-                return new SqlExpr($"({ds} + ({IntArg(1)}) * interval '1 {unit}')", d.T?.IsDate == true ? d.T : TsqlType.DateTime);
+                var ds = d.Type?.IsStr == true ? StrToDate(d, TsqlType.DateTime) : d.Sql;
+                return new SqlExpr($"({ds} + ({IntArg(1)}) * interval '1 {unit}')", d.Type?.IsDate == true ? d.Type : TsqlType.DateTime);
             }
             case "datediff":
             {
                 var unit = DatePart(ps[0]);
-                string D(int i) { var d = P(i); return d.T?.IsStr == true ? StrToDate(d, TsqlType.DateTime) : d.Sql; }
+                string D(int i) { var d = P(i); return d.Type?.IsStr == true ? StrToDate(d, TsqlType.DateTime) : d.Sql; }
                 return new SqlExpr(unit switch
                 {
                     "day" => $"(CAST({D(2)} AS date) - CAST({D(1)} AS date))",
@@ -83,18 +83,18 @@ internal sealed partial class ScriptTranslator
             case "year" or "month" or "day":
             {
                 var d = P(0);
-                return new SqlExpr($"extract({name} from {(d.T?.IsStr == true ? StrToDate(d, TsqlType.DateTime) : d.Sql)})::integer", TsqlType.Int);
+                return new SqlExpr($"extract({name} from {(d.Type?.IsStr == true ? StrToDate(d, TsqlType.DateTime) : d.Sql)})::integer", TsqlType.Int);
             }
             case "round":
             {
                 var x = P(0);
                 var trunc = ps.Count > 2 && P(2).Sql != "0";
-                return new SqlExpr($"{(trunc ? "trunc" : "round")}(CAST({x.Sql} AS numeric), {IntArg(1)})", x.T?.IsInt == true ? x.T : x.T is { Base: "decimal" } ? x.T : x.T?.IsNum == true ? x.T : new TsqlType("decimal"));
+                return new SqlExpr($"{(trunc ? "trunc" : "round")}(CAST({x.Sql} AS numeric), {IntArg(1)})", x.Type?.IsInt == true ? x.Type : x.Type is { Base: "decimal" } ? x.Type : x.Type?.IsNum == true ? x.Type : new TsqlType("decimal"));
             }
             case "abs" or "floor" or "ceiling" or "sign":
             {
                 var x = P(0);
-                return new SqlExpr($"{(name == "ceiling" ? "ceil" : name)}({x.Sql})", x.T);
+                return new SqlExpr($"{(name == "ceiling" ? "ceil" : name)}({x.Sql})", x.Type);
             }
             case "count" or "count_big":
             {
@@ -105,7 +105,7 @@ internal sealed partial class ScriptTranslator
             {
                 var x = P(0);
                 var dist = f.UniqueRowFilter == UniqueRowFilter.Distinct ? "DISTINCT " : "";
-                var t = x.T;
+                var t = x.Type;
                 if (name is "sum" or "avg" && t != null)
                 {
                     if (t.Base is "bit" or "tinyint" or "smallint") t = TsqlType.Int;
@@ -154,7 +154,7 @@ internal sealed partial class ScriptTranslator
         {
             "row_number" or "rank" or "dense_rank" => new SqlExpr($"{name}(){over}", TsqlType.BigInt),
             "count" => new SqlExpr($"count({(f.Parameters.Count == 0 ? "*" : X(f.Parameters[0], scope).Sql)}){over}::integer", TsqlType.Int),
-            _ => new SqlExpr($"{name}({string.Join(", ", f.Parameters.Select(p => X(p, scope).Sql))}){over}", f.Parameters.Count > 0 ? X(f.Parameters[0], scope).T : null),
+            _ => new SqlExpr($"{name}({string.Join(", ", f.Parameters.Select(p => X(p, scope).Sql))}){over}", f.Parameters.Count > 0 ? X(f.Parameters[0], scope).Type : null),
         };
     }
 }

@@ -48,12 +48,12 @@ internal sealed partial class ScriptTranslator
             case UnaryExpression u:
             {
                 var x = X(u.Expression, scope);
-                if (x.T?.IsStr == true) x = new SqlExpr(StrToNum(x, new TsqlType("decimal")), new TsqlType("decimal"));
+                if (x.Type?.IsStr == true) x = new SqlExpr(StrToNum(x, new TsqlType("decimal")), new TsqlType("decimal"));
                 return u.UnaryExpressionType switch
                 {
-                    UnaryExpressionType.Negative => new SqlExpr("-" + x.Sql, x.T, x.Lit is decimal d ? -d : null),
+                    UnaryExpressionType.Negative => new SqlExpr("-" + x.Sql, x.Type, x.Lit is decimal d ? -d : null),
                     UnaryExpressionType.Positive => x,
-                    _ => new SqlExpr("~" + x.Sql, x.T),
+                    _ => new SqlExpr("~" + x.Sql, x.Type),
                 };
             }
             case BinaryExpression be: return Arith(be, scope);
@@ -81,18 +81,18 @@ internal sealed partial class ScriptTranslator
             case CoalesceExpression co:
             {
                 var xs = co.Expressions.Select(x => X(x, scope)).ToList();
-                var t = xs.Aggregate((TsqlType?)null, (a, x) => x.Null ? a : TsqlType.Higher(a, x.T));
+                var t = xs.Aggregate((TsqlType?)null, (a, x) => x.Null ? a : TsqlType.Higher(a, x.Type));
                 return new SqlExpr("COALESCE(" + string.Join(", ", xs.Select(x => Unify(x, t))) + ")", t);
             }
             case NullIfExpression ni:
             {
                 var (a, b) = Cmp(X(ni.FirstExpression, scope), X(ni.SecondExpression, scope));
-                return new SqlExpr($"NULLIF({a}, {b})", X(ni.FirstExpression, scope).T);
+                return new SqlExpr($"NULLIF({a}, {b})", X(ni.FirstExpression, scope).Type);
             }
             case ScalarSubquery sq:
             {
                 var r = Query(sq.QueryExpression, scope, false);
-                return new SqlExpr("(" + r.Sql + ")", r.Cols is { Count: > 0 } ? r.Cols[0].T : null);
+                return new SqlExpr("(" + r.Sql + ")", r.Cols is { Count: > 0 } ? r.Cols[0].Type : null);
             }
             default: throw Fail(e, e.GetType().Name);
         }
@@ -110,14 +110,14 @@ internal sealed partial class ScriptTranslator
                 if ((qual == null || src.Alias.Equals(qual, StringComparison.OrdinalIgnoreCase)) && src.Cols != null)
                 {
                     var hit = src.Cols.FindIndex(x => x.Name.Equals(col, StringComparison.OrdinalIgnoreCase));
-                    if (hit >= 0) { t = src.Cols[hit].T; break; }
+                    if (hit >= 0) { t = src.Cols[hit].Type; break; }
                 }
         return new SqlExpr((qual != null ? Q(qual) + "." : "") + Q(col), t);
     }
 
     SqlExpr Case(List<(string When, SqlExpr Then)> thens, SqlExpr? els)
     {
-        var t = thens.Select(x => x.Then).Append(els).Aggregate((TsqlType?)null, (a, x) => x == null || x.Null ? a : TsqlType.Higher(a, x.T));
+        var t = thens.Select(x => x.Then).Append(els).Aggregate((TsqlType?)null, (a, x) => x == null || x.Null ? a : TsqlType.Higher(a, x.Type));
         var sb = new StringBuilder("CASE");
         foreach (var (w, th) in thens) sb.Append(" WHEN ").Append(w).Append(" THEN ").Append(Branch(th, t));
         if (els != null) sb.Append(" ELSE ").Append(Branch(els, t));
@@ -134,11 +134,11 @@ internal sealed partial class ScriptTranslator
     // SQL Server's implicit conversion of e to t (comparison, assignment, UNION/CASE branch).
     internal static string Imp(SqlExpr e, TsqlType? t)
     {
-        if (t == null || e.T == null) return e.Null && t != null ? $"CAST(NULL AS {t.Pg})" : e.Sql;
-        if (e.T.IsStr && t.IsNum) return StrToNum(e, t);
-        if (e.T.IsStr && t.IsDate) return StrToDate(e, t);
-        if (e.T.IsChar && t.IsStr && !t.IsChar) return Pad(e);
-        if (e.T.IsDate && t.IsDate && e.T.Pg != t.Pg) return $"CAST({e.Sql} AS {t.Pg})";
+        if (t == null || e.Type == null) return e.Null && t != null ? $"CAST(NULL AS {t.Pg})" : e.Sql;
+        if (e.Type.IsStr && t.IsNum) return StrToNum(e, t);
+        if (e.Type.IsStr && t.IsDate) return StrToDate(e, t);
+        if (e.Type.IsChar && t.IsStr && !t.IsChar) return Pad(e);
+        if (e.Type.IsDate && t.IsDate && e.Type.Pg != t.Pg) return $"CAST({e.Sql} AS {t.Pg})";
         return e.Sql;
     }
 
@@ -169,15 +169,15 @@ internal sealed partial class ScriptTranslator
     }
 
     // char(n) as text keeping its trailing blanks (PG's bpchar -> text drops them).
-    static string Pad(SqlExpr e) => e.T is { IsChar: true, Size: > 0 } && e.Lit == null && !e.Null ? $"rpad({e.Sql}, {e.T.Size})" : e.Sql;
+    static string Pad(SqlExpr e) => e.Type is { IsChar: true, Size: > 0 } && e.Lit == null && !e.Null ? $"rpad({e.Sql}, {e.Type.Size})" : e.Sql;
 
     // Any expression as T-SQL varchar text (implicit conversion to string, e.g. SUBSTRING of a number).
-    SqlExpr AsText(SqlExpr e) => e.T == null || e.T.IsStr || e.Null ? e with { Sql = Pad(e) } : Cast(e, TsqlType.Varchar(30), null);
+    SqlExpr AsText(SqlExpr e) => e.Type == null || e.Type.IsStr || e.Null ? e with { Sql = Pad(e) } : Cast(e, TsqlType.Varchar(30), null);
 
     // CAST / CONVERT
     SqlExpr Cast(SqlExpr e, TsqlType t, int? style)
     {
-        var s = e.T;
+        var s = e.Type;
         string sql;
         if (e.Null) sql = $"CAST(NULL AS {t.Pg})";
         else if (s == null) sql = t.Base == "bit" ? $"tsql_to_bit({e.Sql})" : $"CAST({e.Sql} AS {t.Pg})";
@@ -209,27 +209,27 @@ internal sealed partial class ScriptTranslator
             BinaryExpressionType.Add => "+", BinaryExpressionType.Subtract => "-", BinaryExpressionType.Multiply => "*", BinaryExpressionType.Divide => "/",
             BinaryExpressionType.Modulo => "%", BinaryExpressionType.BitwiseAnd => "&", BinaryExpressionType.BitwiseOr => "|", _ => "#",
         };
-        bool Strish(SqlExpr x) => x.T?.IsStr == true || x.Null || x.T == null && x.Lit == null;
-        if (op == "+" && (a.T?.IsStr == true || b.T?.IsStr == true) && Strish(a) && Strish(b))
+        bool Strish(SqlExpr x) => x.Type?.IsStr == true || x.Null || x.Type == null && x.Lit == null;
+        if (op == "+" && (a.Type?.IsStr == true || b.Type?.IsStr == true) && Strish(a) && Strish(b))
         {
             // T-SQL '+' on strings: NULL if either side is NULL (PG '||' too), char(n) padding kept
             string Part(SqlExpr x) => x.Null ? "CAST(NULL AS text)" : x.Lit != null ? x.Sql + "::text" : Pad(x);
-            var len = (a.T?.Size ?? 0) < 0 || (b.T?.Size ?? 0) < 0 ? -1 : (a.T?.Size ?? 0) + (b.T?.Size ?? 0);
+            var len = (a.Type?.Size ?? 0) < 0 || (b.Type?.Size ?? 0) < 0 ? -1 : (a.Type?.Size ?? 0) + (b.Type?.Size ?? 0);
             return new SqlExpr($"({Part(a)} || {Part(b)})", TsqlType.Varchar(len == 0 ? 8000 : Math.Min(len, 8000)));
         }
-        if (a.T?.IsDate == true && b.T?.IsNum == true && op is "+" or "-") return new SqlExpr($"({a.Sql} {op} ({b.Sql}) * interval '1 day')", a.T);
-        var t = TsqlType.Higher(a.T?.IsStr == true ? null : a.T, b.T?.IsStr == true ? null : b.T) ?? new TsqlType("decimal");
-        if (a.T?.IsStr == true) a = new SqlExpr(StrToNum(a, t), t);
-        if (b.T?.IsStr == true) b = new SqlExpr(StrToNum(b, t), t);
-        if (t.Base == "decimal" || (a.T?.Base == "decimal") != (b.T?.Base == "decimal")) t = t.Base is "float" or "real" ? t : new TsqlType("decimal");
-        if (t.IsInt && op is "&" or "|" or "#" && t.Base is "bit" or "tinyint") t = t with { Base = a.T?.Base == b.T?.Base ? t.Base : "int" };
+        if (a.Type?.IsDate == true && b.Type?.IsNum == true && op is "+" or "-") return new SqlExpr($"({a.Sql} {op} ({b.Sql}) * interval '1 day')", a.Type);
+        var t = TsqlType.Higher(a.Type?.IsStr == true ? null : a.Type, b.Type?.IsStr == true ? null : b.Type) ?? new TsqlType("decimal");
+        if (a.Type?.IsStr == true) a = new SqlExpr(StrToNum(a, t), t);
+        if (b.Type?.IsStr == true) b = new SqlExpr(StrToNum(b, t), t);
+        if (t.Base == "decimal" || (a.Type?.Base == "decimal") != (b.Type?.Base == "decimal")) t = t.Base is "float" or "real" ? t : new TsqlType("decimal");
+        if (t.IsInt && op is "&" or "|" or "#" && t.Base is "bit" or "tinyint") t = t with { Base = a.Type?.Base == b.Type?.Base ? t.Base : "int" };
         return new SqlExpr($"({a.Sql} {op} {b.Sql})", t);
     }
 
     // Both sides of a comparison, converted as SQL Server does.
     internal (string, string) Cmp(SqlExpr a, SqlExpr b)
     {
-        var ta = a.T; var tb = b.T;
+        var ta = a.Type; var tb = b.Type;
         if (ta == null || tb == null) return (a.Sql, b.Sql);
         if (ta.IsStr && (tb.IsNum || tb.IsDate)) return (Imp(a, tb), b.Sql);
         if (tb.IsStr && (ta.IsNum || ta.IsDate)) return (a.Sql, Imp(b, ta));
@@ -274,14 +274,14 @@ internal sealed partial class ScriptTranslator
                 if (ip.Subquery != null)
                 {
                     var r = Query(ip.Subquery.QueryExpression, scope, false);
-                    var st = r.Cols is { Count: 1 } ? r.Cols[0].T : null;
+                    var st = r.Cols is { Count: 1 } ? r.Cols[0].Type : null;
                     // strings of different kinds compare as bpchar (trailing blanks ignored), as '=' does
-                    if (st != null && v.T != null && (st.IsStr != v.T.IsStr || (st.IsStr && !(st.IsChar && v.T.IsChar))))
+                    if (st != null && v.Type != null && (st.IsStr != v.Type.IsStr || (st.IsStr && !(st.IsChar && v.Type.IsChar))))
                     {
                         var (lhs, rhs) = Cmp(v, new SqlExpr("\"_in\".\"c\"", st));
                         return $"{lhs}{not}(SELECT {rhs} FROM ({r.Sql}) AS \"_in\"(\"c\"))";
                     }
-                    return $"{(v.T?.IsChar == true && st?.IsStr == true && !st.IsChar ? $"CAST({v.Sql} AS text)" : v.Sql)}{not}({r.Sql})";
+                    return $"{(v.Type?.IsChar == true && st?.IsStr == true && !st.IsChar ? $"CAST({v.Sql} AS text)" : v.Sql)}{not}({r.Sql})";
                 }
                 var vals = ip.Values.Select(x => X(x, scope)).ToList();
                 var left = v.Sql;

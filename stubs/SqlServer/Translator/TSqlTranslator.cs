@@ -35,7 +35,7 @@ internal sealed partial class ScriptTranslator
                     return [new SelectIntoVariablesStep(with + r0.Sql, qs.SelectElements.Cast<SelectSetVariable>().Select(v => v.Variable.Name).ToList())];
                 }
                 var r = Query(s.QueryExpression, null, true);
-                return [new SqlStep(with + r.Sql, true, r.Cols?.Select(c => c.T is { Base: "decimal", Size: 0 } ? null : c.T?.ToString()).ToList() ?? [])];
+                return [new SqlStep(with + r.Sql, true, r.Cols?.Select(c => c.Type is { Base: "decimal", Size: 0 } ? null : c.Type?.ToString()).ToList() ?? [])];
             }
             case InsertStatement ins: return [new SqlStep(With(ins.WithCtesAndXmlNamespaces) + Insert(ins.InsertSpecification), false, [])];
             case UpdateStatement up: return [new SqlStep(With(up.WithCtesAndXmlNamespaces) + Update(up.UpdateSpecification), false, [])];
@@ -87,7 +87,7 @@ internal sealed partial class ScriptTranslator
         {
             var r = Query(c.QueryExpression, null, false);
             var cols = r.Cols;
-            if (c.Columns.Count > 0 && cols != null) cols = c.Columns.Select((x, i) => (x.Value, i < cols.Count ? cols[i].T : null)).ToList();
+            if (c.Columns.Count > 0 && cols != null) cols = c.Columns.Select((x, i) => (x.Value, i < cols.Count ? cols[i].Type : null)).ToList();
             ctes[c.ExpressionName.Value] = cols;
             parts.Add(Q(c.ExpressionName.Value) + (c.Columns.Count > 0 ? "(" + string.Join(", ", c.Columns.Select(x => Q(x.Value))) + ")" : "") + " AS (" + r.Sql + ")");
         }
@@ -178,8 +178,8 @@ internal sealed partial class ScriptTranslator
         var with = With(cv.SelectStatement.WithCtesAndXmlNamespaces);
         var r = Query(cv.SelectStatement.QueryExpression, null, false);
         var cols = r.Cols ?? throw Fail(cv, "a view whose columns are not known (use a column list instead of *)");
-        if (cv.Columns.Count > 0) cols = cv.Columns.Select((c, i) => (c.Value, i < cols.Count ? cols[i].T : null)).ToList();
-        catalog.RegisterTable(name, cols.Select(c => (c.Name, c.T?.ToString() ?? "varchar(8000)")).ToList());
+        if (cv.Columns.Count > 0) cols = cv.Columns.Select((c, i) => (c.Value, i < cols.Count ? cols[i].Type : null)).ToList();
+        catalog.RegisterTable(name, cols.Select(c => (c.Name, c.Type?.ToString() ?? "varchar(8000)")).ToList());
         return new SqlStep($"CREATE VIEW {Q(name)}" + (cv.Columns.Count > 0 ? " (" + string.Join(", ", cv.Columns.Select(c => Q(c.Value))) + ")" : "") + " AS " + with + r.Sql, false, []);
     }
 }
