@@ -17,7 +17,7 @@ internal sealed class Src { public required string Alias; public List<(string Na
 internal sealed class Scope { public List<Src> Srcs = []; public Scope? Parent; }
 internal sealed record Item(SqlExpr Expr, string Name, string? Alias, List<(string Name, TsqlType? Type)>? Star = null, bool IsStar = false);
 // A translated query: text and output columns (null when a * could not be expanded).
-internal sealed record QR(string Sql, List<(string Name, TsqlType? Type)>? Cols);
+internal sealed record TranslatedQuery(string Sql, List<(string Name, TsqlType? Type)>? Cols);
 
 internal sealed partial class ScriptTranslator
 {
@@ -37,11 +37,11 @@ internal sealed partial class ScriptTranslator
     static TranslationException Fail(TSqlFragment f, string what) => new($"The SQL Server stand-in cannot translate {what} (line {f.StartLine}).");
 
     // ---------------------------------------------------------------- queries
-    public QR Query(QueryExpression q, Scope? outer, bool top)
+    public TranslatedQuery Query(QueryExpression q, Scope? outer, bool top)
     {
         switch (q)
         {
-            case QuerySpecification qs: { var p = Spec(qs, outer, top); return new QR(Render(p, null), Cols(p.Items)); }
+            case QuerySpecification qs: { var p = Spec(qs, outer, top); return new TranslatedQuery(Render(p, null), Cols(p.Items)); }
             case QueryParenthesisExpression qp when qp.OrderByClause == null: { var r = Query(qp.QueryExpression, outer, top); return r with { Sql = "(" + r.Sql + ")" }; }
             case BinaryQueryExpression bq:
             {
@@ -56,7 +56,7 @@ internal sealed partial class ScriptTranslator
                 var cols = Cols(specs[0].Items)?.Select((c, i) => (c.Name, i < n && !specs[0].Items[i].IsStar ? types[i] ?? c.Type : c.Type)).ToList();
                 if (bq.OrderByClause != null)
                     sb.Append(" ORDER BY ").Append(string.Join(", ", bq.OrderByClause.OrderByElements.Select(o => OutputPosition(o.Expression, specs[0]) + Dir(o))));
-                return new QR(sb.ToString(), cols);
+                return new TranslatedQuery(sb.ToString(), cols);
             }
             default: throw Fail(q, q.GetType().Name);
         }
@@ -84,7 +84,7 @@ internal sealed partial class ScriptTranslator
         return cols;
     }
 
-    internal sealed record SpecParts(QueryExpression Source, List<Item> Items, string Head, string Tail, string OrderLimit) { public QR? Raw; }
+    internal sealed record SpecParts(QueryExpression Source, List<Item> Items, string Head, string Tail, string OrderLimit) { public TranslatedQuery? Raw; }
 
     static string Render(SpecParts p, TsqlType?[]? types)
     {
