@@ -13,8 +13,8 @@ namespace SqlServerStandIn.Translator;
 
 // A translated scalar expression: PG text, T-SQL type (null = unknown), literal value (string/decimal) or NULL.
 internal sealed record SqlExpr(string Sql, TsqlType? Type, object? Lit = null, bool Null = false);
-internal sealed class Src { public required string Alias; public List<(string Name, TsqlType? Type)>? Cols; }
-internal sealed class Scope { public List<Src> Srcs = []; public Scope? Parent; }
+internal sealed class TableSource { public required string Alias; public List<(string Name, TsqlType? Type)>? Cols; }
+internal sealed class Scope { public List<TableSource> Sources = []; public Scope? Parent; }
 internal sealed record Item(SqlExpr Expr, string Name, string? Alias, List<(string Name, TsqlType? Type)>? Star = null, bool IsStar = false);
 // A translated query: text and output columns (null when a * could not be expanded).
 internal sealed record TranslatedQuery(string Sql, List<(string Name, TsqlType? Type)>? Cols);
@@ -130,7 +130,7 @@ internal sealed partial class ScriptTranslator
                 {
                     var q = st.Qualifier?.Identifiers.Last().Value;
                     List<(string, TsqlType?)>? star = [];
-                    foreach (var src in scope.Srcs.Where(s => q == null || s.Alias.Equals(q, StringComparison.OrdinalIgnoreCase)))
+                    foreach (var src in scope.Sources.Where(s => q == null || s.Alias.Equals(q, StringComparison.OrdinalIgnoreCase)))
                         if (src.Cols == null || star == null) star = null; else star.AddRange(src.Cols);
                     items.Add(new Item(new SqlExpr(q == null ? "*" : Q(q) + ".*", null), "*", null, star, true));
                     break;
@@ -203,7 +203,7 @@ internal sealed partial class ScriptTranslator
                 var name = TableName(nt.SchemaObject);
                 var alias = nt.Alias?.Value ?? nt.SchemaObject.BaseIdentifier.Value;
                 List<(string, TsqlType?)>? cols = ctes.TryGetValue(name, out var cc) ? cc : catalog.Columns(name)?.Select(c => (c.Name, TsqlType.Parse(c.Type))).ToList();
-                scope.Srcs.Add(new Src { Alias = alias, Cols = cols });
+                scope.Sources.Add(new TableSource { Alias = alias, Cols = cols });
                 return Q(name) + (nt.Alias != null ? " AS " + Q(alias) : "");
             }
             case QueryDerivedTable dt:
@@ -212,7 +212,7 @@ internal sealed partial class ScriptTranslator
                 var cols = r.Cols;
                 if (dt.Columns.Count > 0 && cols != null) cols = dt.Columns.Select((c, i) => (c.Value, i < cols.Count ? cols[i].Type : null)).ToList();
                 var alias = dt.Alias?.Value ?? "derived";
-                scope.Srcs.Add(new Src { Alias = alias, Cols = cols });
+                scope.Sources.Add(new TableSource { Alias = alias, Cols = cols });
                 return "(" + r.Sql + ") AS " + Q(alias) + (dt.Columns.Count > 0 ? "(" + string.Join(", ", dt.Columns.Select(c => Q(c.Value))) + ")" : "");
             }
             case QualifiedJoin qj:
@@ -238,21 +238,21 @@ internal sealed partial class ScriptTranslator
             {
                 var fn = ft.SchemaObject.BaseIdentifier.Value.ToLowerInvariant();
                 var alias = ft.Alias?.Value ?? fn;
-                scope.Srcs.Add(new Src { Alias = alias, Cols = Catalog.TableFunctions.TryGetValue(fn, out var fc) ? fc.Select(c => (c.Name, TsqlType.Parse(c.Type))).ToList() : null });
+                scope.Sources.Add(new TableSource { Alias = alias, Cols = Catalog.TableFunctions.TryGetValue(fn, out var fc) ? fc.Select(c => (c.Name, TsqlType.Parse(c.Type))).ToList() : null });
                 return fn + "(" + Args(ft.Parameters, scope) + ") AS " + Q(alias);
             }
             case VariableTableReference vt:
             {
                 var col = TvpColumn(vt.Variable.Name, out var ctype);
                 var alias = vt.Alias?.Value ?? vt.Variable.Name.TrimStart('@');
-                scope.Srcs.Add(new Src { Alias = alias, Cols = [(col, ctype)] });
+                scope.Sources.Add(new TableSource { Alias = alias, Cols = [(col, ctype)] });
                 return $"(SELECT unnest({vt.Variable.Name}) AS {Q(col)}) AS {Q(alias)}";
             }
             case PivotedTableReference pv:
             {
                 var inner = new Scope { Parent = scope.Parent };
                 var src = Table(pv.TableReference, inner);
-                var s = inner.Srcs.Last();
+                var s = inner.Sources.Last();
                 if (s.Cols == null) throw Fail(pv, "PIVOT over a source of unknown columns");
                 var pcol = pv.PivotColumn.MultiPartIdentifier.Identifiers.Last().Value;
                 var vcol = pv.ValueColumns[0].MultiPartIdentifier.Identifiers.Last().Value;
@@ -264,7 +264,7 @@ internal sealed partial class ScriptTranslator
                 var sel = others.Select(c => $"{sa}.{Q(c.Name)}").Concat(pv.InColumns.Select(ic =>
                     $"{agg}(CASE WHEN {sa}.{Q(pcol)} = {(ptype?.IsChar == true ? "CAST(" + Str(ic.Value) + " AS bpchar)" : Str(ic.Value))} THEN {sa}.{Q(vcol)} END) AS {Q(ic.Value)}"));
                 var alias = pv.Alias?.Value ?? "pvt";
-                scope.Srcs.Add(new Src { Alias = alias, Cols = others.Concat(pv.InColumns.Select(ic => (ic.Value, vtype))).ToList() });
+                scope.Sources.Add(new TableSource { Alias = alias, Cols = others.Concat(pv.InColumns.Select(ic => (ic.Value, vtype))).ToList() });
                 return $"(SELECT {string.Join(", ", sel)} FROM {src}" + (others.Count > 0 ? " GROUP BY " + string.Join(", ", others.Select(c => $"{sa}.{Q(c.Name)}")) : "") + $") AS {Q(alias)}";
             }
             case OpenQueryTableReference oq:
@@ -273,7 +273,7 @@ internal sealed partial class ScriptTranslator
                     ?? throw Fail(oq, "an OPENQUERY that is not a SELECT");
                 var r = Query(stmt.QueryExpression, null, false);
                 var alias = oq.Alias?.Value ?? "openquery";
-                scope.Srcs.Add(new Src { Alias = alias, Cols = r.Cols });
+                scope.Sources.Add(new TableSource { Alias = alias, Cols = r.Cols });
                 return "(" + r.Sql + ") AS " + Q(alias);
             }
             default: throw Fail(t, t.GetType().Name);

@@ -106,7 +106,7 @@ internal sealed partial class ScriptTranslator
         var qual = parts.Count > 1 ? parts[^2].Value : null;
         TsqlType? t = null;
         for (var s = scope; s != null && t == null; s = s.Parent)
-            foreach (var src in s.Srcs)
+            foreach (var src in s.Sources)
                 if ((qual == null || src.Alias.Equals(qual, StringComparison.OrdinalIgnoreCase)) && src.Cols != null)
                 {
                     var hit = src.Cols.FindIndex(x => x.Name.Equals(col, StringComparison.OrdinalIgnoreCase));

@@ -98,7 +98,7 @@ internal sealed partial class ScriptTranslator
     {
         if (t is not NamedTableReference nt) throw Fail(t, "this DML target");
         name = TableName(nt.SchemaObject);
-        scope.Srcs.Add(new Src { Alias = nt.Alias?.Value ?? nt.SchemaObject.BaseIdentifier.Value, Cols = catalog.Columns(name)?.Select(c => (c.Name, TsqlType.Parse(c.Type))).ToList() });
+        scope.Sources.Add(new TableSource { Alias = nt.Alias?.Value ?? nt.SchemaObject.BaseIdentifier.Value, Cols = catalog.Columns(name)?.Select(c => (c.Name, TsqlType.Parse(c.Type))).ToList() });
         return Q(name) + (nt.Alias != null ? " AS " + Q(nt.Alias.Value) : "");
     }
 
