@@ -31,8 +31,8 @@ internal sealed partial class ScriptTranslator
         foreach (var (k, v) in parameterTypes ?? new Dictionary<string, string>()) vars[k.StartsWith('@') ? k : "@" + k] = TsqlType.Parse(v);
     }
 
-    internal static string Q(string name) => "\"" + name.ToLowerInvariant().Replace("\"", "\"\"") + "\"";
-    static string QExact(string name) => "\"" + name.Replace("\"", "\"\"") + "\"";
+    internal static string Quote(string name) => "\"" + name.ToLowerInvariant().Replace("\"", "\"\"") + "\"";
+    static string QuoteExact(string name) => "\"" + name.Replace("\"", "\"\"") + "\"";
     static string Str(string v) => "'" + v.Replace("'", "''") + "'";
     static TranslationException Fail(TSqlFragment f, string what) => new($"The SQL Server stand-in cannot translate {what} (line {f.StartLine}).");
 
@@ -93,7 +93,7 @@ internal sealed partial class ScriptTranslator
         {
             if (it.IsStar) return it.Expr.Sql;
             var sql = types != null && i < types.Length ? Unify(it.Expr, types[i]) : it.Expr.Sql;
-            var alias = it.Alias ?? (sql != it.Expr.Sql && it.Name != "" ? Q(it.Name) : null); // a converted column keeps its name
+            var alias = it.Alias ?? (sql != it.Expr.Sql && it.Name != "" ? Quote(it.Name) : null); // a converted column keeps its name
             return alias != null ? sql + " AS " + alias : sql;
         });
         return p.Head + string.Join(", ", items) + p.Tail + p.OrderLimit;
@@ -112,18 +112,18 @@ internal sealed partial class ScriptTranslator
     {
         var scope = new Scope { Parent = outer };
         var from = qs.FromClause == null ? "" : " FROM " + string.Join(", ", qs.FromClause.TableReferences.Select(t => Table(t, scope)));
-        var where = qs.WhereClause == null ? "" : " WHERE " + B(qs.WhereClause.SearchCondition ?? throw Fail(qs, "WHERE CURRENT OF"), scope);
+        var where = qs.WhereClause == null ? "" : " WHERE " + Condition(qs.WhereClause.SearchCondition ?? throw Fail(qs, "WHERE CURRENT OF"), scope);
         var items = new List<Item>();
         foreach (var el in qs.SelectElements)
             switch (el)
             {
                 case SelectScalarExpression se:
                 {
-                    var e = X(se.Expression, scope);
+                    var e = Scalar(se.Expression, scope);
                     var alias = se.ColumnName?.Value ?? (se.ColumnName?.ValueExpression as StringLiteral)?.Value;
                     var colName = (se.Expression as ColumnReferenceExpression)?.MultiPartIdentifier?.Identifiers.Last().Value;
                     var name = alias ?? colName ?? "";
-                    items.Add(new Item(e, name, alias != null ? (top ? QExact(alias) : Q(alias)) : top && colName != null ? QExact(colName) : null));
+                    items.Add(new Item(e, name, alias != null ? (top ? QuoteExact(alias) : Quote(alias)) : top && colName != null ? QuoteExact(colName) : null));
                     break;
                 }
                 case SelectStarExpression st:
@@ -132,28 +132,28 @@ internal sealed partial class ScriptTranslator
                     List<(string, TsqlType?)>? star = [];
                     foreach (var src in scope.Sources.Where(s => q == null || s.Alias.Equals(q, StringComparison.OrdinalIgnoreCase)))
                         if (src.Cols == null || star == null) star = null; else star.AddRange(src.Cols);
-                    items.Add(new Item(new SqlExpr(q == null ? "*" : Q(q) + ".*", null), "*", null, star, true));
+                    items.Add(new Item(new SqlExpr(q == null ? "*" : Quote(q) + ".*", null), "*", null, star, true));
                     break;
                 }
                 case SelectSetVariable sv:
                 {
                     var vt = VarType(sv.Variable.Name);
-                    items.Add(new Item(new SqlExpr(Imp(X(sv.Expression, scope), vt), vt), sv.Variable.Name, null));
+                    items.Add(new Item(new SqlExpr(Imp(Scalar(sv.Expression, scope), vt), vt), sv.Variable.Name, null));
                 }
                     break;
                 default: throw Fail(el, el.GetType().Name);
             }
         var group = qs.GroupByClause == null ? "" : " GROUP BY " + string.Join(", ", qs.GroupByClause.GroupingSpecifications.Select(g =>
-            g is ExpressionGroupingSpecification eg ? X(eg.Expression, scope).Sql : throw Fail(g, "this GROUP BY form")));
-        var having = qs.HavingClause == null ? "" : " HAVING " + B(qs.HavingClause.SearchCondition, scope);
+            g is ExpressionGroupingSpecification eg ? Scalar(eg.Expression, scope).Sql : throw Fail(g, "this GROUP BY form")));
+        var having = qs.HavingClause == null ? "" : " HAVING " + Condition(qs.HavingClause.SearchCondition, scope);
         var order = qs.OrderByClause == null ? "" : " ORDER BY " + string.Join(", ", qs.OrderByClause.OrderByElements.Select(o => OrderItem(o, items, scope) + Dir(o)));
         var limit = "";
         if (qs.TopRowFilter != null)
         {
             if (qs.TopRowFilter.Percent || qs.TopRowFilter.WithTies) throw Fail(qs, "TOP PERCENT / WITH TIES");
-            limit = " LIMIT " + X(qs.TopRowFilter.Expression, scope).Sql;
+            limit = " LIMIT " + Scalar(qs.TopRowFilter.Expression, scope).Sql;
         }
-        if (qs.OffsetClause != null) limit += " OFFSET " + X(qs.OffsetClause.OffsetExpression, scope).Sql + " ROWS FETCH NEXT " + X(qs.OffsetClause.FetchExpression, scope).Sql + " ROWS ONLY";
+        if (qs.OffsetClause != null) limit += " OFFSET " + Scalar(qs.OffsetClause.OffsetExpression, scope).Sql + " ROWS FETCH NEXT " + Scalar(qs.OffsetClause.FetchExpression, scope).Sql + " ROWS ONLY";
         var head = "SELECT " + (qs.UniqueRowFilter == UniqueRowFilter.Distinct ? "DISTINCT " : "");
         return new SpecParts(qs, items, head, from + where + group + having, order + limit);
     }
@@ -168,7 +168,7 @@ internal sealed partial class ScriptTranslator
             if (it != null) return it.Alias!;
         }
         if (o.Expression is IntegerLiteral il) return il.Value;
-        return X(o.Expression, scope).Sql;
+        return Scalar(o.Expression, scope).Sql;
     }
 
     // ORDER BY of a UNION: PostgreSQL wants output columns, so name them by position.
@@ -204,7 +204,7 @@ internal sealed partial class ScriptTranslator
                 var alias = nt.Alias?.Value ?? nt.SchemaObject.BaseIdentifier.Value;
                 List<(string, TsqlType?)>? cols = ctes.TryGetValue(name, out var cc) ? cc : catalog.Columns(name)?.Select(c => (c.Name, TsqlType.Parse(c.Type))).ToList();
                 scope.Sources.Add(new TableSource { Alias = alias, Cols = cols });
-                return Q(name) + (nt.Alias != null ? " AS " + Q(alias) : "");
+                return Quote(name) + (nt.Alias != null ? " AS " + Quote(alias) : "");
             }
             case QueryDerivedTable dt:
             {
@@ -213,14 +213,14 @@ internal sealed partial class ScriptTranslator
                 if (dt.Columns.Count > 0 && cols != null) cols = dt.Columns.Select((c, i) => (c.Value, i < cols.Count ? cols[i].Type : null)).ToList();
                 var alias = dt.Alias?.Value ?? "derived";
                 scope.Sources.Add(new TableSource { Alias = alias, Cols = cols });
-                return "(" + r.Sql + ") AS " + Q(alias) + (dt.Columns.Count > 0 ? "(" + string.Join(", ", dt.Columns.Select(c => Q(c.Value))) + ")" : "");
+                return "(" + r.Sql + ") AS " + Quote(alias) + (dt.Columns.Count > 0 ? "(" + string.Join(", ", dt.Columns.Select(c => Quote(c.Value))) + ")" : "");
             }
             case QualifiedJoin qj:
             {
                 var a = Table(qj.FirstTableReference, scope);
                 var b = Table(qj.SecondTableReference, scope);
                 var kind = qj.QualifiedJoinType switch { QualifiedJoinType.Inner => "JOIN", QualifiedJoinType.LeftOuter => "LEFT JOIN", QualifiedJoinType.RightOuter => "RIGHT JOIN", _ => "FULL JOIN" };
-                return $"{a} {kind} {b} ON {B(qj.SearchCondition, scope)}";
+                return $"{a} {kind} {b} ON {Condition(qj.SearchCondition, scope)}";
             }
             case UnqualifiedJoin uj:
             {
@@ -239,14 +239,14 @@ internal sealed partial class ScriptTranslator
                 var fn = ft.SchemaObject.BaseIdentifier.Value.ToLowerInvariant();
                 var alias = ft.Alias?.Value ?? fn;
                 scope.Sources.Add(new TableSource { Alias = alias, Cols = Catalog.TableFunctions.TryGetValue(fn, out var fc) ? fc.Select(c => (c.Name, TsqlType.Parse(c.Type))).ToList() : null });
-                return fn + "(" + Args(ft.Parameters, scope) + ") AS " + Q(alias);
+                return fn + "(" + Args(ft.Parameters, scope) + ") AS " + Quote(alias);
             }
             case VariableTableReference vt:
             {
                 var col = TvpColumn(vt.Variable.Name, out var ctype);
                 var alias = vt.Alias?.Value ?? vt.Variable.Name.TrimStart('@');
                 scope.Sources.Add(new TableSource { Alias = alias, Cols = [(col, ctype)] });
-                return $"(SELECT unnest({vt.Variable.Name}) AS {Q(col)}) AS {Q(alias)}";
+                return $"(SELECT unnest({vt.Variable.Name}) AS {Quote(col)}) AS {Quote(alias)}";
             }
             case PivotedTableReference pv:
             {
@@ -260,12 +260,12 @@ internal sealed partial class ScriptTranslator
                 var ptype = s.Cols.FirstOrDefault(c => c.Name.Equals(pcol, StringComparison.OrdinalIgnoreCase)).Type;
                 var others = s.Cols.Where(c => !c.Name.Equals(pcol, StringComparison.OrdinalIgnoreCase) && !c.Name.Equals(vcol, StringComparison.OrdinalIgnoreCase)).ToList();
                 var agg = pv.AggregateFunctionIdentifier.Identifiers.Last().Value.ToLowerInvariant();
-                var sa = Q(s.Alias);
-                var sel = others.Select(c => $"{sa}.{Q(c.Name)}").Concat(pv.InColumns.Select(ic =>
-                    $"{agg}(CASE WHEN {sa}.{Q(pcol)} = {(ptype?.IsChar == true ? "CAST(" + Str(ic.Value) + " AS bpchar)" : Str(ic.Value))} THEN {sa}.{Q(vcol)} END) AS {Q(ic.Value)}"));
+                var sa = Quote(s.Alias);
+                var sel = others.Select(c => $"{sa}.{Quote(c.Name)}").Concat(pv.InColumns.Select(ic =>
+                    $"{agg}(CASE WHEN {sa}.{Quote(pcol)} = {(ptype?.IsChar == true ? "CAST(" + Str(ic.Value) + " AS bpchar)" : Str(ic.Value))} THEN {sa}.{Quote(vcol)} END) AS {Quote(ic.Value)}"));
                 var alias = pv.Alias?.Value ?? "pvt";
                 scope.Sources.Add(new TableSource { Alias = alias, Cols = others.Concat(pv.InColumns.Select(ic => (ic.Value, vtype))).ToList() });
-                return $"(SELECT {string.Join(", ", sel)} FROM {src}" + (others.Count > 0 ? " GROUP BY " + string.Join(", ", others.Select(c => $"{sa}.{Q(c.Name)}")) : "") + $") AS {Q(alias)}";
+                return $"(SELECT {string.Join(", ", sel)} FROM {src}" + (others.Count > 0 ? " GROUP BY " + string.Join(", ", others.Select(c => $"{sa}.{Quote(c.Name)}")) : "") + $") AS {Quote(alias)}";
             }
             case OpenQueryTableReference oq:
             {
@@ -274,7 +274,7 @@ internal sealed partial class ScriptTranslator
                 var r = Query(stmt.QueryExpression, null, false);
                 var alias = oq.Alias?.Value ?? "openquery";
                 scope.Sources.Add(new TableSource { Alias = alias, Cols = r.Cols });
-                return "(" + r.Sql + ") AS " + Q(alias);
+                return "(" + r.Sql + ") AS " + Quote(alias);
             }
             default: throw Fail(t, t.GetType().Name);
         }
@@ -303,6 +303,6 @@ internal sealed partial class ScriptTranslator
     {
         var list = ps.ToList();
         while (list.Count > 0 && list[^1] is DefaultLiteral) list.RemoveAt(list.Count - 1); // PG functions declare the defaults
-        return string.Join(", ", list.Select(p => p is DefaultLiteral ? throw Fail(p, "DEFAULT before a given argument") : X(p, scope).Sql));
+        return string.Join(", ", list.Select(p => p is DefaultLiteral ? throw Fail(p, "DEFAULT before a given argument") : Scalar(p, scope).Sql));
     }
 }

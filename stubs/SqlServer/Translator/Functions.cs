@@ -7,8 +7,8 @@ internal sealed partial class ScriptTranslator
 {
     SqlExpr StrFunc(string name, IList<ScalarExpression> ps, Scope scope)
     {
-        var s = AsText(X(ps[0], scope));
-        var n = ps.Count > 1 ? Imp(X(ps[1], scope), TsqlType.Int) : "1";
+        var s = AsText(Scalar(ps[0], scope));
+        var n = ps.Count > 1 ? Imp(Scalar(ps[1], scope), TsqlType.Int) : "1";
         return new SqlExpr($"{name}({s.Sql}, {n})", TsqlType.Varchar(s.Type?.Size is > 0 ? s.Type.Size : 8000));
     }
 
@@ -16,7 +16,7 @@ internal sealed partial class ScriptTranslator
     {
         var name = f.FunctionName.Value.ToLowerInvariant();
         var ps = f.Parameters;
-        SqlExpr P(int i) => X(ps[i], scope);
+        SqlExpr P(int i) => Scalar(ps[i], scope);
         string IntArg(int i) => Imp(P(i), TsqlType.Int);
         if (f.CallTarget != null || name.StartsWith("asf") || !Builtin.Contains(name))
         {
@@ -147,14 +147,14 @@ internal sealed partial class ScriptTranslator
     {
         var o = f.OverClause;
         var parts = new List<string>();
-        if (o.Partitions.Count > 0) parts.Add("PARTITION BY " + string.Join(", ", o.Partitions.Select(p => X(p, scope).Sql)));
-        if (o.OrderByClause != null) parts.Add("ORDER BY " + string.Join(", ", o.OrderByClause.OrderByElements.Select(x => X(x.Expression, scope).Sql + Dir(x))));
+        if (o.Partitions.Count > 0) parts.Add("PARTITION BY " + string.Join(", ", o.Partitions.Select(p => Scalar(p, scope).Sql)));
+        if (o.OrderByClause != null) parts.Add("ORDER BY " + string.Join(", ", o.OrderByClause.OrderByElements.Select(x => Scalar(x.Expression, scope).Sql + Dir(x))));
         var over = " OVER (" + string.Join(" ", parts) + ")";
         return name switch
         {
             "row_number" or "rank" or "dense_rank" => new SqlExpr($"{name}(){over}", TsqlType.BigInt),
-            "count" => new SqlExpr($"count({(f.Parameters.Count == 0 ? "*" : X(f.Parameters[0], scope).Sql)}){over}::integer", TsqlType.Int),
-            _ => new SqlExpr($"{name}({string.Join(", ", f.Parameters.Select(p => X(p, scope).Sql))}){over}", f.Parameters.Count > 0 ? X(f.Parameters[0], scope).Type : null),
+            "count" => new SqlExpr($"count({(f.Parameters.Count == 0 ? "*" : Scalar(f.Parameters[0], scope).Sql)}){over}::integer", TsqlType.Int),
+            _ => new SqlExpr($"{name}({string.Join(", ", f.Parameters.Select(p => Scalar(p, scope).Sql))}){over}", f.Parameters.Count > 0 ? Scalar(f.Parameters[0], scope).Type : null),
         };
     }
 }

@@ -10,7 +10,7 @@ internal sealed partial class ScriptTranslator
     static readonly CultureInfo Inv = CultureInfo.InvariantCulture;
 
     // ---------------------------------------------------------------- scalar expressions
-    public SqlExpr X(ScalarExpression e, Scope scope)
+    public SqlExpr Scalar(ScalarExpression e, Scope scope)
     {
         switch (e)
         {
@@ -44,10 +44,10 @@ internal sealed partial class ScriptTranslator
                     _ => throw Fail(g, g.Name),
                 };
             case ColumnReferenceExpression c: return Column(c, scope);
-            case ParenthesisExpression p: { var x = X(p.Expression, scope); return x with { Sql = "(" + x.Sql + ")" }; }
+            case ParenthesisExpression p: { var x = Scalar(p.Expression, scope); return x with { Sql = "(" + x.Sql + ")" }; }
             case UnaryExpression u:
             {
-                var x = X(u.Expression, scope);
+                var x = Scalar(u.Expression, scope);
                 if (x.Type?.IsStr == true) x = new SqlExpr(StrToNum(x, new TsqlType("decimal")), new TsqlType("decimal"));
                 return u.UnaryExpressionType switch
                 {
@@ -57,37 +57,37 @@ internal sealed partial class ScriptTranslator
                 };
             }
             case BinaryExpression be: return Arith(be, scope);
-            case CastCall cc: return Cast(X(cc.Parameter, scope), TsqlType.From(cc.DataType, true), null);
-            case ConvertCall cv: return Cast(X(cv.Parameter, scope), TsqlType.From(cv.DataType, true), cv.Style == null ? null : int.Parse(X(cv.Style, scope).Sql));
-            case TryCastCall tc: return Cast(X(tc.Parameter, scope), TsqlType.From(tc.DataType, true), null);
-            case TryConvertCall tv: return Cast(X(tv.Parameter, scope), TsqlType.From(tv.DataType, true), null);
+            case CastCall cc: return Cast(Scalar(cc.Parameter, scope), TsqlType.From(cc.DataType, true), null);
+            case ConvertCall cv: return Cast(Scalar(cv.Parameter, scope), TsqlType.From(cv.DataType, true), cv.Style == null ? null : int.Parse(Scalar(cv.Style, scope).Sql));
+            case TryCastCall tc: return Cast(Scalar(tc.Parameter, scope), TsqlType.From(tc.DataType, true), null);
+            case TryConvertCall tv: return Cast(Scalar(tv.Parameter, scope), TsqlType.From(tv.DataType, true), null);
             case LeftFunctionCall lf: return StrFunc("left", lf.Parameters, scope);
             case RightFunctionCall rf: return StrFunc("right", rf.Parameters, scope);
             case FunctionCall f: return Function(f, scope);
             case SearchedCaseExpression sc:
             {
-                var thens = sc.WhenClauses.Select(w => (B(w.WhenExpression, scope), X(w.ThenExpression, scope))).ToList();
-                var els = sc.ElseExpression == null ? null : X(sc.ElseExpression, scope);
+                var thens = sc.WhenClauses.Select(w => (Condition(w.WhenExpression, scope), Scalar(w.ThenExpression, scope))).ToList();
+                var els = sc.ElseExpression == null ? null : Scalar(sc.ElseExpression, scope);
                 return Case(thens, els);
             }
             case SimpleCaseExpression sc:
             {
-                var input = X(sc.InputExpression, scope);
-                var thens = sc.WhenClauses.Select(w => { var (a, b) = Cmp(input, X(w.WhenExpression, scope)); return ($"{a} = {b}", X(w.ThenExpression, scope)); }).ToList();
-                var els = sc.ElseExpression == null ? null : X(sc.ElseExpression, scope);
+                var input = Scalar(sc.InputExpression, scope);
+                var thens = sc.WhenClauses.Select(w => { var (a, b) = Cmp(input, Scalar(w.WhenExpression, scope)); return ($"{a} = {b}", Scalar(w.ThenExpression, scope)); }).ToList();
+                var els = sc.ElseExpression == null ? null : Scalar(sc.ElseExpression, scope);
                 return Case(thens, els);
             }
-            case IIfCall ii: return Case([(B(ii.Predicate, scope), X(ii.ThenExpression, scope))], X(ii.ElseExpression, scope));
+            case IIfCall ii: return Case([(Condition(ii.Predicate, scope), Scalar(ii.ThenExpression, scope))], Scalar(ii.ElseExpression, scope));
             case CoalesceExpression co:
             {
-                var xs = co.Expressions.Select(x => X(x, scope)).ToList();
+                var xs = co.Expressions.Select(x => Scalar(x, scope)).ToList();
                 var t = xs.Aggregate((TsqlType?)null, (a, x) => x.Null ? a : TsqlType.Higher(a, x.Type));
                 return new SqlExpr("COALESCE(" + string.Join(", ", xs.Select(x => Unify(x, t))) + ")", t);
             }
             case NullIfExpression ni:
             {
-                var (a, b) = Cmp(X(ni.FirstExpression, scope), X(ni.SecondExpression, scope));
-                return new SqlExpr($"NULLIF({a}, {b})", X(ni.FirstExpression, scope).Type);
+                var (a, b) = Cmp(Scalar(ni.FirstExpression, scope), Scalar(ni.SecondExpression, scope));
+                return new SqlExpr($"NULLIF({a}, {b})", Scalar(ni.FirstExpression, scope).Type);
             }
             case ScalarSubquery sq:
             {
@@ -112,7 +112,7 @@ internal sealed partial class ScriptTranslator
                     var hit = src.Cols.FindIndex(x => x.Name.Equals(col, StringComparison.OrdinalIgnoreCase));
                     if (hit >= 0) { t = src.Cols[hit].Type; break; }
                 }
-        return new SqlExpr((qual != null ? Q(qual) + "." : "") + Q(col), t);
+        return new SqlExpr((qual != null ? Quote(qual) + "." : "") + Quote(col), t);
     }
 
     SqlExpr Case(List<(string When, SqlExpr Then)> thens, SqlExpr? els)
@@ -202,8 +202,8 @@ internal sealed partial class ScriptTranslator
     // ---------------------------------------------------------------- operators
     SqlExpr Arith(BinaryExpression be, Scope scope)
     {
-        var a = X(be.FirstExpression, scope);
-        var b = X(be.SecondExpression, scope);
+        var a = Scalar(be.FirstExpression, scope);
+        var b = Scalar(be.SecondExpression, scope);
         var op = be.BinaryExpressionType switch
         {
             BinaryExpressionType.Add => "+", BinaryExpressionType.Subtract => "-", BinaryExpressionType.Multiply => "*", BinaryExpressionType.Divide => "/",
@@ -239,13 +239,13 @@ internal sealed partial class ScriptTranslator
     }
 
     // ---------------------------------------------------------------- boolean expressions
-    public string B(BooleanExpression b, Scope scope)
+    public string Condition(BooleanExpression b, Scope scope)
     {
         switch (b)
         {
             case BooleanComparisonExpression c:
             {
-                var (x, y) = Cmp(X(c.FirstExpression, scope), X(c.SecondExpression, scope));
+                var (x, y) = Cmp(Scalar(c.FirstExpression, scope), Scalar(c.SecondExpression, scope));
                 var op = c.ComparisonType switch
                 {
                     BooleanComparisonType.Equals => "=", BooleanComparisonType.NotEqualToBrackets or BooleanComparisonType.NotEqualToExclamation => "<>",
@@ -255,21 +255,21 @@ internal sealed partial class ScriptTranslator
                 };
                 return $"{x} {op} {y}";
             }
-            case BooleanBinaryExpression bb: return $"{B(bb.FirstExpression, scope)} {(bb.BinaryExpressionType == BooleanBinaryExpressionType.And ? "AND" : "OR")} {B(bb.SecondExpression, scope)}";
-            case BooleanNotExpression n: return "NOT " + B(n.Expression, scope);
-            case BooleanParenthesisExpression p: return "(" + B(p.Expression, scope) + ")";
-            case BooleanIsNullExpression isn: return X(isn.Expression, scope).Sql + (isn.IsNot ? " IS NOT NULL" : " IS NULL");
+            case BooleanBinaryExpression bb: return $"{Condition(bb.FirstExpression, scope)} {(bb.BinaryExpressionType == BooleanBinaryExpressionType.And ? "AND" : "OR")} {Condition(bb.SecondExpression, scope)}";
+            case BooleanNotExpression n: return "NOT " + Condition(n.Expression, scope);
+            case BooleanParenthesisExpression p: return "(" + Condition(p.Expression, scope) + ")";
+            case BooleanIsNullExpression isn: return Scalar(isn.Expression, scope).Sql + (isn.IsNot ? " IS NOT NULL" : " IS NULL");
             case ExistsPredicate ex: return "EXISTS (" + Query(ex.Subquery.QueryExpression, scope, false).Sql + ")";
             case BooleanTernaryExpression t:
             {
-                var v = X(t.FirstExpression, scope);
-                var (x, lo) = Cmp(v, X(t.SecondExpression, scope));
-                var (_, hi) = Cmp(v, X(t.ThirdExpression, scope));
+                var v = Scalar(t.FirstExpression, scope);
+                var (x, lo) = Cmp(v, Scalar(t.SecondExpression, scope));
+                var (_, hi) = Cmp(v, Scalar(t.ThirdExpression, scope));
                 return $"{x} {(t.TernaryExpressionType == BooleanTernaryExpressionType.NotBetween ? "NOT BETWEEN" : "BETWEEN")} {lo} AND {hi}";
             }
             case InPredicate ip:
             {
-                var v = X(ip.Expression, scope);
+                var v = Scalar(ip.Expression, scope);
                 var not = ip.NotDefined ? " NOT IN " : " IN ";
                 if (ip.Subquery != null)
                 {
@@ -283,7 +283,7 @@ internal sealed partial class ScriptTranslator
                     }
                     return $"{(v.Type?.IsChar == true && st?.IsStr == true && !st.IsChar ? $"CAST({v.Sql} AS text)" : v.Sql)}{not}({r.Sql})";
                 }
-                var vals = ip.Values.Select(x => X(x, scope)).ToList();
+                var vals = ip.Values.Select(x => Scalar(x, scope)).ToList();
                 var left = v.Sql;
                 var items = vals.Select(x => { var (l, r) = Cmp(v, x); left = l; return r; }).ToList();
                 return $"{left}{not}({string.Join(", ", items)})";
@@ -291,8 +291,8 @@ internal sealed partial class ScriptTranslator
             case LikePredicate lp:
             {
                 if (lp.EscapeExpression != null) throw Fail(lp, "LIKE ... ESCAPE");
-                var v = AsText(X(lp.FirstExpression, scope));
-                var p = X(lp.SecondExpression, scope);
+                var v = AsText(Scalar(lp.FirstExpression, scope));
+                var p = Scalar(lp.SecondExpression, scope);
                 string sql;
                 if (p.Lit is string pat)
                     sql = pat.Contains('[') ? $"{v.Sql} ~* {Str(LikeToRegex(pat))}" : $"{v.Sql} ILIKE {Str(pat)} ESCAPE ''";
