@@ -211,7 +211,7 @@ public sealed class TypeInfo
     }
 
     // "decimal(19, 4)" -> ("decimal", 19, 4); "varchar(max)" -> ("varchar", -1, 0); "int" -> ("int", 0, 0)
-    public static (string Name, int A, int B) ParseTsqlType(string tsql)
+    public static (string Name, int Size, int Scale) ParseTsqlType(string tsql)
     {
         var s = tsql.Trim().Replace("[", "").Replace("]", "").ToLowerInvariant();
         if (s.StartsWith("dbo.")) s = s[4..];
