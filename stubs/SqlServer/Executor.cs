@@ -307,7 +307,7 @@ public sealed partial class Executor(Settings settings, TdsSession session) : IA
         for (int i = 0; i < names.Count; i++)
         {
             var t = i < types.Count ? types[i] : null;
-            if (t == null && schema?[i] is { TableOID: > 0, ColumnAttributeNumber: > 0 } c && await Origin(c.TableOID, (short)c.ColumnAttributeNumber!) is { } o)
+            if (t == null && schema?[i] is { TableOID: > 0, ColumnAttributeNumber: > 0 } c && await Origin(c.TableOID, (short)c.ColumnAttributeNumber) is { } o)
                 t = settings.Catalog.ColumnType(o.Table, o.Column);
             t ??= FromPg(pgTypes[i], rows, i);
             int longest = 0;
