@@ -53,7 +53,7 @@ namespace QuataVik.EVVOVEX.Core.Service.Controllers
             var schema = dataSource.Schema;
             // Extending changes the schema object itself before it is copied into the response
             // model.
-            dsExtender.Еxtend(schema);
+            dsExtender.Extend(schema);
 
             return new QuataVik.EVVOVEX.Core.Models.DS.Schema(schema);
         }
@@ -129,7 +129,7 @@ namespace QuataVik.EVVOVEX.Core.Service.Controllers
             {
                 // Extending must come before the column check, so columns added by the extender
                 // are accepted.
-                extender.Еxtend(dataSource.Schema);
+                extender.Extend(dataSource.Schema);
             }
 
             // check if all fetched column exist

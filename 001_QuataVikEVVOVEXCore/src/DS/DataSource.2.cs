@@ -100,7 +100,7 @@ namespace QuataVik.EVVOVEX.Core.DS
         /// <summary>
         /// Adds the extender's columns to the schema before rows are processed.
         /// </summary>
-        void Еxtend(Schema schema);
+        void Extend(Schema schema);
 
         Task<bool> ExecuteAsync(IExtendableRow row, IDataSourceArgs args);
     }

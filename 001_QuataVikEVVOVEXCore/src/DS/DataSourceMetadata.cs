@@ -18,7 +18,7 @@ namespace QuataVik.EVVOVEX.Core.DS
         SingleCall,
         EachRowCall,
         OnlyOnceWhenDataReaderClose = EachRowCall,
-        AsynсParallel = EachRowCall,
+        AsyncParallel = EachRowCall,
         NoThread = EachRowCall,
         AfterDataReaderClose = EachRowCall
     }

@@ -58,7 +58,7 @@ namespace QuataVik.EVVOVEX.Core.Job
                     }
 
                     extender = DataSourceHelper.CreateDataSourceExtender(this.Args.Extender, scope.ServiceProvider);
-                    extender.Еxtend(this.DS.Schema);
+                    extender.Extend(this.DS.Schema);
                 }
                 // Created just before execution; StopAsync does nothing while it is null, so a
                 // stop request before this point is ignored.

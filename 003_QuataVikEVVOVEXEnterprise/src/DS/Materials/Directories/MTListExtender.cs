@@ -29,7 +29,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.Materials.Directories
 
         public string Name => ExtenderName;
 
-        public void Еxtend(Schema schema)
+        public void Extend(Schema schema)
         {
         schema.AddExtendColumn(nameof(DataRow.SelPrAMD)
                                , "Վաճառքի գին դրամով".ToArmenianANSI()

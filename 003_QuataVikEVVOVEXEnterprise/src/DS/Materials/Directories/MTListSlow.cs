@@ -57,7 +57,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.Materials.Directories
         /// <summary>
         /// Parallel after-close calls let the per-row sleeps overlap instead of adding up.
         /// </summary>
-        public override CallMode AfterDataReaderCloseMode => CallMode.AsynсParallel;
+        public override CallMode AfterDataReaderCloseMode => CallMode.AsyncParallel;
 
         protected override Task<bool> AfterDataReaderCloseAsync(DataSourceArgs<Param> args, DataRow row)
         {
