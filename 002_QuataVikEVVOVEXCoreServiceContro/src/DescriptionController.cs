@@ -46,12 +46,12 @@ namespace QuataVik.EVVOVEX.Core.Service.Controllers
             name = name.Trim();
 
             // get it
-            var (description, sys_systype) = await this.DescriptionSevice.GetDescriptionAsync(systype, name);
+            var (description, processingMode) = await this.DescriptionSevice.GetDescriptionAsync(systype, name);
             if (description == null)
                 return string.Empty;
 
             // for dataset we must do something
-            if (systype == 1 && sys_systype == 1)
+            if (systype == 1 && processingMode == 1)
             {
                 // Rebuild only applies when a data source of that name can be created; otherwise
                 // the stored description is returned unchanged.

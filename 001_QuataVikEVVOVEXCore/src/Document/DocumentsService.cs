@@ -147,7 +147,7 @@ namespace QuataVik.EVVOVEX.Core.Document
             if (!Descriptions.TryGetValue(typeName, out DocumentDescription description))
             {
                 var descriptionSqlService = ServiceProvider.GetRequiredService<DescriptionSevice>();
-                var (descript, resName) = await descriptionSqlService.GetDescriptionAsync(0, typeName);
+                var (descript, processingMode) = await descriptionSqlService.GetDescriptionAsync(0, typeName);
                 string descriptionText = descript;
                 // A null description text means the type is not defined.
                 if (descriptionText == null)
