@@ -206,9 +206,7 @@ namespace QuataVik.EVVOVEX.Core {
 
     /// <summary>Форматирует указанное значение даты как строку в формате YYYYMMDD.</summary>
     public static string FormatYYYYMMDD(this DateTime value) {
-      int nn = value.Year;
-      int nn2 = value.Month;
-      return nn.ToString("0000") + nn2.ToString("00") + value.Day.ToString("00");
+      return value.Year.ToString("0000") + value.Month.ToString("00") + value.Day.ToString("00");
     }
 
     public static string FormatDDMMYY(this DateTime value) {
