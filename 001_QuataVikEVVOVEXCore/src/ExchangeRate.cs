@@ -66,7 +66,7 @@ namespace QuataVik.EVVOVEX.Core
 
         private void SetRate()
         {
-            this.Rate = (count == 0 ? (decimal)0 : summa / (decimal)count);
+            this.Rate = (count == 0 ? 0 : summa / count);
         }
     }
 }

@@ -11,7 +11,7 @@ namespace QuataVik.EVVOVEX.Core
         public static bool Inlist(this int sValue, params int[] lValues)
         {
             // True when the value equals any of the listed values.
-            return Settings.Inlist<Int32>(sValue, lValues);
+            return Settings.Inlist(sValue, lValues);
         }
         /// <summary>
         /// Both bounds are inclusive, so 5.Between(1, 5) is true. When start is greater than end,

@@ -117,7 +117,7 @@ namespace QuataVik.EVVOVEX.Core
 
             // The job queue worker runs only when workers:count parses as an integer; its value
             // itself is not used here.
-            if (int.TryParse(configuration["workers:count"], out int wc))
+            if (int.TryParse(configuration["workers:count"], out _))
             {
                 services.AddHostedService<JobQueueHostedService>();
             }

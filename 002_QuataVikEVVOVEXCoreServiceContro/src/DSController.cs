@@ -67,10 +67,9 @@ namespace QuataVik.EVVOVEX.Core.Service.Controllers
 
             using (var cts = new CancellationTokenSource())
             {
-                var token = cts.Token;
                 // The token source is created per call and never cancelled here, so the run cannot
                 // be stopped through this token.
-                result = await dataSource.ExecuteAsync(args, token, resources, extender);
+                result = await dataSource.ExecuteAsync(args, cts.Token, resources, extender);
             }
 
             if (result.IsFetchMode())

@@ -147,8 +147,7 @@ namespace QuataVik.EVVOVEX.Core.Document
             if (!Descriptions.TryGetValue(typeName, out DocumentDescription description))
             {
                 var descriptionSqlService = ServiceProvider.GetRequiredService<DescriptionSevice>();
-                var (descript, processingMode) = await descriptionSqlService.GetDescriptionAsync(0, typeName);
-                string descriptionText = descript;
+                var (descriptionText, processingMode) = await descriptionSqlService.GetDescriptionAsync(0, typeName);
                 // A null description text means the type is not defined.
                 if (descriptionText == null)
                 {
@@ -242,8 +241,7 @@ namespace QuataVik.EVVOVEX.Core.Document
                 // An ISN of DBNull means no document has this folder and key.
                 if (cmd.Parameters["@ISN"].Value != DBNull.Value)
                 {
-                    var docsTableRow = new DocsTableRow((int)cmd.Parameters["@ISN"].Value, cmd.Parameters);
-                    return docsTableRow;
+                    return new DocsTableRow((int)cmd.Parameters["@ISN"].Value, cmd.Parameters);
                 }
 
                 return null;

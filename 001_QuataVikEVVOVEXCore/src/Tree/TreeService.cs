@@ -2,7 +2,6 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.Common;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Threading.Tasks;
@@ -188,39 +187,39 @@ namespace QuataVik.EVVOVEX.Core.Tree
 
 					// The char(8) and char(20) inputs are blank-padded by the server, so codes
 					// come back padded and are trimmed with Left below.
-					var param = (DbParameter)cmd.Parameters.Add("@TREEID", SqlDbType.Char, 8);
+					var param = cmd.Parameters.Add("@TREEID", SqlDbType.Char, 8);
 					param.Value = treeId;
 					param.Direction = ParameterDirection.InputOutput;
 
-					var paramKey = (DbParameter)cmd.Parameters.Add("@CODE", SqlDbType.Char, 20);
+					var paramKey = cmd.Parameters.Add("@CODE", SqlDbType.Char, 20);
 					paramKey.Direction = ParameterDirection.InputOutput;
 					paramKey.Value = key;
 
-					var paramName = (DbParameter)cmd.Parameters.Add("@NAME", SqlDbType.VarChar, 150);
+					var paramName = cmd.Parameters.Add("@NAME", SqlDbType.VarChar, 150);
 					paramName.Direction = ParameterDirection.Output;
 
-					var paramPath = (DbParameter)cmd.Parameters.Add("@CODX", SqlDbType.VarChar, 255);
+					var paramPath = cmd.Parameters.Add("@CODX", SqlDbType.VarChar, 255);
 					paramPath.Direction = ParameterDirection.Output;
 
-					var paramNodeType = (DbParameter)cmd.Parameters.Add("@LEAF", SqlDbType.Char, 1);
+					var paramNodeType = cmd.Parameters.Add("@LEAF", SqlDbType.Char, 1);
 					paramNodeType.Direction = ParameterDirection.Output;
 
-					var paramParent = (DbParameter)cmd.Parameters.Add("@PARENT", SqlDbType.Char, 20);
+					var paramParent = cmd.Parameters.Add("@PARENT", SqlDbType.Char, 20);
 					paramParent.Direction = ParameterDirection.Output;
 
-					var paramIsn = (DbParameter)cmd.Parameters.Add("@ISN", SqlDbType.Int);
+					var paramIsn = cmd.Parameters.Add("@ISN", SqlDbType.Int);
 					paramIsn.Direction = ParameterDirection.Output;
 
-					var paramEName = (DbParameter)cmd.Parameters.Add("@ENAME", SqlDbType.VarChar, 150);
+					var paramEName = cmd.Parameters.Add("@ENAME", SqlDbType.VarChar, 150);
 					paramEName.Direction = ParameterDirection.Output;
 
-					var paramDocType = (DbParameter)cmd.Parameters.Add("@DOCTYPE", SqlDbType.Char, 8);
+					var paramDocType = cmd.Parameters.Add("@DOCTYPE", SqlDbType.Char, 8);
 					paramDocType.Direction = ParameterDirection.Output;
 
-					var paramBranch = (DbParameter)cmd.Parameters.Add("@BRANCH", SqlDbType.Char, 3);
+					var paramBranch = cmd.Parameters.Add("@BRANCH", SqlDbType.Char, 3);
 					paramBranch.Direction = ParameterDirection.Output;
 
-					var paramDepart = (DbParameter)cmd.Parameters.Add("@DEPART", SqlDbType.Char, 3);
+					var paramDepart = cmd.Parameters.Add("@DEPART", SqlDbType.Char, 3);
 					paramDepart.Direction = ParameterDirection.Output;
 
 					await cmd.ExecuteNonQueryAsync();
