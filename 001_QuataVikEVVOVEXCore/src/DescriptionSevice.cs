@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Threading.Tasks;
+using QuataVik.EVVOVEX.Core.Constants;
 
 namespace QuataVik.EVVOVEX.Core
 {
@@ -27,7 +28,7 @@ namespace QuataVik.EVVOVEX.Core
             using SqlCommand cmd = DBService.Connection.CreateCommand();
             cmd.CommandText = @"select fPROCESSINGMODE, fDESCR from SYSDEF where fNAME = @NAME and fSYSTYPE = @SYSTYPE";
             // The name goes in as VarChar(50), so longer values are cut to that size.
-            cmd.Parameters.Add("@NAME", System.Data.SqlDbType.VarChar, 50).Value = name;
+            cmd.Parameters.Add("@NAME", System.Data.SqlDbType.VarChar, SYSYDEF.fNAMELength).Value = name;
             cmd.Parameters.Add("@SYSTYPE", System.Data.SqlDbType.SmallInt).Value = systype;
             using SqlDataReader rdr = await cmd.ExecuteReaderAsync(System.Data.CommandBehavior.SequentialAccess);
             // Only the first matching row is used.

@@ -4,6 +4,7 @@ using System.Data;
 using System.Threading.Tasks;
 using Microsoft.Extensions.Logging;
 using System.Data.SqlClient;
+using QuataVik.EVVOVEX.Core.Constants;
 
 namespace QuataVik.EVVOVEX.Core
 {
@@ -243,7 +244,7 @@ namespace QuataVik.EVVOVEX.Core
                     cmd.Parameters.Add("@Object", System.Data.SqlDbType.Int).Value = isn;
                     cmd.Parameters.Add("@StartDate", System.Data.SqlDbType.SmallDateTime).Value = startDate;
                     cmd.Parameters.Add("@EndDate", System.Data.SqlDbType.SmallDateTime).Value = endDate;
-                    cmd.Parameters.Add("@CodeOperList", System.Data.SqlDbType.VarChar, 200).Value = codeOperList;
+                    cmd.Parameters.Add("@CodeOperList", System.Data.SqlDbType.VarChar, SP.GetTurnExCodeOperListLength).Value = codeOperList;
                     cmd.Parameters.Add("@DBTurn", System.Data.SqlDbType.Money).Direction = ParameterDirection.Output;
                     cmd.Parameters.Add("@DBCurTurn", System.Data.SqlDbType.Money).Direction = ParameterDirection.Output;
                     cmd.Parameters.Add("@CRTurn", System.Data.SqlDbType.Money).Direction = ParameterDirection.Output;

@@ -7,6 +7,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Text;
 using System.Threading.Tasks;
+using QuataVik.EVVOVEX.Core.Constants;
 
 namespace QuataVik.EVVOVEX.Core
 {
@@ -209,11 +210,11 @@ namespace QuataVik.EVVOVEX.Core
             using SqlCommand cmd = DBService.Connection.CreateCommand();
             cmd.CommandType = CommandType.StoredProcedure;
             cmd.CommandText = @"asp_ParamValue";
-            cmd.Parameters.Add("@ParamId", SqlDbType.Char, 20).Value = paramId;
+            cmd.Parameters.Add("@ParamId", SqlDbType.Char, PARAMS.fPARIDLength).Value = paramId;
             cmd.Parameters.Add("@UserID", SqlDbType.SmallInt).Value = userId;
-            cmd.Parameters.Add("@VType", SqlDbType.Char, 32).Direction = ParameterDirection.Output;
-            cmd.Parameters.Add("@Value", SqlDbType.VarChar, 255).Direction = ParameterDirection.Output;
-            cmd.Parameters.Add("@SignPermanent", SqlDbType.Char, 1).Direction = ParameterDirection.Output;
+            cmd.Parameters.Add("@VType", SqlDbType.Char, PARAMS.fVTYPELength).Direction = ParameterDirection.Output;
+            cmd.Parameters.Add("@Value", SqlDbType.VarChar, PARAMS.fVALUELength).Direction = ParameterDirection.Output;
+            cmd.Parameters.Add("@SignPermanent", SqlDbType.Char, PARAMS.fPERMLength).Direction = ParameterDirection.Output;
             cmd.Parameters.Add("@UserDimension", SqlDbType.Char, 1).Direction = ParameterDirection.Output;
             await cmd.ExecuteNonQueryAsync();
             return (string)cmd.Parameters["@Value"].Value;
@@ -231,7 +232,7 @@ namespace QuataVik.EVVOVEX.Core
                 using (SqlCommand cmd = DBService.Connection.CreateCommand())
                 {
                     cmd.CommandText = @"Select fVALUE from PARAMS WITH (nolock) where fPARID = @ParamId";
-                    cmd.Parameters.Add("@ParamId", SqlDbType.Char, 20).Value = desc.ParamID;
+                    cmd.Parameters.Add("@ParamId", SqlDbType.Char, PARAMS.fPARIDLength).Value = desc.ParamID;
                     // Refreshes the global default from the database before comparing, because the
                     // loaded copy may be stale.
                     desc.SerializedValue = (await cmd.ExecuteScalarAsync()).ToString().Trim();
@@ -267,8 +268,8 @@ namespace QuataVik.EVVOVEX.Core
             {
                 using SqlCommand cmd = DBService.Connection.CreateCommand();
                 cmd.CommandText = @"UPDATE PARAMS SET fVALUE=@Value, fCHANGEDATE=getdate() WHERE fPARID = @ParamId";
-                cmd.Parameters.Add("@ParamId", SqlDbType.Char, 20).Value = desc.ParamID;
-                cmd.Parameters.Add("@Value", SqlDbType.VarChar, 255).Value = value;
+                cmd.Parameters.Add("@ParamId", SqlDbType.Char, PARAMS.fPARIDLength).Value = desc.ParamID;
+                cmd.Parameters.Add("@Value", SqlDbType.VarChar, PARAMS.fVALUELength).Value = value;
                 await cmd.ExecuteNonQueryAsync();
                 // Only this process's descriptor is updated; other processes keep their loaded
                 // value until they reload.
@@ -290,9 +291,9 @@ namespace QuataVik.EVVOVEX.Core
             {
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.CommandText = "asp_GetHiPar";
-                cmd.Parameters.Add("@PARID", SqlDbType.VarChar, 50).Value = paramID;
+                cmd.Parameters.Add("@PARID", SqlDbType.VarChar, HIPAR.fPARIDLength).Value = paramID;
                 cmd.Parameters.Add("@DATE", SqlDbType.SmallDateTime).Value = date;
-                cmd.Parameters.Add("@VALUE", SqlDbType.VarChar, 255).Direction = ParameterDirection.Output;
+                cmd.Parameters.Add("@VALUE", SqlDbType.VarChar, HIPAR.fVALUELength).Direction = ParameterDirection.Output;
                 // @MaxCreationDate is sent only when given, so the procedure's own default applies
                 // otherwise.
                 if (maxCreationDate != null && maxCreationDate.HasValue)

@@ -5,6 +5,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Reflection;
 using System.Threading.Tasks;
+using QuataVik.EVVOVEX.Core.Constants;
 
 namespace QuataVik.EVVOVEX.Core.Document
 {
@@ -77,7 +78,7 @@ namespace QuataVik.EVVOVEX.Core.Document
                 {
                     cmd.CommandText = sql;
                     cmd.Parameters.Add("@ISN", SqlDbType.Int).Value = isn;
-                    cmd.Parameters.Add("@GRID", SqlDbType.VarChar, 32).Value = GridDescription.Name;
+                    cmd.Parameters.Add("@GRID", SqlDbType.VarChar, DOCSG.fGRIDLength).Value = GridDescription.Name;
                     using (var reader = await cmd.ExecuteReaderAsync())
                     {
                         while (reader.Read())
@@ -121,7 +122,7 @@ namespace QuataVik.EVVOVEX.Core.Document
             {
                 cmd.CommandText = sql;
                 cmd.Parameters.Add("@ISN", SqlDbType.Int).Value = isn;
-                cmd.Parameters.Add("@GRID", SqlDbType.VarChar, 32).Value = GridDescription.Name;
+                cmd.Parameters.Add("@GRID", SqlDbType.VarChar, DOCSG.fGRIDLength).Value = GridDescription.Name;
                 cmd.Parameters.Add("@ROW", SqlDbType.SmallInt).Value = rowNumber;
                 using (var reader = await cmd.ExecuteReaderAsync())
                 {

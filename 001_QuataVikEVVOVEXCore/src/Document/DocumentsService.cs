@@ -8,6 +8,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Threading.Tasks;
 using System.Resources;
+using QuataVik.EVVOVEX.Core.Constants;
 
 namespace QuataVik.EVVOVEX.Core.Document
 {
@@ -173,13 +174,13 @@ namespace QuataVik.EVVOVEX.Core.Document
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.CommandText = "asp_GetDoc";
                 cmd.Parameters.Add("@ISN", SqlDbType.Int).Value = isn;
-                cmd.Parameters.Add("@NAME", SqlDbType.Char, 8).Direction = ParameterDirection.Output;
+                cmd.Parameters.Add("@NAME", SqlDbType.Char, DOCS.fNAMELength).Direction = ParameterDirection.Output;
                 cmd.Parameters.Add("@STATE", SqlDbType.SmallInt).Direction = ParameterDirection.Output;
                 cmd.Parameters.Add("@NEXTTRANS", SqlDbType.Int).Direction = ParameterDirection.Output;
                 cmd.Parameters.Add("@TS", SqlDbType.Timestamp).Direction = ParameterDirection.Output;
                 cmd.Parameters.Add("@CREATIONDATE", SqlDbType.DateTime).Direction = ParameterDirection.Output;
                 cmd.Parameters.Add("@CREATORSUID", SqlDbType.SmallInt).Direction = ParameterDirection.Output;
-                cmd.Parameters.Add("@BODY", SqlDbType.VarChar, 4000).Direction = ParameterDirection.Output;
+                cmd.Parameters.Add("@BODY", SqlDbType.VarChar, DOCS.fBODYLength).Direction = ParameterDirection.Output;
                 cmd.Parameters.Add("@FROMARC", SqlDbType.SmallInt).Direction = ParameterDirection.Output;
                 // Lock is passed as 1 or 0 to the procedure.
                 cmd.Parameters.Add("@Lock", SqlDbType.TinyInt).Value = (byte)(lockTableRow ? 1 : 0);
@@ -227,16 +228,16 @@ namespace QuataVik.EVVOVEX.Core.Document
             {
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.CommandText = "asp_GetDoc1";
-                cmd.Parameters.Add("@FOLDERID", SqlDbType.VarChar, 20).Value = folder;
-                cmd.Parameters.Add("@KEY", SqlDbType.VarChar, 64).Value = key;
+                cmd.Parameters.Add("@FOLDERID", SqlDbType.VarChar, FOLDERS.fFOLDERIDLength).Value = folder;
+                cmd.Parameters.Add("@KEY", SqlDbType.VarChar, FOLDERS.fKEYLength).Value = key;
                 cmd.Parameters.Add("@ISN", SqlDbType.Int).Direction = ParameterDirection.Output;
-                cmd.Parameters.Add("@NAME", SqlDbType.Char, 8).Direction = ParameterDirection.Output;
+                cmd.Parameters.Add("@NAME", SqlDbType.Char, DOCS.fNAMELength).Direction = ParameterDirection.Output;
                 cmd.Parameters.Add("@STATE", SqlDbType.SmallInt).Direction = ParameterDirection.Output;
                 cmd.Parameters.Add("@NEXTTRANS", SqlDbType.Int).Direction = ParameterDirection.Output;
                 cmd.Parameters.Add("@TS", SqlDbType.Timestamp).Direction = ParameterDirection.Output;
                 cmd.Parameters.Add("@CREATIONDATE", SqlDbType.DateTime).Direction = ParameterDirection.Output;
                 cmd.Parameters.Add("@CREATORSUID", SqlDbType.SmallInt).Direction = ParameterDirection.Output;
-                cmd.Parameters.Add("@BODY", SqlDbType.VarChar, 4000).Direction = ParameterDirection.Output;
+                cmd.Parameters.Add("@BODY", SqlDbType.VarChar, DOCS.fBODYLength).Direction = ParameterDirection.Output;
                 await cmd.ExecuteNonQueryAsync();
                 // An ISN of DBNull means no document has this folder and key.
                 if (cmd.Parameters["@ISN"].Value != DBNull.Value)

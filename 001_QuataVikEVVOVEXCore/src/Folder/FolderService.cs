@@ -1,5 +1,6 @@
 using System.Data;
 using System.Threading.Tasks;
+using QuataVik.EVVOVEX.Core.Constants;
 
 namespace QuataVik.EVVOVEX.Core.Folder
 {
@@ -25,13 +26,13 @@ namespace QuataVik.EVVOVEX.Core.Folder
                 System.Data.SqlClient.SqlParameter parameter;
                 // The sizes must match the procedure's parameter declarations, or values are
                 // truncated.
-                parameter = cmd.Parameters.Add("@FOLDERID", System.Data.SqlDbType.VarChar, 20);
+                parameter = cmd.Parameters.Add("@FOLDERID", System.Data.SqlDbType.VarChar, FOLDERS.fFOLDERIDLength);
                 parameter.Value = folderId;
                 // InputOutput because the procedure may return the id and key; only the values
                 // passed in are copied into the result.
                 parameter.Direction = ParameterDirection.InputOutput;
 
-                parameter = cmd.Parameters.Add("@KEY", System.Data.SqlDbType.VarChar, 64);
+                parameter = cmd.Parameters.Add("@KEY", System.Data.SqlDbType.VarChar, FOLDERS.fKEYLength);
                 parameter.Direction = ParameterDirection.InputOutput;
                 parameter.Value = key;
 

@@ -7,6 +7,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using Microsoft.Extensions.Logging;
 using QuataVik.EVVOVEX.Core.ScriptParser;
+using QuataVik.EVVOVEX.Core.Constants;
 
 namespace QuataVik.EVVOVEX.Core.Tree
 {
@@ -187,39 +188,39 @@ namespace QuataVik.EVVOVEX.Core.Tree
 
 					// The char(8) and char(20) inputs are blank-padded by the server, so codes
 					// come back padded and are trimmed with Left below.
-					var param = cmd.Parameters.Add("@TREEID", SqlDbType.Char, 8);
+					var param = cmd.Parameters.Add("@TREEID", SqlDbType.Char, TREE.fTREEIDLength);
 					param.Value = treeId;
 					param.Direction = ParameterDirection.InputOutput;
 
-					var paramKey = cmd.Parameters.Add("@CODE", SqlDbType.Char, 20);
+					var paramKey = cmd.Parameters.Add("@CODE", SqlDbType.Char, TREE.fCODELength);
 					paramKey.Direction = ParameterDirection.InputOutput;
 					paramKey.Value = key;
 
-					var paramName = cmd.Parameters.Add("@NAME", SqlDbType.VarChar, 150);
+					var paramName = cmd.Parameters.Add("@NAME", SqlDbType.VarChar, TREE.fNAMELength);
 					paramName.Direction = ParameterDirection.Output;
 
-					var paramPath = cmd.Parameters.Add("@CODX", SqlDbType.VarChar, 255);
+					var paramPath = cmd.Parameters.Add("@CODX", SqlDbType.VarChar, TREE.fCODXLength);
 					paramPath.Direction = ParameterDirection.Output;
 
-					var paramNodeType = cmd.Parameters.Add("@LEAF", SqlDbType.Char, 1);
+					var paramNodeType = cmd.Parameters.Add("@LEAF", SqlDbType.Char, TREE.fLEAFLength);
 					paramNodeType.Direction = ParameterDirection.Output;
 
-					var paramParent = cmd.Parameters.Add("@PARENT", SqlDbType.Char, 20);
+					var paramParent = cmd.Parameters.Add("@PARENT", SqlDbType.Char, TREE.fPARENTLength);
 					paramParent.Direction = ParameterDirection.Output;
 
 					var paramIsn = cmd.Parameters.Add("@ISN", SqlDbType.Int);
 					paramIsn.Direction = ParameterDirection.Output;
 
-					var paramEName = cmd.Parameters.Add("@ENAME", SqlDbType.VarChar, 150);
+					var paramEName = cmd.Parameters.Add("@ENAME", SqlDbType.VarChar, TREE.fENAMELength);
 					paramEName.Direction = ParameterDirection.Output;
 
-					var paramDocType = cmd.Parameters.Add("@DOCTYPE", SqlDbType.Char, 8);
+					var paramDocType = cmd.Parameters.Add("@DOCTYPE", SqlDbType.Char, TREE.fDOCTYPELength);
 					paramDocType.Direction = ParameterDirection.Output;
 
-					var paramBranch = cmd.Parameters.Add("@BRANCH", SqlDbType.Char, 3);
+					var paramBranch = cmd.Parameters.Add("@BRANCH", SqlDbType.Char, TREE.fTRBRANCHLength);
 					paramBranch.Direction = ParameterDirection.Output;
 
-					var paramDepart = cmd.Parameters.Add("@DEPART", SqlDbType.Char, 3);
+					var paramDepart = cmd.Parameters.Add("@DEPART", SqlDbType.Char, TREE.fTRDEPARTLength);
 					paramDepart.Direction = ParameterDirection.Output;
 
 					await cmd.ExecuteNonQueryAsync();
@@ -288,11 +289,11 @@ namespace QuataVik.EVVOVEX.Core.Tree
 				using (var cmd = DBService.Connection.CreateCommand())
 				{
 					cmd.CommandText = "select * from TREES WHERE fTREEID=@TREEID ";
-					cmd.Parameters.Add("@TREEID", SqlDbType.Char, 8).Value = treeId;
+					cmd.Parameters.Add("@TREEID", SqlDbType.Char, TREE.fTREEIDLength).Value = treeId;
 					if (!string.IsNullOrEmpty(nodeType))
 					{
 						cmd.CommandText += " And fLEAF=@LEAF ";
-						cmd.Parameters.Add("@LEAF", SqlDbType.Char, 1).Value = nodeType;
+						cmd.Parameters.Add("@LEAF", SqlDbType.Char, TREE.fLEAFLength).Value = nodeType;
 					}
 					if (!string.IsNullOrEmpty(key))
 					{
@@ -302,7 +303,7 @@ namespace QuataVik.EVVOVEX.Core.Tree
 						if (te == null)
 							return result;
 						cmd.CommandText += " AND (fCODX LIKE @PATH OR fCODX = @CODX)";
-						cmd.Parameters.Add("@CODX", SqlDbType.VarChar, 255).Value = te.Path;
+						cmd.Parameters.Add("@CODX", SqlDbType.VarChar, TREE.fCODXLength).Value = te.Path;
 						cmd.Parameters.Add("@PATH", SqlDbType.VarChar, 256).Value = te.Path + "\\%";
 					}
 					using (var rdr = await cmd.ExecuteReaderAsync())
@@ -356,7 +357,7 @@ namespace QuataVik.EVVOVEX.Core.Tree
 			{
 				cmd.CommandText = "SELECT fTIMESTAMP FROM TIMESTAMP WHERE fOBJECTTYPE = @OBJECTTYPE AND fNAME = @NAME";
 				cmd.Parameters.Add("@OBJECTTYPE", SqlDbType.Int).Value = objectType;
-				cmd.Parameters.Add("@NAME", SqlDbType.Char, 50).Value = name;
+				cmd.Parameters.Add("@NAME", SqlDbType.Char, TIMESTAMP.fNAMELength).Value = name;
 				var exists = await cmd.ExecuteScalarAsync();
 				if (exists == null)
 				{
