@@ -5,7 +5,7 @@ using Xunit;
 
 namespace QuataVik.EVVOVEX.Tests
 {
-    /// <summary>The Enterprise directories and lists (issue 7), each run through POST api/DS/{name} on the sample data.</summary>
+    /// <summary>The Enterprise directories and lists, each run through POST api/DS/{name} on the sample data.</summary>
     public class DirectoryTests : IClassFixture<ServiceFixture>
     {
         private readonly ServiceFixture Service;
