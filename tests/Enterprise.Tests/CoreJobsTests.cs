@@ -6,6 +6,7 @@ using System.Text.Json;
 using System.Threading.Tasks;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Hosting;
+using QuataVik.EVVOVEX.Core.Job;
 using QuataVik.EVVOVEX.Enterprise;
 using Xunit;
 
@@ -99,7 +100,7 @@ namespace QuataVik.EVVOVEX.Tests
         {
             var (_, enqueued) = await PostAsync("api/DS/job/enqueue/Attachs", "{}");
             var id = enqueued.GetProperty("id").GetString();
-            var progress = await WaitForAsync(id, 5, 200);
+            var progress = await WaitForAsync(id, (int)JobState.Finished, 200);
             Assert.Equal("Finished", progress.GetProperty("stateName").GetString());
 
             var (_, result) = await PostAsync("api/DS/job/result", @"{""id"":""" + id + @""",""delete"":true}");
@@ -114,11 +115,11 @@ namespace QuataVik.EVVOVEX.Tests
         {
             var (_, enqueued) = await PostAsync("api/DS/job/enqueue/MTListSlow", "{}");
             var id = enqueued.GetProperty("id").GetString();
-            await WaitForAsync(id, 4, 100);
+            await WaitForAsync(id, (int)JobState.Started, 100);
             var started = DateTime.Now;
             await PostAsync("api/DS/job/stop", @"{""id"":""" + id + @""",""suppressPostProcessing"":true}");
 
-            await WaitForAsync(id, 5, 100);
+            await WaitForAsync(id, (int)JobState.Finished, 100);
             Assert.True(DateTime.Now - started < TimeSpan.FromSeconds(10), "stopped before MTListSlow's 15 s wait ends");
             var (_, result) = await PostAsync("api/DS/job/result", @"{""id"":""" + id + @"""}");
             Assert.Equal(0, result.GetProperty("rows").GetArrayLength());
