@@ -148,7 +148,7 @@ namespace QuataVik.EVVOVEX.Core.Document
             if (!Descriptions.TryGetValue(typeName, out DocumentDescription description))
             {
                 var descriptionSqlService = ServiceProvider.GetRequiredService<DescriptionSevice>();
-                var (descriptionText, processingMode) = await descriptionSqlService.GetDescriptionAsync(0, typeName);
+                var (descriptionText, _) = await descriptionSqlService.GetDescriptionAsync(0, typeName);
                 // A null description text means the type is not defined.
                 if (descriptionText == null)
                 {

@@ -284,8 +284,7 @@ namespace QuataVik.EVVOVEX.Wages.DS.HR.Docs
             if (args.Parameters.ShowOnlyUnaccepted)
                 select.AppendLine($"  and substring(dismiss.fSPEC, {196}, {StringExtensions.BooleanFieldLength}) = '0'");
             
-            // A null DisStDate is skipped; null, blank or "00000000" means no lower bound on the
-            // dismissal date.
+            // Null, blank or "00000000" means no lower bound on the dismissal date.
             if (!string.IsNullOrWhiteSpace(args.Parameters.DisStDate) && !args.Parameters.DisStDate.Equals("00000000"))
             {
                 // Dates are compared as strings, which orders them correctly only because they are
