@@ -530,7 +530,7 @@ INSERT INTO folders (ffolderid, fkey, fisn, fname, fcom, fecom, fspec, fdcbranch
     ('DprtTree', 'A02', 400106, 'DprtTree', 'Production', 'Production', pg_temp.spec('13:0'), ''),
     ('DprtTree', 'A09', 400107, 'DprtTree', 'Closed section', 'Closed section', pg_temp.spec('13:1'), ''),
     -- Banks: CB account 1-17, SWIFT 18-28, post index 29-34, phone 35-50, e-mail 51-82
-    ('Banks', '11500', 400108, 'Banks', 'Ardshinbank', 'Ardshinbank', pg_temp.spec('1:10300115000', '18:ASHBAM22', '29:0010', '35:+37410590202', '51:info@ardshinbank.am'), ''),
+    ('Banks', '11500', 400108, 'Banks', '²ñ¹ßÇÝµ³ÝÏ', 'Ardshinbank', pg_temp.spec('1:10300115000', '18:ASHBAM22', '29:0010', '35:+37410590202', '51:info@ardshinbank.am'), ''),
     ('Banks', '24800', 400109, 'Banks', 'Armeconombank', 'Armeconombank', pg_temp.spec('1:10300248000', '18:AEBKAM22', '29:0010', '35:+37410510910', '51:bank@aeb.am'), ''),
     -- WgCntrct: not shown in the registration request 1
     ('WgCntrct', '01', 400110, 'WgCntrct', 'Permanent', 'Permanent', pg_temp.spec('1:0'), ''),

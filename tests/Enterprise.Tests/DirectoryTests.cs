@@ -37,6 +37,7 @@ namespace QuataVik.EVVOVEX.Tests
         [InlineData("IBClkDrp", "{}", "Cur", "001")]
         [InlineData("RegCodes", "{\"ShowOnlyActives\":true}", "TypeName", "Tax authority")]
         [InlineData("BanksBIC", "{}", "BIC", "DEMOAM22")]
+        [InlineData("BanksBIC?culture=hy-AM", "{}", "BankName", "\u00b2\u00f1\u00b9\u00df\u00c7\u00dd\u00b5\u00b3\u00dd\u00cf")]
         [InlineData("SAcc", "{\"ShowOnlyActives\":true}", "Cur", "000")]
         [InlineData("Partners", "{\"Partner\":\"00000052\"}", "LocName", "Gyumri")]
         [InlineData("PrtStAcc", "{\"PartCode\":\"00000052\"}", "BankCode", "24800")]

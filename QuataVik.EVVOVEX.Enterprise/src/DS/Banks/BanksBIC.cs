@@ -37,12 +37,12 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.Banks
         protected override Task<SqlCommand> MakeSQLCommandAsync(DataSourceArgs<NoParam> args, CancellationToken stoppingToken)
         {
             var sqlCommand = DBService.Connection.CreateCommand();
-            // fSPEC positions 18 to 28 hold the 11-character BIC. Bank names always come from
-            // fECOM, whatever the interface language is.
+            // fSPEC positions 18 to 28 hold the 11-character BIC. Bank names come from fCOM for
+            // Armenian and fECOM for everything else.
             sqlCommand.CommandText = string.Format(@"select substring(fSPEC,{0},{1}) as BIC
-                                        , fECOM as NAME, fKEY as BANK
+                                        , {2} as NAME, fKEY as BANK
                                  from FOLDERS
-                                 where fFOLDERID = 'Banks'", 18, 11);
+                                 where fFOLDERID = 'Banks'", 18, 11, LanguageService.IsArmenian ? "fCOM" : "fECOM");
 
             return Task.FromResult(sqlCommand);
         }
