@@ -34,5 +34,14 @@ namespace QuataVik.EVVOVEX.Tests
             var extended = JsonDocument.Parse(await client.GetStringAsync("api/DS/MTList/Addition")).RootElement;
             Assert.Contains(extended.GetProperty("columns").EnumerateArray(), c => c.GetProperty("name").GetString() == "Extend.SelPrAMD");
         }
+
+        /// <summary>FAGrAmt's rows are keyed by fISN alone: date, number and state change with the document.</summary>
+        [Fact]
+        public async Task FAGrAmtKeysItsRowsByTheIsnAlone()
+        {
+            var schema = JsonDocument.Parse(await (await Service.UserClientAsync()).GetStringAsync("api/DS/FAGrAmt")).RootElement;
+            var keys = schema.GetProperty("columns").EnumerateArray().Where(c => c.GetProperty("isPermanent").GetBoolean());
+            Assert.Equal("fISN", Assert.Single(keys).GetProperty("name").GetString());
+        }
     }
 }

@@ -36,11 +36,11 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.FixedAssets
                                     "Calculated depreciation orders", typeof(DataRow), typeof(Param));
 
             Schema.AddColumn(nameof(DataRow.fISN), "fISN", "Փաստաթղթի ISN".ToArmenianANSI(), "Document ISN", new NumericPositiveFieldType(10, 0), IsPermanent: true);
-            // Date, document number and state are marked as key columns along with fISN.
-            Schema.AddColumn(nameof(DataRow.AMDate), "fDATE", "Ամսաթիվ".ToArmenianANSI(), "Date", new DateFieldType(false), IsPermanent: true);
-            Schema.AddColumn(nameof(DataRow.DocNum), "fDOCNUM", "Փաստաթղթի N".ToArmenianANSI(), "Document N", new StringFieldType(12), IsPermanent: true);
+            // fISN alone is the key: date, document number and state change with the document.
+            Schema.AddColumn(nameof(DataRow.AMDate), "fDATE", "Ամսաթիվ".ToArmenianANSI(), "Date", new DateFieldType(false));
+            Schema.AddColumn(nameof(DataRow.DocNum), "fDOCNUM", "Փաստաթղթի N".ToArmenianANSI(), "Document N", new StringFieldType(12));
             Schema.AddColumn(nameof(DataRow.Comment), "fCOMMENT", "Մեկնաբանություն".ToArmenianANSI(), "Comment", new StringFieldType(50));
-            Schema.AddColumn(nameof(DataRow.State), "fSTATE", "Վիճակ".ToArmenianANSI(), "State", new BooleanFieldType(), IsPermanent: true);
+            Schema.AddColumn(nameof(DataRow.State), "fSTATE", "Վիճակ".ToArmenianANSI(), "State", new BooleanFieldType());
             Schema.AddColumn(nameof(DataRow.DocName), "fCAPTION", "Փաստաթղթի տեսակ".ToArmenianANSI(), "Document type", new StringFieldType(32));
             Schema.AddColumn(nameof(DataRow.StoredDate), "StoredDate", "Գրանցման ամսաթիվ, ժամ".ToArmenianANSI(), "Stored date, time", new StringFieldType(23));
             Schema.AddColumn(nameof(DataRow.User), "fUSER", "Կատարող".ToArmenianANSI(), "User", new StringFieldType(4), false, 1);
