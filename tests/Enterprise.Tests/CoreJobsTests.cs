@@ -42,13 +42,14 @@ namespace QuataVik.EVVOVEX.Tests
         }
 
         [Theory]
-        [InlineData("FACommis", @"{""isn"":""220008""}", 220008)]
-        [InlineData("AsSpdOps", @"{""parameters"":{""StartDate"":""2025-01-01"",""EndDate"":""2025-12-31""},""isn"":""300472""}", 300472)]
-        public async Task IsnOnAnUpdatableSourceAnswersThatRowAgain(string name, string body, int isn)
+        [InlineData("FACommis", @"{""isn"":""220008""}", "fISN", "220008")]
+        [InlineData("AsSpdOps", @"{""parameters"":{""StartDate"":""2025-01-01"",""EndDate"":""2025-12-31""},""isn"":""300472""}", "fISN", "300472")]
+        [InlineData("AsSpdRm", @"{""parameters"":{""Date"":""2025-12-31""},""isn"":""35-OS-0001""}", "AutoNumber", "35-OS-0001")]
+        public async Task IsnOnAnUpdatableSourceAnswersThatRowAgain(string name, string body, string key, string isn)
         {
             var (status, json) = await PostAsync("api/DS/" + name, body);
             Assert.Equal(HttpStatusCode.OK, status);
-            Assert.Equal(isn, Assert.Single(json.GetProperty("rows").EnumerateArray()).GetProperty("fISN").GetInt32());
+            Assert.Equal(isn, ServiceFixture.Text(Assert.Single(json.GetProperty("rows").EnumerateArray()).GetProperty(key)));
         }
 
         [Fact]

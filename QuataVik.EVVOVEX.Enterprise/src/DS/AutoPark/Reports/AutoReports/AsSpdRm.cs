@@ -90,6 +90,13 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.AutoPark.Reports.AutoReports
 				cmd.Parameters.Add("@AutoNumber", SqlDbType.Char, RequisiteMap.Automaker.StateNumber.Length).Value = args.Parameters.AutoNumber;
 			}
 
+			// A single-row refresh finds the vehicle by its registration number, the row's key.
+			if (args.IsUpdate)
+			{
+				sqlText.AppendLine(" and autos.fNUMBER = @ISN");
+				cmd.Parameters.Add("@ISN", SqlDbType.Char, RequisiteMap.Automaker.StateNumber.Length).Value = args.ISN;
+			}
+
 			// Sorted by registration number in both full and single-row runs.
 			sqlText.AppendLine(" order by AutoNumber");
 			cmd.CommandText = sqlText.ToString();
