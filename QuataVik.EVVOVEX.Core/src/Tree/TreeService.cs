@@ -100,7 +100,7 @@ namespace QuataVik.EVVOVEX.Core.Tree
 									}
 								}
 
-								var descriptor = new TreeDescriptor(name, aCaption, eCaption, codeLength, isSimple, useCache);
+								var descriptor = new TreeDescriptor(name, aCaption, eCaption, codeLength, !isSimple, useCache);
 								// Names compare case-insensitively; a repeated name keeps the
 								// first row.
 								desc.TryAdd(descriptor.TreeId, descriptor);
