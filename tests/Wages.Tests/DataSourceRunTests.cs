@@ -51,6 +51,7 @@ namespace QuataVik.EVVOVEX.Tests
         [InlineData("DepartmI", "{\"AllOrLeafs\":\"A\"}", "Code", "02")]
         [InlineData("TempData", "{\"Area\":\"CalcSheet\",\"DocType\":\"WgCalc\"}", "Name", "WG_CS_Main/2")]
         [InlineData("WgCodRsF", "{\"CodeRasch\":\"2\"}", "Code", "501")]
+        [InlineData("WgCodRsF", null, "Code", "001")]
         [InlineData("LnkFANum", "{\"CardCode\":\"W4000139\",\"FAType\":\"EQP\"}", "NumCode", "W40000000003")]
         [InlineData("EmplData", "{\"WorkPlace\":\"HR\",\"Filial\":\"02\",\"DprtTree\":\"\",\"DprtmT\":\"\",\"DprtmF\":\"\",\"Gender\":\"F\"}", "Code", "000000000002")]
         [InlineData("DepartCl", null, "Code", "021")]

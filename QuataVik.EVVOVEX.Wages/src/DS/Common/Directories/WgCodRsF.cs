@@ -40,7 +40,7 @@ namespace QuataVik.EVVOVEX.Wages.DS.Common.Directories
         {
             SqlCommand sqlCommand = DBService.Connection.CreateCommand();
             StringBuilder sql = new StringBuilder();
-            if (args.Parameters.CodeRasch.Length > 10 && args.Parameters.CodeRasch.Mid(1, 11) != "fKEY<='948'")
+            if (args.Parameters.CodeRasch?.Length > 10 && args.Parameters.CodeRasch.Mid(1, 11) != "fKEY<='948'")
             {
                 sql.AppendLine("select fKEY");
                 sql.AppendLine("     , fSPEC");
