@@ -66,7 +66,7 @@ namespace QuataVik.EVVOVEX.Enterprise.DS.SYSTEM
         }
 
         /// <summary>
-        /// The per-row date lookup runs once, after the reader has closed, so the parameter queries
+        /// The date lookup runs for each row after the reader has closed, so the parameter queries
         /// do not compete with the still-open reader on the same connection.
         /// </summary>
         public override CallMode AfterDataReaderCloseMode => CallMode.OnlyOnceWhenDataReaderClose;
